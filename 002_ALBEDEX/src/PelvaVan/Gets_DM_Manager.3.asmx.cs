@@ -1,0 +1,514 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Web;
+using System.Web.Services;
+
+using MySql.Data.MySqlClient;
+
+using ALBEDEX.Infrastructure.Extensions;
+
+namespace PelvaVan
+{
+    public partial class Gets_DM_Manager : System.Web.Services.WebService
+    {
+        [WebMethod]
+        public List<ALBEDEX.HSEDocumentRevision> Get_HSE_Doc_Revisions(string HSEDocumentId)
+        {
+            List<ALBEDEX.HSEDocumentRevision> theRea = new List<ALBEDEX.HSEDocumentRevision>();
+
+            try
+            {
+                ALBEDEX.HSEDocumentRevision theRecord;
+                using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
+                {
+                    MyConnection.Open();
+                    MySqlCommand cmd = new MySqlCommand("SELECT * FROM HSEDocumentRevisions U WHERE U.OLDHSEDocumentId = @HSEDocumentId AND deleted = '0' ORDER BY DateAdded", MyConnection);
+                    cmd.Parameters.AddWithValue("@HSEDocumentId", HSEDocumentId);
+
+                    using (MySqlDataReader myReader = cmd.ExecuteReader())
+                    {
+                        while (myReader.Read())
+                        {
+                            try
+                            {
+                                theRecord = new ALBEDEX.HSEDocumentRevision();
+                                theRecord.HSEDocumentRevisionId = Guid.Parse(myReader["Old_PK"].ToString());
+                                theRecord.HSEDocumentId = Guid.Parse(myReader["OLDHSEDocumentId"].ToString());
+                                theRecord.DocumentName = myReader["DocumentName"].ToString();
+                                theRecord.RevisionNumber = myReader["RevisionNumber"].ToString();
+                                theRecord.ReferenceNumber = myReader["ReferenceNumber"].ToString();
+                                theRecord.CompanyId = Guid.Parse(myReader["OLDCompanyId"].ToString());
+                                theRecord.AddedBy = myReader["OLDAddedBy"].ToString();
+                                theRecord.EditedBy = myReader["OLDEditedBy"].ToString();
+                                theRecord.DateAdded = DateTime.Parse(myReader["DateAdded"].ToString());
+                                theRecord.DateEdited = DateTime.Parse(myReader["DateEdited"].ToString());
+                                theRecord.FilePath = myReader["File_MediaId"].ToString();  //(in order to get the file path, quary the filepath table in a different quary) the file path column will contain the media id
+                                theRecord.deleted = false;
+                                theRea.Add(theRecord);
+                            }
+                            catch (Exception theException)
+                            {
+                                //continue
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception theException)
+            {
+            }
+
+
+            return theRea;
+        }
+
+        [WebMethod]
+        public string Get_ParentFolderId(string BELMEZAFolderId)
+        {
+            string TheId = "";
+
+            try
+            {
+                using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
+                {
+                    MyConnection.Open();
+                    MySqlCommand cmd = new MySqlCommand("SELECT OLDParent_BELMEZAFolderId FROM BELMEZAFolders WHERE Old_PK = @BELMEZAFolderId LIMIT 1;", MyConnection);
+                    cmd.Parameters.AddWithValue("@BELMEZAFolderId", BELMEZAFolderId);
+
+                    using (MySqlDataReader myReader = cmd.ExecuteReader())
+                    {
+                        while (myReader.Read())
+                        {
+                            try
+                            {
+                                TheId = myReader["OLDParent_BELMEZAFolderId"].ToString();
+                            }
+                            catch (Exception theException)
+                            {
+                                //continue
+                            }
+                        }
+                    }
+                }
+            }
+
+            catch (Exception theException)
+            {
+            }
+
+            return TheId;
+        }
+
+        [WebMethod]
+        public string Get_FolderName(string BELMEZAFolderId)
+        {
+            string TheName = "";
+
+            try
+            {
+                using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
+                {
+                    MyConnection.Open();
+                    MySqlCommand cmd = new MySqlCommand("SELECT BELMEZA_FileName FROM BELMEZAFolders WHERE Old_PK = @BELMEZAFolderId LIMIT 1;", MyConnection);
+                    cmd.Parameters.AddWithValue("@BELMEZAFolderId", BELMEZAFolderId);
+
+                    using (MySqlDataReader myReader = cmd.ExecuteReader())
+                    {
+                        while (myReader.Read())
+                        {
+                            try
+                            {
+                                TheName = myReader["BELMEZA_FileName"].ToString();
+                            }
+                            catch (Exception theException)
+                            {
+                                //continue
+                            }
+                        }
+                    }
+                }
+            }
+
+            catch (Exception theException)
+            {
+            }
+
+            return TheName;
+        }
+
+        [WebMethod]
+        public List<ALBEDEX.HSEDocument> Get_Specific_HSEDocuments(string HSEDocumentId)
+        {
+
+            List<ALBEDEX.HSEDocument> theRea = new List<ALBEDEX.HSEDocument>();
+
+            try
+            {
+                ALBEDEX.HSEDocument theRecord;
+                using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
+                {
+                    MyConnection.Open();
+                    MySqlCommand cmd = new MySqlCommand("SELECT * FROM HSEDocuments WHERE Old_PK = @HSEDocumentId", MyConnection);
+                    cmd.Parameters.AddWithValue("@HSEDocumentId", HSEDocumentId);
+
+                    using (MySqlDataReader myReader = cmd.ExecuteReader())
+                    {
+                        while (myReader.Read())
+                        {
+                            try
+                            {
+                                theRecord = new ALBEDEX.HSEDocument();
+                                theRecord.HSEDocumentId = Guid.Parse(myReader["Old_Pk"].ToString());  //so that we can use the same primary key as the master database
+                                theRecord.DocumentName = myReader["DocumentName"].ToString();
+                                theRecord.DocumentDescription = myReader["DocumentDescription"].ToString();
+                                theRecord.LatestRevisionNumber = myReader["LatestRevisionNumber"].ToString();
+                                theRecord.ReferenceNumber = myReader["ReferenceNumber"].ToString();
+                                theRecord.SerialNumber = myReader["SerialNumber"].ToString();
+                                theRecord.BELMEZAFolderId = Guid.Parse(myReader["OLDATKFolderId"].ToString());
+                                theRecord.BELMEZAFolderName = myReader["BELMEZAFolderName"].ToString();
+                                theRecord.LastReviewed = DateTime.Parse(myReader["LastReviewed"].ToString());
+                                theRecord.NextReviewed = DateTime.Parse(myReader["NextReviewed"].ToString());
+                                theRecord.ReviewTemplateId = Guid.Parse(myReader["OLDReviewTemplateId"].ToString());
+                                theRecord.Review_UserId = Guid.Parse(myReader["OLDReview_UserId"].ToString());
+                                theRecord.Review_Name = myReader["Review_Name"].ToString();
+                                theRecord.ReviewFrequency = int.Parse(myReader["ReviewFrequency"].ToString());
+                                theRecord.ReviewInterval = myReader["ReviewInterval"].ToString();
+                                theRecord.CompanyId = Guid.Parse(myReader["OLDCompanyId"].ToString());
+                                theRecord.AddedBy = myReader["AddedBy"].ToString();
+                                theRecord.EditedBy = myReader["EditedBy"].ToString();
+                                theRecord.DateAdded = DateTime.Parse(myReader["DateAdded"].ToString());
+                                theRecord.DateEdited = DateTime.Parse(myReader["DateEdited"].ToString());
+                                theRecord.deleted = false;
+                                theRea.Add(theRecord);
+                            }
+                            catch (Exception theException)
+                            {
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception theException)
+            {
+
+            }
+
+            return theRea;
+        }
+
+        [WebMethod]
+        public List<ALBEDEX.BELMEZAFolder> Get_Specific_BELMEZAFolder(string BELMEZAFolderId)
+        {
+            List<ALBEDEX.BELMEZAFolder> theRea = new List<ALBEDEX.BELMEZAFolder>();
+
+            try
+            {
+                ALBEDEX.BELMEZAFolder theRecord;
+                using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
+                {
+                    MyConnection.Open();
+                    MySqlCommand cmd = new MySqlCommand("SELECT * FROM BELMEZAFolders WHERE Old_PK = @BELMEZAFolderId", MyConnection);
+                    cmd.Parameters.AddWithValue("@BELMEZAFolderId", BELMEZAFolderId);
+
+                    using (MySqlDataReader myReader = cmd.ExecuteReader())
+                    {
+                        while (myReader.Read())
+                        {
+                            try
+                            {
+                                theRecord = new ALBEDEX.BELMEZAFolder();
+                                theRecord.BELMEZAFolderId = Guid.Parse(myReader["Old_Pk"].ToString());
+                                theRecord.CompanyId = Guid.Parse(myReader["OLDCompanyId"].ToString());
+                                theRecord.Parent_BELMEZAFolderId = Guid.Parse(myReader["OLDParent_BELMEZAFolderId"].ToString());
+                                theRecord.AddedBy = myReader["AddedBy"].ToString();
+                                theRecord.EditedBy = myReader["EditedBy"].ToString();
+                                theRecord.DateAdded = DateTime.Parse(myReader["DateAdded"].ToString());
+                                theRecord.DateEdited = DateTime.Parse(myReader["DateEdited"].ToString());
+                                theRecord.BELMEZA_FileName = myReader["BELMEZA_FileName"].ToString();
+                                theRecord.BELMEZA_FileDescription = myReader["BELMEZA_FileDescription"].ToString();
+                                theRecord.deleted = false;
+                                theRecord.ImageIcon = myReader["ImageIcon"].ToString();
+                                theRecord.BackgroundColor = myReader["BackgroundColor"].ToString();
+                                theRecord.Document_Count = int.Parse(myReader["Document_Count"].ToString());
+                                theRecord.SubCatagory_Count = int.Parse(myReader["SubCatagory_Count"].ToString());
+                                theRecord.Tasks_Count = int.Parse(myReader["Tasks_Count"].ToString());
+                                theRea.Add(theRecord);
+                            }
+                            catch (Exception theException)
+                            {
+                                //continue
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception theException)
+            {
+
+            }
+
+            return theRea;
+        }
+
+        [WebMethod]
+        public List<ALBEDEX.HSEDocument> Get_HSEDocuments(string CompanyId, string BELMEZAFolderId)
+        {
+
+            List<ALBEDEX.HSEDocument> theRea = new List<ALBEDEX.HSEDocument>();
+
+            try
+            {
+                ALBEDEX.HSEDocument theRecord;
+                using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
+                {
+                    MyConnection.Open();
+                    MySqlCommand cmd = new MySqlCommand("Get_HSEDocuments", MyConnection);
+                    cmd.CommandType = CommandType.StoredProcedure;
+                    cmd.Parameters.AddWithValue("_CompanyId", CompanyId);
+
+                    using (MySqlDataReader myReader = cmd.ExecuteReader())
+                    {
+                        while (myReader.Read())
+                        {
+                            Guid TheId = Guid.Parse(myReader["OLDATKFolderId"].ToString());
+
+                            if (TheId.Equals(Guid.Parse(BELMEZAFolderId)) || BELMEZAFolderId.Equals("00000000-0000-0000-0000-000000000001"))
+                            {
+                                theRecord = new ALBEDEX.HSEDocument();
+                                theRecord.HSEDocumentId = Guid.Parse(myReader["Old_Pk"].ToString());  //so that we can use the same primary key as the master database
+                                theRecord.DocumentName = myReader["DocumentName"].ToString();
+                                theRecord.DocumentDescription = myReader["DocumentDescription"].ToString();
+                                theRecord.LatestRevisionNumber = myReader["LatestRevisionNumber"].ToString();
+                                theRecord.ReferenceNumber = myReader["ReferenceNumber"].ToString();
+                                theRecord.SerialNumber = myReader["SerialNumber"].ToString();
+                                theRecord.BELMEZAFolderId = TheId;
+                                theRecord.BELMEZAFolderName = myReader["BELMEZAFolderName"].ToString();
+                                theRecord.LastReviewed = DateTime.Parse(myReader["LastReviewed"].ToString());
+                                theRecord.NextReviewed = DateTime.Parse(myReader["NextReviewed"].ToString());
+                                theRecord.ReviewTemplateId = Guid.Parse(myReader["OLDReviewTemplateId"].ToString());
+                                theRecord.Review_UserId = Guid.Parse(myReader["OLDReview_UserId"].ToString());
+                                theRecord.Review_Name = myReader["Review_Name"].ToString();
+                                theRecord.ReviewFrequency = int.Parse(myReader["ReviewFrequency"].ToString());
+                                theRecord.ReviewInterval = myReader["ReviewInterval"].ToString();
+                                theRecord.CompanyId = Guid.Parse(myReader["OLDCompanyId"].ToString());
+                                theRecord.AddedBy = myReader["AddedBy"].ToString();
+                                theRecord.EditedBy = myReader["EditedBy"].ToString();
+                                theRecord.DateAdded = DateTime.Parse(myReader["DateAdded"].ToString());
+                                theRecord.DateEdited = DateTime.Parse(myReader["DateEdited"].ToString());
+                                theRecord.deleted = false;
+                                theRea.Add(theRecord);
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception theException)
+            {
+            }
+
+
+            return theRea;
+        }
+
+        [WebMethod]
+        public List<ALBEDEX.BELMEZAFolder> Get_BELMEZAFolders(string CompanyId, string Parent_BELMEZAFolderId)
+        {
+            List<ALBEDEX.BELMEZAFolder> theRea = new List<ALBEDEX.BELMEZAFolder>();
+
+            try
+            {
+                ALBEDEX.BELMEZAFolder theRecord;
+                using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
+                {
+                    MyConnection.Open();
+                    MySqlCommand cmd = new MySqlCommand("Get_BELMEZAFolders", MyConnection);
+
+                    cmd.CommandType = CommandType.StoredProcedure;
+                    cmd.Parameters.AddWithValue("_CompanyId", CompanyId);
+
+                    using (MySqlDataReader myReader = cmd.ExecuteReader())
+                    {
+                        while (myReader.Read())
+                        {
+                            try
+                            {
+                                Guid TheId = Guid.Parse(myReader["OLDParent_BELMEZAFolderId"].ToString());
+
+                                if (TheId.Equals(Guid.Parse(Parent_BELMEZAFolderId)))
+                                {
+                                    theRecord = new ALBEDEX.BELMEZAFolder();
+                                    theRecord.BELMEZAFolderId = Guid.Parse(myReader["Old_Pk"].ToString());
+                                    theRecord.CompanyId = Guid.Parse(myReader["OLDCompanyId"].ToString());
+                                    theRecord.Parent_BELMEZAFolderId = TheId;
+                                    theRecord.AddedBy = myReader["OLDAddedBy"].ToString();
+                                    theRecord.EditedBy = myReader["OLDEditedBy"].ToString();
+                                    theRecord.DateAdded = DateTime.Parse(myReader["DateAdded"].ToString());
+                                    theRecord.DateEdited = DateTime.Parse(myReader["DateEdited"].ToString());
+                                    theRecord.BELMEZA_FileName = myReader["BELMEZA_FileName"].ToString();
+                                    theRecord.BELMEZA_FileDescription = myReader["BELMEZA_FileDescription"].ToString();
+                                    theRecord.deleted = myReader["deleted"].ToBool();
+                                    theRecord.ImageIcon = myReader["ImageIcon"].ToString();
+                                    theRecord.BackgroundColor = myReader["BackgroundColor"].ToString();
+                                    theRecord.Document_Count = int.Parse(myReader["Document_Count"].ToString());
+                                    theRecord.SubCatagory_Count = int.Parse(myReader["SubCatagory_Count"].ToString());
+                                    theRecord.Tasks_Count = int.Parse(myReader["Tasks_Count"].ToString());
+                                    theRea.Add(theRecord);
+                                }
+                            }
+                            catch (Exception Exp)
+                            {
+                                theRecord = new ALBEDEX.BELMEZAFolder();
+                                theRecord.BELMEZA_FileName = Exp.ToString();
+                                theRea.Add(theRecord); 
+                            }
+
+                        }
+                    }
+                }
+            }
+            catch (Exception theException)
+            {
+            }
+            return theRea;
+
+        }
+
+        [WebMethod]
+        public List<ALBEDEX.UserInductionLog> getUserInductionLog(string CompanyId)
+        {
+            List<ALBEDEX.UserInductionLog> theRea = new List<ALBEDEX.UserInductionLog>();
+
+            try
+            {
+                ALBEDEX.UserInductionLog theRecord;
+
+                using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
+                {
+                    MyConnection.Open();
+
+                    MySqlCommand cmd = new MySqlCommand("SELECT *,(SELECT U.FirstandLastName FROM Users U WHERE U.Old_Pk = UIL.OLDUserId) AS TheUserName FROM UserInductionLog UIL WHERE OLDCompanyId = @CompanyId AND deleted = '" + 0.ToString() + "' ORDER BY InductionDate DESC", MyConnection);
+                    cmd.Parameters.AddWithValue("@CompanyId", CompanyId);
+                 
+                    using (MySqlDataReader myReader = cmd.ExecuteReader())
+                    {
+                        while (myReader.Read())
+                        {
+                            try
+                            {
+                                theRecord = new ALBEDEX.UserInductionLog();
+                                theRecord.CompanyId = Guid.Parse(myReader["OLDCompanyId"].ToString());
+                                theRecord.DateAdded = DateTime.Parse(myReader["DateAdded"].ToString());
+                                theRecord.DestinationId = Guid.Empty;
+                                theRecord.DestinationName = myReader["DestinationName"].ToString();
+                                theRecord.FileName = myReader["FileName"].ToString();
+                                theRecord.FilePath = myReader["FilePath"].ToString();
+                                theRecord.InductionDate = DateTime.Parse(myReader["InductionDate"].ToString());
+                                theRecord.ServerName = myReader["ServerName"].ToString();
+                                theRecord.ServerPassword = myReader["ServerPassword"].ToString();
+                                theRecord.ServerUserName = myReader["ServerUserName"].ToString();
+                                theRecord.UserId = Guid.Parse(myReader["UserId"].ToString());
+                                theRecord.UserInductionLogId = Guid.Parse(myReader["Old_Pk"].ToString());
+                                theRecord.UserName = myReader["TheUserName"].ToString();
+                                theRea.Add(theRecord);
+                            }
+                            catch (Exception theException)
+                            {
+                                //continue
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception theException)
+            {
+
+            }
+
+            return theRea;
+        }
+
+        [WebMethod]
+        public List<ALBEDEX.UserInductionLog> getUsersUserInductionLog(string UserId)
+        {
+            List<ALBEDEX.UserInductionLog> theRea = new List<ALBEDEX.UserInductionLog>();
+
+            try
+            {
+                ALBEDEX.UserInductionLog theRecord;
+
+                using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
+                {
+                    MyConnection.Open();
+
+                    MySqlCommand cmd = new MySqlCommand("SELECT * FROM UserInductionLog UIL WHERE OLDUserId = @UserId AND deleted = '" + 0.ToString() + "' ORDER BY InductionDate DESC", MyConnection);
+                    cmd.Parameters.AddWithValue("@UserId", UserId);
+
+                    using (MySqlDataReader myReader = cmd.ExecuteReader())
+                    {
+                        while (myReader.Read())
+                        {
+                            try
+                            {
+                                theRecord = new ALBEDEX.UserInductionLog();
+                                theRecord.CompanyId = Guid.Parse(myReader["OLDCompanyId"].ToString());
+                                theRecord.DateAdded = DateTime.Parse(myReader["DateAdded"].ToString());
+                                theRecord.DestinationId = Guid.Empty;
+                                theRecord.DestinationName = myReader["DestinationName"].ToString();
+                                theRecord.FileName = myReader["FileName"].ToString();
+                                theRecord.FilePath = myReader["FilePath"].ToString();
+                                theRecord.InductionDate = DateTime.Parse(myReader["InductionDate"].ToString());
+                                theRecord.ServerName = myReader["ServerName"].ToString();
+                                theRecord.ServerPassword = myReader["ServerPassword"].ToString();
+                                theRecord.ServerUserName = myReader["ServerUserName"].ToString();
+                                theRecord.UserId = Guid.Parse(myReader["UserId"].ToString());
+                                theRecord.UserInductionLogId = Guid.Parse(myReader["Old_Pk"].ToString());
+                                theRecord.UserName = myReader["TheUserName"].ToString();
+                                theRea.Add(theRecord);
+                            }
+                            catch (Exception theException)
+                            {
+                                //continue
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception theException)
+            {
+            }
+
+            return theRea;
+        }
+
+        [WebMethod]
+        public  List<ALBEDEX.Quote> Get_QuoteHistory(string CompanyId,string MachineId, string ConnectionStringName)
+        {
+            List<ALBEDEX.Quote> theRea = new List<ALBEDEX.Quote>();
+
+            return theRea;
+        }
+
+
+        [WebMethod]
+        public  List<ALBEDEX.Dorrelin_PartRequisitions>Get_Dorrelin_PartRequisitions(string CompanyId, string YearValue, string MonthValue, string ConnectionStringName)
+        {
+           
+            List<ALBEDEX.Dorrelin_PartRequisitions> theRea = new List<ALBEDEX.Dorrelin_PartRequisitions>();
+
+            return theRea;
+        }
+
+        [WebMethod]
+        public List<ALBEDEX.Quote_Customers> Get_QuoteCustomers(String CompanyId, string ConnectionStringName)
+        {
+            return null;
+        }
+
+        [WebMethod]
+        public  List<ALBEDEX.Company> Get_SpecificDorrelinBranch(String Branch_CompanyId)
+        {
+            return null;
+        }
+    }
+}
