@@ -492,7 +492,7 @@ namespace ALBEDEX
         public string Current_Mileage { get; set; }
         public Nullable<System.DateTime> Callibration_Certificate_Expiry { get; set; }
         public Nullable<System.DateTime> Fire_Permit_Expiry { get; set; }
-        public Nullable<System.DateTime> Engen_Safe_Loading_Expiry { get; set; }
+        public Nullable<System.DateTime> Lanvofen_Safe_Loading_Expiry { get; set; }
         public Nullable<System.DateTime> Pneumatic_Tanker_PressureTest { get; set; }
         public Nullable<System.Guid> BluetoothBeaconId { get; set; }
         public string MANumber { get; set; }

@@ -1,7 +1,7 @@
 using System;
 using System.Web;
 using System.ComponentModel.DataAnnotations;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 
 namespace ALBEDEX
 {

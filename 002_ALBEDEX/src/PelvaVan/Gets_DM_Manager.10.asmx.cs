@@ -11,7 +11,7 @@ using System.Web.Configuration;
 using System.Web.Script.Services;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 using System.Data.Common;
 
 namespace PelvaVan

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Web;
 using System.Web.Services;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 using ALBEDEX;
 
 namespace PelvaVan

@@ -7,7 +7,7 @@ using ALBEDEX.Infrastructure.Extensions;
 
 using ALBEDEX;
 
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 
 
 namespace PelvaVan

@@ -5,18 +5,14 @@ using System.Web.UI;
 using System.Web.Services;
 using System.Web.UI.WebControls;
 using ALBEDEX;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 using System.Web.Script.Serialization;
 using System.Web.Services.Protocols;
 namespace PelvaVan
 {
-    [WebService(Namespace = "http://tempuri.org/")]
-    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-    [System.ComponentModel.ToolboxItem(false)]
-    [System.Web.Script.Services.ScriptService]
-    public class Gets_DM_Manager : System.Web.Services.WebService
+    public partial class Gets_DM_Manager : System.Web.Services.WebService
     {
-        string theConnectionString = "server=203.0.113.10;port=3306;database=atkpro_general;user=YOUR_DB_USER;password=YOUR_DB_PASSWORD;Connection Timeout=6000";
+        string theConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["atkpro_general"].ConnectionString;
         [WebMethod]
         public List<DieselFillRecord> getDieselFillHistory(string MachineId)
         {

@@ -8,7 +8,7 @@ using System.Web.Script.Services;
 using System.Web.Services;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 
 namespace PelvaVan
 {
@@ -497,7 +497,7 @@ namespace PelvaVan
             MediaItm TheMediaItem = null;
             try
             {
-                using (MySqlConnection myConn = new MySqlConnection("server=203.0.113.10;port=3306;database=example_db;user=DB_USER;password=DB_PASSWORD;Connection Timeout=6000"))
+                using (MySqlConnection myConn = new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["media"].ConnectionString))
                 {
                     myConn.Open();                    
                     MySqlCommand myCommand = new MySqlCommand("SELECT * FROM media U WHERE U.MediaId = @MediaId LIMIT 1", myConn);

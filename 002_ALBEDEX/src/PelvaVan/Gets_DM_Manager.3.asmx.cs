@@ -4,7 +4,7 @@ using System.Data;
 using System.Web;
 using System.Web.Services;
 
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 
 using ALBEDEX.Infrastructure.Extensions;
 

@@ -9,7 +9,7 @@ using System.Data;
 using System.Web;
 using System.Web.Script.Services;
 using System.Web.Services;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 using System.Net.Mail;
 using ALBEDEX;
 using ALBEDEX.Infrastructure.Extensions;

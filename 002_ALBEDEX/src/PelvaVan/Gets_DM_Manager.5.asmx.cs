@@ -7,7 +7,7 @@ using System.Web.Script.Serialization;
 using System.Web.Services;
 using ALBEDEX;
 using ALBEDEX.Infrastructure.Extensions;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 
 namespace PelvaVan
 {

@@ -7,9 +7,7 @@ using System.Web.Script.Serialization;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using ALBEDEX;
-using ALBEDEX.Services_Proxy;
-using ALBEDEX.Win_Services;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 using System.Data;
 using ALBEDEX.Infrastructure.Extensions;
 

@@ -4,7 +4,7 @@ using System.Web;
 using System.Web.Services;
 using ALBEDEX.Infrastructure.Extensions;
 using ALBEDEX;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 using System.Data;
 
 namespace PelvaVan

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Services;
 using System.Data;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 using ALBEDEX;
 using ALBEDEX.Infrastructure.Extensions;
 using System.Web.Script.Serialization;

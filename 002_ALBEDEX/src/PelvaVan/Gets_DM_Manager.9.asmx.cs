@@ -5,8 +5,7 @@ using System.Data;
 using System.Web;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using MySql.Data.MySqlClient;
-using MySql.Data;
+using MySqlConnector;
 using ALBEDEX;
 using ALBEDEX.Infrastructure.Extensions;
 
@@ -449,7 +448,7 @@ namespace PelvaVan
 
 
         [WebMethod]
-        public List<Production_Plant_Plan> Get_Production_Efficiency(string CompanyId, string PlannedDate, string SelectedShiftName, string ConnectionStringName)
+        public List<Production_Plant_Plan> Get_Production_PlantPlan(string CompanyId, string PlannedDate, string SelectedShiftName, string ConnectionStringName)
         {
             List<Production_Plant_Plan> TheCalendarEvents = new List<Production_Plant_Plan>();
             try

@@ -7,7 +7,7 @@ using System.Web.Script.Services;
 using System.Web.Services;
 using System.Data;
 using ALBEDEX;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 
 namespace PelvaVan
 {
@@ -15,9 +15,8 @@ namespace PelvaVan
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
     [ToolboxItem(false)]
     [System.Web.Script.Services.ScriptService]
-    public class Gets_DM_Manager : System.Web.Services.WebService
+    public partial class Gets_DM_Manager : System.Web.Services.WebService
     {
-        private string theConnectionString;
 
         [WebMethod]
         public List<ALBEDEX.DailyWorkHoursSummaries> Get_DailyWorkHoursSummaries(string Selected_CompanyId, string Selected_UserId, string Selected_StartDate, string Selected_EndDate, string theConnectionString)

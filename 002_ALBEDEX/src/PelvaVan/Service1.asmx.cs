@@ -8,7 +8,7 @@ using System.Data.SqlClient;
 using System.Web.Script.Services;
 using ALBEDEX;
 using ALBEDEX.Infrastructure.Extensions;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 
 
 using System.Web.Script.Serialization;
@@ -17,11 +17,6 @@ namespace PelvaVan
 {
     public partial class Gets_DM_Manager : System.Web.Services.WebService
     {
-        public class ReferenceOptions
-        {
-            public string Name { get; set; }
-            public string Reference { get; set; }
-        };
 
         [WebMethod]
         public List<DieselFillRecord> GetFuelTankFillRecords(string FuelTankId, string FuelTankName)
@@ -442,7 +437,7 @@ namespace PelvaVan
         }
 
         [WebMethod]
-        public List<Training> getTraining(string CompanyId, string FilterName)
+        public List<Training> getTrainingByFilterName(string CompanyId, string FilterName)
         {
             Training newTraining;
 
