@@ -2,6 +2,7 @@ namespace PelvaVan
 {
     using System.Data.Objects;
     using System.Data.EntityClient;
+    using ALBEDEX;
     
     public class ALBEDEXEntities : ObjectContext
     {

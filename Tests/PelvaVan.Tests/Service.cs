@@ -11,6 +11,8 @@ namespace PelvaVan.Tests
     public static class Service
     {
         static readonly string BaseUrl = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("PORT") ?? "8080") + "/Gets_DM_Manager.asmx/";
+        /// <summary>The service's own database, for the methods that take a connection string from their caller.</summary>
+        public const string ConnectionString = "server=127.0.0.1;port=3306;user=pelvavan;password=pelvavan;database=atkpro_general";
         static readonly HttpClient Http = new HttpClient { Timeout = TimeSpan.FromMinutes(2) };
 
         /// <summary>POSTs the parameters as JSON and returns the "d" of the answer; fails on an HTTP error.</summary>
@@ -29,7 +31,7 @@ namespace PelvaVan.Tests
 
         public static void SqlOn(string database, string sql, params object[] values)
         {
-            using (var conn = new MySqlConnection("server=127.0.0.1;port=3306;user=pelvavan;password=pelvavan;database=" + database))
+            using (var conn = new MySqlConnection(ConnectionString.Replace("atkpro_general", database)))
             {
                 conn.Open();
                 var cmd = new MySqlCommand(sql, conn);
