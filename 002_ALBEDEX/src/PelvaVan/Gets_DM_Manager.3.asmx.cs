@@ -407,7 +407,7 @@ namespace PelvaVan
                                 theRecord.ServerName = myReader["ServerName"].ToString();
                                 theRecord.ServerPassword = myReader["ServerPassword"].ToString();
                                 theRecord.ServerUserName = myReader["ServerUserName"].ToString();
-                                theRecord.UserId = Guid.Parse(myReader["UserId"].ToString());
+                                theRecord.UserId = Guid.Parse(myReader["OLDUserId"].ToString());
                                 theRecord.UserInductionLogId = Guid.Parse(myReader["Old_Pk"].ToString());
                                 theRecord.UserName = myReader["TheUserName"].ToString();
                                 theRea.Add(theRecord);
@@ -441,7 +441,7 @@ namespace PelvaVan
                 {
                     MyConnection.Open();
 
-                    MySqlCommand cmd = new MySqlCommand("SELECT * FROM UserInductionLog UIL WHERE OLDUserId = @UserId AND deleted = '" + 0.ToString() + "' ORDER BY InductionDate DESC", MyConnection);
+                    MySqlCommand cmd = new MySqlCommand("SELECT *,(SELECT U.FirstandLastName FROM Users U WHERE U.Old_Pk = UIL.OLDUserId) AS TheUserName FROM UserInductionLog UIL WHERE OLDUserId = @UserId AND deleted = '" + 0.ToString() + "' ORDER BY InductionDate DESC", MyConnection);
                     cmd.Parameters.AddWithValue("@UserId", UserId);
 
                     using (MySqlDataReader myReader = cmd.ExecuteReader())
@@ -461,7 +461,7 @@ namespace PelvaVan
                                 theRecord.ServerName = myReader["ServerName"].ToString();
                                 theRecord.ServerPassword = myReader["ServerPassword"].ToString();
                                 theRecord.ServerUserName = myReader["ServerUserName"].ToString();
-                                theRecord.UserId = Guid.Parse(myReader["UserId"].ToString());
+                                theRecord.UserId = Guid.Parse(myReader["OLDUserId"].ToString());
                                 theRecord.UserInductionLogId = Guid.Parse(myReader["Old_Pk"].ToString());
                                 theRecord.UserName = myReader["TheUserName"].ToString();
                                 theRea.Add(theRecord);
