@@ -70,6 +70,10 @@ CREATE TABLE IF NOT EXISTS Machines (
   RentalOrderNumber VARCHAR(100),
   CustomerName VARCHAR(200),
   LocationName VARCHAR(200),
+  Registration_no VARCHAR(50), VINNumber VARCHAR(100), EngineNumber VARCHAR(100), ManYear VARCHAR(10),
+  Drum_Size_M3 VARCHAR(20), ExtendedServicePlan VARCHAR(100), Mobile_Fixed VARCHAR(20), NedfleetCardNr VARCHAR(50),
+  InspectionType VARCHAR(100), GLCode VARCHAR(50), servicedate DATETIME, Contract_Commenced DATETIME,
+  LicenceDiskExpiryDate DATETIME, ArtisanDate DATETIME, ConveyorDate DATETIME,
   DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
@@ -85,15 +89,6 @@ CREATE TABLE IF NOT EXISTS Worklist (
   startDate DATETIME,
   dateCompleted DATETIME,
   ReportIdentity VARCHAR(100),
-  DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
-  deleted TINYINT(1) NOT NULL DEFAULT 0
-);
-
-CREATE TABLE IF NOT EXISTS MachineTypes (
-  Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
-  OLDCompanyId VARCHAR(36),
-  Name VARCHAR(200),
-  Description VARCHAR(500),
   DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
