@@ -206,7 +206,7 @@ namespace PelvaVan
                     MySqlCommand cmd = new MySqlCommand("Get_StandardProcedures", conn);
                     cmd.CommandType = CommandType.StoredProcedure;
                     cmd.Parameters.AddWithValue("_CompanyId", CompanyId);
-                    cmd.Parameters.AddWithValue("_SearchString", @"");
+                    cmd.Parameters.AddWithValue("_SearchString", FilterName);
 
                     using (MySqlDataReader oReader = cmd.ExecuteReader())
                     {
