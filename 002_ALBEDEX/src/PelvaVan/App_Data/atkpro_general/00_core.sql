@@ -89,6 +89,14 @@ CREATE TABLE IF NOT EXISTS Worklist (
   startDate DATETIME,
   dateCompleted DATETIME,
   ReportIdentity VARCHAR(100),
+  OLDTaskTypeId VARCHAR(36),
+  Description VARCHAR(1000),
+  additionalInformation VARCHAR(1000),
+  SynchedToDevice TINYINT NOT NULL DEFAULT 0,
+  Dispatched TINYINT NOT NULL DEFAULT 0,
+  AssessmentMarkPercentage VARCHAR(20),
+  dispatchDateTime DATETIME,
+  synchedToDeviceDateTime DATETIME,
   DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
-  deleted TINYINT(1) NOT NULL DEFAULT 0
+  deleted TINYINT NOT NULL DEFAULT 0
 );
