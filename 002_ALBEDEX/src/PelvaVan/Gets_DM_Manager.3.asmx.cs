@@ -485,7 +485,52 @@ namespace PelvaVan
         public  List<ALBEDEX.Quote> Get_QuoteHistory(string CompanyId,string MachineId, string ConnectionStringName)
         {
             List<ALBEDEX.Quote> theRea = new List<ALBEDEX.Quote>();
-
+            using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
+            {
+                MyConnection.Open();
+                MySqlCommand cmd = new MySqlCommand("SELECT Q.*, C.CustomerName, C.Address1, C.Address2, C.City, C.Province, C.PostalCode, C.EmailAddress, C.TelNumber, C.ContactName, C.ContactNumber," +
+                    " T.Name AS MachineType, U.FirstandLastName AS QuotedBy_Name FROM Quotes Q LEFT JOIN Quote_Customers C ON C.Old_Pk = Q.OLDCustomerId" +
+                    " LEFT JOIN Machines M ON M.Old_Pk = Q.OLDMachineId LEFT JOIN MachineTypes T ON T.Old_Pk = M.OLDMachineTypeId LEFT JOIN Users U ON U.Old_Pk = Q.QuotedBy_UserId" +
+                    " WHERE Q.OLDCompanyId = @CompanyId AND (@MachineId = '' OR Q.OLDMachineId = @MachineId) ORDER BY Q.QuoteDate DESC", MyConnection);
+                cmd.Parameters.AddWithValue("@CompanyId", CompanyId);
+                cmd.Parameters.AddWithValue("@MachineId", MachineId);
+                using (MySqlDataReader myReader = cmd.ExecuteReader())
+                {
+                    while (myReader.Read())
+                    {
+                        ALBEDEX.Quote theRecord = new ALBEDEX.Quote();
+                        theRecord.QuoteId = myReader["Old_Pk"].ToGuid();
+                        theRecord.QuoteNumber = myReader["QuoteNumber"].ToIntNull();
+                        theRecord.CustomerId = myReader["OLDCustomerId"].ToGuidNull();
+                        theRecord.CusotmerName = myReader["CustomerName"].ToString();
+                        theRecord.Address1 = myReader["Address1"].ToString();
+                        theRecord.Address2 = myReader["Address2"].ToString();
+                        theRecord.City = myReader["City"].ToString();
+                        theRecord.Province = myReader["Province"].ToString();
+                        theRecord.PostalCode = myReader["PostalCode"].ToString();
+                        theRecord.EmailAddress = myReader["EmailAddress"].ToString();
+                        theRecord.TelNumber = myReader["TelNumber"].ToString();
+                        theRecord.ContactName = myReader["ContactName"].ToString();
+                        theRecord.ContactNumber = myReader["ContactNumber"].ToString();
+                        theRecord.MachineId = myReader["OLDMachineId"].ToGuidNull();
+                        theRecord.MAchineType = myReader["MachineType"].ToString();
+                        theRecord.QuotedHours = myReader["QuotedHours"] as double?;
+                        theRecord.QuotedRate = myReader["QuotedRate"] as double?;
+                        theRecord.QuotedTotal = myReader["QuotedTotal"] as double?;
+                        theRecord.QuotedBy_UserId = myReader["QuotedBy_UserId"].ToGuidNull();
+                        theRecord.QuotedBy_Name = myReader["QuotedBy_Name"].ToString();
+                        theRecord.CompanyId = myReader["OLDCompanyId"].ToGuidNull();
+                        theRecord.QuoteDate = myReader["QuoteDate"].ToDate();
+                        theRecord.QuoteExpires = myReader["QuoteExpires"].ToDate();
+                        theRecord.MachineId_Items = myReader["MachineId_Items"].ToString();
+                        theRecord.MachineType_Items = myReader["MachineType_Items"].ToString();
+                        theRecord.QuotedHours_Items = myReader["QuotedHours_Items"].ToString();
+                        theRecord.QuotedRate_Items = myReader["QuotedRate_Items"].ToString();
+                        theRecord.ItemsCount = myReader["ItemsCount"].ToIntNull();
+                        theRea.Add(theRecord);
+                    }
+                }
+            }
             return theRea;
         }
 
@@ -495,20 +540,114 @@ namespace PelvaVan
         {
            
             List<ALBEDEX.Dorrelin_PartRequisitions> theRea = new List<ALBEDEX.Dorrelin_PartRequisitions>();
-
+            using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
+            {
+                MyConnection.Open();
+                MySqlCommand cmd = new MySqlCommand("SELECT P.*, C.Name AS BranchName FROM Dorrelin_PartRequisitions P LEFT JOIN Companies C ON C.Old_Pk = P.OLDCompanyId WHERE P.OLDCompanyId = @CompanyId AND P.deleted = 0" +
+                    " AND (@YearValue = '' OR YEAR(P.DateAdded) = @YearValue) AND (@MonthValue = '' OR MONTH(P.DateAdded) = @MonthValue) ORDER BY P.DateAdded", MyConnection);
+                cmd.Parameters.AddWithValue("@CompanyId", CompanyId);
+                cmd.Parameters.AddWithValue("@YearValue", YearValue);
+                cmd.Parameters.AddWithValue("@MonthValue", MonthValue);
+                using (MySqlDataReader myReader = cmd.ExecuteReader())
+                {
+                    while (myReader.Read())
+                    {
+                        ALBEDEX.Dorrelin_PartRequisitions theRecord = new ALBEDEX.Dorrelin_PartRequisitions();
+                        theRecord.Dorrelin_PartRequisitionId = myReader["Old_Pk"].ToGuid();
+                        theRecord.CompanyId = myReader["OLDCompanyId"].ToGuidNull();
+                        theRecord.BranchName = myReader["BranchName"].ToString();
+                        theRecord.AddedBy = myReader["AddedBy"].ToGuidNull();
+                        theRecord.DateAdded = myReader["DateAdded"].ToDate();
+                        theRecord.deleted = myReader["deleted"].ToBoolNull();
+                        theRecord.PartNumber = myReader["PartNumber"].ToString();
+                        theRecord.Quantity = myReader["Quantity"].ToString();
+                        theRecord.PartDescription = myReader["PartDescription"].ToString();
+                        theRecord.Requisitioner = myReader["Requisitioner"].ToString();
+                        theRecord.Approver = myReader["Approver"].ToString();
+                        theRecord.WorklistId = myReader["WorklistId"].ToGuidNull();
+                        theRecord.DateCompleted = myReader["DateCompleted"].ToDate();
+                        theRea.Add(theRecord);
+                    }
+                }
+            }
             return theRea;
         }
 
         [WebMethod]
         public List<ALBEDEX.Quote_Customers> Get_QuoteCustomers(String CompanyId, string ConnectionStringName)
         {
-            return null;
+            List<ALBEDEX.Quote_Customers> theRea = new List<ALBEDEX.Quote_Customers>();
+            using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
+            {
+                MyConnection.Open();
+                MySqlCommand cmd = new MySqlCommand("SELECT * FROM Quote_Customers WHERE OLDCompanyId = @CompanyId AND deleted = 0 ORDER BY CustomerName", MyConnection);
+                cmd.Parameters.AddWithValue("@CompanyId", CompanyId);
+                using (MySqlDataReader myReader = cmd.ExecuteReader())
+                {
+                    while (myReader.Read())
+                    {
+                        ALBEDEX.Quote_Customers theRecord = new ALBEDEX.Quote_Customers();
+                        theRecord.Quote_CustomerId = myReader["Old_Pk"].ToGuid();
+                        theRecord.CusotmerName = myReader["CustomerName"].ToString();
+                        theRecord.CompanyId = myReader["OLDCompanyId"].ToGuidNull();
+                        theRecord.DateAdded = myReader["DateAdded"].ToDate();
+                        theRecord.DateEdited = myReader["DateEdited"].ToDate();
+                        theRecord.deleted = myReader["deleted"].ToBoolNull();
+                        theRecord.Address1 = myReader["Address1"].ToString();
+                        theRecord.Address2 = myReader["Address2"].ToString();
+                        theRecord.City = myReader["City"].ToString();
+                        theRecord.Province = myReader["Province"].ToString();
+                        theRecord.PostalCode = myReader["PostalCode"].ToString();
+                        theRecord.EmailAddress = myReader["EmailAddress"].ToString();
+                        theRecord.TelNumber = myReader["TelNumber"].ToString();
+                        theRecord.ContactName = myReader["ContactName"].ToString();
+                        theRecord.ContactNumber = myReader["ContactNumber"].ToString();
+                        theRea.Add(theRecord);
+                    }
+                }
+            }
+            return theRea;
         }
 
         [WebMethod]
         public  List<ALBEDEX.Company> Get_SpecificDorrelinBranch(String Branch_CompanyId)
         {
-            return null;
+            List<ALBEDEX.Company> theRea = new List<ALBEDEX.Company>();
+            using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
+            {
+                MyConnection.Open();
+                MySqlCommand cmd = new MySqlCommand("SELECT * FROM Companies WHERE Old_Pk = @Branch_CompanyId", MyConnection);
+                cmd.Parameters.AddWithValue("@Branch_CompanyId", Branch_CompanyId);
+                using (MySqlDataReader myReader = cmd.ExecuteReader())
+                {
+                    while (myReader.Read())
+                    {
+                        ALBEDEX.Company theRecord = new ALBEDEX.Company();
+                        theRecord.companyId = myReader["Old_Pk"].ToGuid();
+                        theRecord.Name = myReader["Name"].ToString();
+                        theRecord.Description = myReader["Description"].ToString();
+                        theRecord.Address = myReader["Address"].ToString();
+                        theRecord.ContactNumber = myReader["ContactNumber"].ToString();
+                        theRecord.WebsiteUrl = myReader["WebsiteUrl"].ToString();
+                        theRecord.DashboardName = myReader["DashboardName"].ToString();
+                        theRecord.Latitude = myReader["Latitude"].ToString();
+                        theRecord.Longitude = myReader["Longitude"].ToString();
+                        theRecord.activated = myReader["activated"].ToString().Equals("1");
+                        theRecord.ParentCompanyId = myReader["OLDParentCompanyId"].ToGuidNull();
+                        theRecord.dateAdded = myReader["DateAdded"].ToDate();
+                        theRecord.deleted = myReader["deleted"].ToBoolNull();
+                        theRecord.DieselEmail = myReader["DieselEmail"].ToString();
+                        theRecord.WorkshopEmail = myReader["WorkshopEmail"].ToString();
+                        theRecord.LoadTestEmail = myReader["LoadTestEmail"].ToString();
+                        theRecord.BreakdownEmail = myReader["BreakdownEmail"].ToString();
+                        theRecord.CustomerServiceEmail = myReader["CustomerServiceEmail"].ToString();
+                        theRecord.LogisitcsEmail = myReader["LogisitcsEmail"].ToString();
+                        theRecord.HSEEmail = myReader["HSEEmail"].ToString();
+                        theRea.Add(theRecord);
+                    }
+                }
+            }
+            return theRea;
         }
     }
 }

@@ -11,6 +11,8 @@ CREATE TABLE IF NOT EXISTS Companies (
   Latitude VARCHAR(30),
   Longitude VARCHAR(30),
   activated TINYINT,
+  DieselEmail VARCHAR(200), WorkshopEmail VARCHAR(200), LoadTestEmail VARCHAR(200), BreakdownEmail VARCHAR(200),
+  CustomerServiceEmail VARCHAR(200), LogisitcsEmail VARCHAR(200), HSEEmail VARCHAR(200),
   DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
