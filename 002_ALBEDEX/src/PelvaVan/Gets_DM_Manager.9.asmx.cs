@@ -506,10 +506,10 @@ namespace PelvaVan
                     MySqlCommand myCommand = new MySqlCommand("Windows_Get_Production_Efficiency", conn);
                     myCommand.CommandType = CommandType.StoredProcedure;
                     myCommand.Parameters.AddWithValue("_CompanyId", CompanyId);
-                    myCommand.Parameters.AddWithValue("_@PlanningDate", PlanningDate);
-                    myCommand.Parameters.AddWithValue("_@ShiftPeriod", ShiftPeriod);
-                    myCommand.Parameters.AddWithValue("_@UserId", UserId);
-                    myCommand.Parameters.AddWithValue("_@ShiftName", ShiftName);
+                    myCommand.Parameters.AddWithValue("_PlanningDate", PlanningDate);
+                    myCommand.Parameters.AddWithValue("_ShiftPeriod", ShiftPeriod);
+                    myCommand.Parameters.AddWithValue("_UserId", UserId);
+                    myCommand.Parameters.AddWithValue("_ShiftName", ShiftName);
 
                     using (MySqlDataReader reader = myCommand.ExecuteReader())
                     {
