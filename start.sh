@@ -27,7 +27,8 @@ done
 dotnet build "$APP/PelvaVan.csproj" -nologo -v q
 
 [ -f "$RUN/fastcgi.pid" ] && kill "$(cat "$RUN/fastcgi.pid")" 2>/dev/null && sleep 1 || true
-nohup fastcgi-mono-server4 /socket=tcp:127.0.0.1:9000 /applications=/:"$APP" >"$RUN/fastcgi.log" 2>&1 &
+# 3>&-: the server must not keep the fd of a `flock FILE ./start.sh` caller, or the lock is never freed.
+nohup fastcgi-mono-server4 /socket=tcp:127.0.0.1:9000 /applications=/:"$APP" >"$RUN/fastcgi.log" 2>&1 3>&- &
 echo $! > "$RUN/fastcgi.pid"
 
 cat > "$RUN/nginx.conf" <<CONF
@@ -48,7 +49,7 @@ http {
   }
 }
 CONF
-nginx -c "$RUN/nginx.conf" -s reload 2>/dev/null || nginx -c "$RUN/nginx.conf"
+nginx -c "$RUN/nginx.conf" -s reload 2>/dev/null || nginx -c "$RUN/nginx.conf" 3>&-
 
 for _ in $(seq 120); do
   curl -sf "http://127.0.0.1:$PORT/Gets_DM_Manager.asmx?wsdl" -o /dev/null && echo "service up on 127.0.0.1:$PORT" && exit 0
