@@ -156,10 +156,14 @@ namespace PelvaVan.Tests
             DateTime now = DateTime.Now;
             Sql("INSERT INTO MachineTypes (Old_Pk, OLDCompanyId, Name, Description) VALUES (@p0, @p1, 'FL', 'Forklift 2.5t')", type, company);
             Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName) VALUES (@p0, @p1, 'Pat', 'Inspector')", tech, company);
-            Sql("INSERT INTO Machines (Old_Pk, OLDCompanyId, Name, RealMachineName, OLDMachineTypeId, OldAssetNumber, MachineStatus, LoadTestDate, NextEngineDate, NextHydraDate, Last_SixMonth_LoadInspD," +
-                " LastEngineHours, NextEngineHours, CurrentHours, Make, SerialNumber, RentalOrderNumber, CustomerName, LocationName)" +
-                " VALUES (@p0, @p1, 'FL', 'DF-001', @p2, 'OLD-1', 'On Hire', @p3, @p4, @p5, @p6, 1000, 1250, 1100, 'Toyota', 'SN1', 'RO-7', 'Acme', 'Durban'), (@p7, @p1, 'FL', 'DF-002', @p2, '', 'Available', NULL, NULL, NULL, NULL, 0, 0, 0, '', '', '', '', '')",
-                machine, company, type, now.AddMonths(-6), now.AddDays(10), now.AddMonths(-1), now.AddMonths(-1), other);
+            Sql("INSERT INTO Machines (Old_Pk, OLDCompanyId, Name, RealMachineName, OLDMachineTypeId, OldAssetNumber, NextEngineDate, NextHydraDate, Last_SixMonth_LoadInspD," +
+                " LastEngineHours, NextEngineHours, CurrentHours, Make, SerialNumber) VALUES (@p0, @p1, 'FL', 'DF-001', @p2, 'OLD-1', @p3, @p4, @p4, 1000, 1250, 1100, 'Toyota', 'SN1')," +
+                " (@p5, @p1, 'FL', 'DF-002', @p2, '', NULL, NULL, NULL, 0, 0, 0, '', '')", machine, company, type, now.AddDays(10), now.AddMonths(-1), other);
+            Sql("INSERT INTO Dorrelin_LoadTestRecords (Old_Pk, OLDCompanyId, OLDMachineId, DateCompleted) VALUES (@p0, @p1, @p2, @p3), (@p4, @p1, @p2, @p5)", NewId(), company, machine, now.AddMonths(-6), NewId(), now.AddMonths(-18));
+            // An open hire (delivered four days ago, not collected) puts the machine on hire; a collected one does not.
+            Sql("INSERT INTO Dorrelin_HireRecords (Old_Pk, OLDCompanyId, OLDMachineId, CustomerName, SiteLocation, RentalOrderNumber, DeliveryDate, CollectedDate) VALUES" +
+                " (@p0, @p1, @p2, 'Acme', 'Durban', 'RO-7', @p3, NULL), (@p4, @p1, @p2, 'Old Co', 'Cape Town', 'RO-1', '2026-01-01', '2026-01-20'), (@p5, @p1, @p6, 'Old Co', 'Cape Town', 'RO-2', '2026-01-01', '2026-01-20')",
+                NewId(), company, machine, now.AddDays(-4), NewId(), NewId(), other);
             Sql("INSERT INTO Worklist (Old_Pk, OLDCompanyId, OLDUserId, taskname, externalLinkId, Completed, startDate, dateCompleted, ReportIdentity) VALUES" +
                 " (@p0, @p2, @p3, 'PDI Inspection', @p4, 1, @p5, @p6, 'PDI-1'), (@p1, @p2, @p3, 'QC Check', @p4, 1, '2026-02-01 08:00', '2026-02-01 09:00', 'QC-1'), (@p7, @p2, @p3, 'Service', @p4, 1, '2026-02-01', '2026-02-02', 'S-1')",
                 pdi, qc, company, tech, machine, now.AddDays(-5).AddMinutes(-90), now.AddDays(-5), NewId());
@@ -169,7 +173,10 @@ namespace PelvaVan.Tests
             Assert.Equal("DF-001", (string)asset["RealMachineName"]);
             Assert.Equal("Forklift 2.5t", (string)asset["Name"]);
             Assert.Equal("On Hire", (string)asset["Color"]);
+            Assert.Equal("onhire.png", (string)asset["Finance_Account"]);
             Assert.Equal("Acme", (string)asset["Approx_mth_Replacement"]);
+            Assert.Equal("Durban", (string)asset["ExtendedServicePlan"]);
+            Assert.Equal("RO-7", (string)asset["MANumber"]);
             Assert.Equal("1250", (string)asset["Compass_ID"]);
             Assert.Equal("Green", (string)asset["GLCode"]);          // load test six months ago
             Assert.Equal("Orange", (string)asset["Owners"]);         // engine service due in ten days
@@ -177,6 +184,7 @@ namespace PelvaVan.Tests
             Assert.Equal("Green", (string)asset["Plant"]);           // PDI five days ago
             Assert.Equal("Green", (string)asset["Last_SixMonth_LoadInspCol"]);
             Assert.NotNull(asset["Contract_Terminated"]);            // QC date
+            Assert.Equal(other, (string)Call("Get_Dorrelin_Machines", new { CompanyId = company, FilterName = "Available", ConnectionStringName = "" }).Single()["MachineId"]);
             Assert.Equal(2, Call("Get_Dorrelin_Machines", new { CompanyId = company, FilterName = "all", ConnectionStringName = "" }).Count());
 
             var reports = Call("Get_Dorrelin_PDIReports", new { MachineId = machine, FilterName = "all", ConnectionStringName = "" });

@@ -286,16 +286,17 @@ DELIMITER ;
 DROP PROCEDURE IF EXISTS Get_Dorrelin_PDIReports;
 DELIMITER //
 -- The machine's completed PDI and QC worklists ('PDI', 'QC', or 'all'/empty for both), newest first,
--- with who did them, the machine's customer and the hours they took.
+-- with who did them, the hours they took and the customer of the machine's next delivery (hire).
 CREATE PROCEDURE Get_Dorrelin_PDIReports(IN _MachineId VARCHAR(36), IN _FilterName VARCHAR(20))
 BEGIN
   SELECT * FROM (
     SELECT WL.Old_Pk AS WorklistId, WL.taskname, WL.dateCompleted AS DateCompleted, WL.OLDUserId AS DoneByUserId,
-      U.FirstandLastName AS DoneByName, WL.ReportIdentity, M.CustomerName,
+      U.FirstandLastName AS DoneByName, WL.ReportIdentity,
+      (SELECT H.CustomerName FROM Dorrelin_HireRecords H WHERE H.OLDMachineId = WL.externalLinkId AND H.deleted = 0
+         AND H.DeliveryDate >= WL.dateCompleted ORDER BY H.DeliveryDate LIMIT 1) AS CustomerName,
       CASE WHEN WL.taskname LIKE '%PDI%' THEN 'PDI' WHEN WL.taskname LIKE '%QC%' THEN 'QC' END AS PDI_QC,
       TIMESTAMPDIFF(SECOND, WL.startDate, WL.dateCompleted) / 3600 AS Duration
     FROM Worklist WL
-    JOIN Machines M ON M.Old_Pk = WL.externalLinkId
     LEFT JOIN Users U ON U.Old_Pk = WL.OLDUserId
     WHERE WL.externalLinkId = _MachineId AND WL.Completed = 1 AND WL.deleted = 0
   ) R
@@ -306,12 +307,14 @@ DELIMITER ;
 
 DROP PROCEDURE IF EXISTS Get_Dorrelin_Assets;
 DELIMITER //
--- The company's machines of one status ('all' or empty: every machine) with their type, last PDI and
--- QC (completed worklists) and a colour per due date: Red when missing or past, Orange within a month,
--- Green otherwise (load test yearly, load inspection six-monthly, PDI three-monthly).
+-- The company's machines, 'On Hire' (an open hire record: delivered, not collected, whose customer,
+-- site and order are shown) or 'Available', of one status ('all' or empty: every machine), with their
+-- type, last load test, last PDI and QC (completed worklists) and a colour per due date: Red when
+-- missing or past, Orange within a month, Green otherwise (load test yearly, load inspection
+-- six-monthly, PDI three-monthly).
 CREATE PROCEDURE Get_Dorrelin_Assets(IN _CompanyId VARCHAR(36), IN _FilterName VARCHAR(50))
 BEGIN
-  SELECT A.*,
+  SELECT A.*, CONCAT(LOWER(REPLACE(A.MachineStatus, ' ', '')), '.png') AS StatusImage,
     CASE WHEN A.LoadTestDate IS NULL OR A.LoadTestDate + INTERVAL 1 YEAR < NOW() THEN 'Red'
       WHEN A.LoadTestDate + INTERVAL 1 YEAR < NOW() + INTERVAL 1 MONTH THEN 'Orange' ELSE 'Green' END AS LoadTestColor,
     CASE WHEN A.NextEngineDate IS NULL OR A.NextEngineDate < NOW() THEN 'Red'
@@ -323,17 +326,24 @@ BEGIN
     CASE WHEN A.Last_SixMonth_LoadInspD IS NULL OR A.Last_SixMonth_LoadInspD + INTERVAL 6 MONTH < NOW() THEN 'Red'
       WHEN A.Last_SixMonth_LoadInspD + INTERVAL 6 MONTH < NOW() + INTERVAL 1 MONTH THEN 'Orange' ELSE 'Green' END AS Last_SixMonth_LoadInspCol
   FROM (
-    SELECT M.*, M.Old_Pk AS MachineId, M.RealMachineName AS AssetNumber, MT.Description AS MachineTypeDescription,
-      M.OLDCompanyId AS CompanyId, CONCAT(LOWER(REPLACE(M.MachineStatus, ' ', '')), '.png') AS StatusImage,
+    SELECT M.Old_Pk AS MachineId, M.RealMachineName AS AssetNumber, MT.Description AS MachineTypeDescription,
+      M.OldAssetNumber, M.OLDCompanyId AS CompanyId, IF(H.Old_Pk IS NULL, 'Available', 'On Hire') AS MachineStatus,
+      H.CustomerName, H.SiteLocation AS LocationName, H.RentalOrderNumber,
+      (SELECT MAX(L.DateCompleted) FROM Dorrelin_LoadTestRecords L WHERE L.OLDMachineId = M.Old_Pk) AS LoadTestDate,
+      M.LastEngineDate, M.LastEngineHours, M.NextEngineDate, M.NextEngineHours,
+      M.LastHydraulicDate, M.LastHydraulicHours, M.NextHydraDate, M.NextHydraulicHours, M.Last_SixMonth_LoadInspD,
       (SELECT MAX(WL.dateCompleted) FROM Worklist WL WHERE WL.externalLinkId = M.Old_Pk AND WL.Completed = 1
          AND WL.deleted = 0 AND WL.taskname LIKE '%PDI%') AS PDIDate,
       (SELECT MAX(WL.dateCompleted) FROM Worklist WL WHERE WL.externalLinkId = M.Old_Pk AND WL.Completed = 1
-         AND WL.deleted = 0 AND WL.taskname LIKE '%QC%') AS QCDate
+         AND WL.deleted = 0 AND WL.taskname LIKE '%QC%') AS QCDate,
+      M.CurrentHours, M.ModelYear, M.ModelNumber, M.Product, M.SerialNumber, M.Make
     FROM Machines M
     LEFT JOIN MachineTypes MT ON MT.Old_Pk = M.OLDMachineTypeId
+    LEFT JOIN Dorrelin_HireRecords H ON H.Old_Pk = (SELECT H2.Old_Pk FROM Dorrelin_HireRecords H2 WHERE H2.OLDMachineId = M.Old_Pk
+      AND H2.deleted = 0 AND H2.DeliveryDate <= NOW() AND H2.CollectedDate IS NULL ORDER BY H2.DeliveryDate DESC LIMIT 1)
     WHERE M.OLDCompanyId = _CompanyId AND M.deleted = 0
-      AND (IFNULL(_FilterName, '') IN ('', 'all') OR M.MachineStatus = _FilterName)
   ) A
+  WHERE IFNULL(_FilterName, '') IN ('', 'all') OR A.MachineStatus = _FilterName
   ORDER BY A.AssetNumber;
 END //
 DELIMITER ;
