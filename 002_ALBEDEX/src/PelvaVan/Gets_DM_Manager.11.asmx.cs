@@ -20,7 +20,7 @@ namespace PelvaVan
             {
                 NewMySqlConnection.Open();
 
-                using (MySqlCommand NewMySqlCommand = new MySqlCommand("SELECT * FROM Worklist WL WHERE WL.externalLinkId= @ExternalLinkId AND WL.deleted = '" + 0.ToString() + "' AND completed = '" + true.ToString() + "' ORDER BY DateAdded DESC", NewMySqlConnection))
+                using (MySqlCommand NewMySqlCommand = new MySqlCommand("SELECT * FROM Worklist WL WHERE WL.externalLinkId= @ExternalLinkId AND WL.deleted = '" + 0.ToString() + "' AND completed = '" + 1.ToString() + "' ORDER BY DateAdded DESC", NewMySqlConnection))
                 {
                     NewMySqlCommand.Parameters.AddWithValue("@ExternalLinkId", ExternalLinkId);
                     using (MySqlDataReader TheMySqlDataReader = NewMySqlCommand.ExecuteReader())
