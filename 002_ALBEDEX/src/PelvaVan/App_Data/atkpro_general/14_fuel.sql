@@ -8,15 +8,13 @@ CREATE TABLE IF NOT EXISTS DieselTanks (
   LatestReading DECIMAL(12,2),
   Balance DECIMAL(12,2),
   Capacity DECIMAL(12,2),
-  CapacityPercentage DECIMAL(7,2) AS (ROUND(Balance / NULLIF(Capacity, 0) * 100, 2)) VIRTUAL,
-  deleted TINYINT(1) NOT NULL DEFAULT 0
+  CapacityPercentage DECIMAL(7,2) AS (ROUND(Balance / NULLIF(Capacity, 0) * 100, 2)) VIRTUAL
 );
 
 CREATE TABLE IF NOT EXISTS DieselFillRecords (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDMachineId VARCHAR(36),
   OLDDieselTankId VARCHAR(36),
-  OLDCompanyId VARCHAR(36),
   Operator_UserId VARCHAR(36),
   DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
   DateFilled DATETIME,
