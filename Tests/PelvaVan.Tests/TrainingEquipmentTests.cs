@@ -20,7 +20,7 @@ namespace PelvaVan.Tests
             User(trainer, company, "Anna", "Smit");
             Sql("INSERT INTO Training (Old_Pk, OLDCompanyId, name, description, reTrainingFrequency, ExternalReference, CertifiedTrainingProvider, CTP_ContactNumber, CTP_Certificate_MediaId, FilterName, AssessmentTemplateId, AssessmentTemplateName)" +
                 " VALUES (@p0, @p1, 'First aid', 'Level 1', '12', 'FA-1', 'St John', '011 555', 'cert-media', 'Medical', 'tmpl-1', 'FA test')", course, company);
-            Sql("INSERT INTO Training_Occupation_Relationships (Old_Pk, OLDTrainingId, OccupationDescription, OLDCompanyId) VALUES (@p0, @p1, @p2, @p3)", NewId(), course, occupation, company);
+            Sql("INSERT INTO Training_Occupation_Relationships (Old_Pk, OLDTrainingId, OccupationDescription) VALUES (@p0, @p1, @p2)", NewId(), course, occupation);
             Sql("INSERT INTO TrainingLog (Old_Pk, OLDTrainingId, OLDTraineduserId, OLDTrainedByUserId, OLDCompanyId, DateDone, InstructorComments, AssessmentMark, Certificate_MediaId, PupilSign_MediaId)" +
                 " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 'Good', '85', 'cert-1', 'sign-1')", log, course, trainee, trainer, company, Day(-10));
             Sql("INSERT INTO TrainingRequirements (Old_Pk, OLDUserId, OLDCompanyId, OLDTrainingCourseId, DateLastDone, DateExpires) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",

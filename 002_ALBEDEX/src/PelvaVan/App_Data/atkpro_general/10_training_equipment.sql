@@ -12,7 +12,6 @@ CREATE TABLE IF NOT EXISTS Training (
   FilterName VARCHAR(100),
   AssessmentTemplateId VARCHAR(36),
   AssessmentTemplateName VARCHAR(200),
-  DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
@@ -20,8 +19,7 @@ CREATE TABLE IF NOT EXISTS Training (
 CREATE TABLE IF NOT EXISTS Training_Occupation_Relationships (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDTrainingId VARCHAR(36),
-  OccupationDescription VARCHAR(200),
-  OLDCompanyId VARCHAR(36)
+  OccupationDescription VARCHAR(200)
 );
 
 CREATE TABLE IF NOT EXISTS TrainingLog (
@@ -35,7 +33,6 @@ CREATE TABLE IF NOT EXISTS TrainingLog (
   AssessmentMark VARCHAR(20),
   Certificate_MediaId VARCHAR(36),
   PupilSign_MediaId VARCHAR(36),
-  DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
@@ -57,7 +54,6 @@ CREATE TABLE IF NOT EXISTS EquipmentTypes (
   OLDInspectorId VARCHAR(36),
   Inspector VARCHAR(200),
   OLDTemplateId VARCHAR(36),
-  DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
@@ -86,7 +82,6 @@ CREATE TABLE IF NOT EXISTS PPEDetails (
   Manifacture VARCHAR(200),
   InServiceLifeSpan VARCHAR(50),
   Image_MediaId VARCHAR(36),
-  DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
