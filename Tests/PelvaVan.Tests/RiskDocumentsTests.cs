@@ -166,15 +166,15 @@ namespace PelvaVan.Tests
         public void J20_FoldersAndDocumentsAtTheRootAndInASubfolder()
         {
             string company = NewId(), root = NewId(), sub = NewId(), doc1 = NewId(), doc2 = NewId(), rev = NewId(), reviewer = NewId(), template = NewId(), rootName = "Policies " + root;
-            Sql("INSERT INTO BELMEZAFolders (Old_Pk, OLDCompanyId, OLDParent_BELMEZAFolderId, BELMEZA_FileName, BELMEZA_FileDescription, ImageIcon, BackgroundColor, Document_Count, SubCatagory_Count, Tasks_Count, AddedBy, EditedBy, DateEdited)" +
-                " VALUES (@p0, @p1, @p2, @p3, 'All policies', 'folder.png', '#fff', 1, 1, 1, 'u1', 'u2', '2026-01-05')", root, company, Root, rootName);
-            Sql("INSERT INTO BELMEZAFolders (Old_Pk, OLDCompanyId, OLDParent_BELMEZAFolderId, BELMEZA_FileName, DateEdited) VALUES (@p0, @p1, @p2, 'Fire', '2026-01-05')", sub, company, root);
+            Sql("INSERT INTO BELMEZAFolderRecords (Old_Pk, OLDCompanyId, OLDParent_BELMEZAFolderId, BELMEZA_FileName, BELMEZA_FileDescription, ImageIcon, BackgroundColor, AddedBy, EditedBy, DateEdited)" +
+                " VALUES (@p0, @p1, @p2, @p3, 'All policies', 'folder.png', '#fff', 'u1', 'u2', '2026-01-05')", root, company, Root, rootName);
+            Sql("INSERT INTO BELMEZAFolderRecords (Old_Pk, OLDCompanyId, OLDParent_BELMEZAFolderId, BELMEZA_FileName, DateEdited) VALUES (@p0, @p1, @p2, 'Fire', '2026-01-05')", sub, company, root);
             Sql("INSERT INTO WorkListTypes (Old_Pk, OLDCompanyId, name, CategoryName) VALUES (@p0, @p1, 'Policy review', @p2)", NewId(), company, rootName);
             Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName) VALUES (@p0, @p1, 'Ann', 'Reviewer')", reviewer, company);
             foreach (var (id, folder, name) in new[] { (doc1, root, "Safety policy"), (doc2, sub, "Fire plan") })
-                Sql("INSERT INTO HSEDocuments (Old_Pk, OLDCompanyId, OLDATKFolderId, BELMEZAFolderName, DocumentName, DocumentDescription, LatestRevisionNumber, ReferenceNumber, SerialNumber," +
-                    " LastReviewed, NextReviewed, OLDReviewTemplateId, OLDReview_UserId, Review_Name, ReviewFrequency, ReviewInterval, AddedBy, EditedBy, DateEdited)" +
-                    " VALUES (@p0, @p1, @p2, 'Stored', @p3, 'Desc', '3', 'REF', 'SN', '2026-01-01', '2026-07-01', @p4, @p5, 'Ann Reviewer', 6, 'Month', 'u1', 'u2', '2026-01-02')",
+                Sql("INSERT INTO HSEDocumentRecords (Old_Pk, OLDCompanyId, OLDATKFolderId, DocumentName, DocumentDescription, LatestRevisionNumber, ReferenceNumber, SerialNumber," +
+                    " LastReviewed, NextReviewed, OLDReviewTemplateId, OLDReview_UserId, ReviewFrequency, ReviewInterval, AddedBy, EditedBy, DateEdited)" +
+                    " VALUES (@p0, @p1, @p2, @p3, 'Desc', '3', 'REF', 'SN', '2026-01-01', '2026-07-01', @p4, @p5, 6, 'Month', 'u1', 'u2', '2026-01-02')",
                     id, company, folder, name, template, reviewer);
             Sql("INSERT INTO HSEDocumentRevisions (Old_Pk, OLDHSEDocumentId, OLDCompanyId, DocumentName, RevisionNumber, ReferenceNumber, File_MediaId, OLDAddedBy, OLDEditedBy, DateEdited)" +
                 " VALUES (@p0, @p1, @p2, 'Fire plan', '3', 'REF', 'media-1', 'u1', 'u2', '2026-01-02')", rev, doc2, company);

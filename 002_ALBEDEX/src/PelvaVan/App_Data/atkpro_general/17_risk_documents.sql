@@ -160,7 +160,7 @@ CREATE TABLE IF NOT EXISTS CompanyAuditPoints (
 
 -- J20: document folders (a root folder's parent is 00000000-0000-0000-0000-000000000001), the HSE
 -- documents in them and the documents' revisions.
-CREATE TABLE IF NOT EXISTS BELMEZAFolders (
+CREATE TABLE IF NOT EXISTS BELMEZAFolderRecords (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDCompanyId VARCHAR(36),
   OLDParent_BELMEZAFolderId VARCHAR(36),
@@ -168,9 +168,6 @@ CREATE TABLE IF NOT EXISTS BELMEZAFolders (
   BELMEZA_FileDescription VARCHAR(1000),
   ImageIcon VARCHAR(300),
   BackgroundColor VARCHAR(20),
-  Document_Count INT,
-  SubCatagory_Count INT,
-  Tasks_Count INT,
   AddedBy VARCHAR(36),
   EditedBy VARCHAR(36),
   DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
@@ -178,11 +175,10 @@ CREATE TABLE IF NOT EXISTS BELMEZAFolders (
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
-CREATE TABLE IF NOT EXISTS HSEDocuments (
+CREATE TABLE IF NOT EXISTS HSEDocumentRecords (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDCompanyId VARCHAR(36),
   OLDATKFolderId VARCHAR(36),
-  BELMEZAFolderName VARCHAR(300),
   DocumentName VARCHAR(300),
   DocumentDescription VARCHAR(1000),
   LatestRevisionNumber VARCHAR(50),
@@ -192,7 +188,6 @@ CREATE TABLE IF NOT EXISTS HSEDocuments (
   NextReviewed DATETIME,
   OLDReviewTemplateId VARCHAR(36),
   OLDReview_UserId VARCHAR(36),
-  Review_Name VARCHAR(201),
   ReviewFrequency INT,
   ReviewInterval VARCHAR(50),
   AddedBy VARCHAR(36),
@@ -201,6 +196,22 @@ CREATE TABLE IF NOT EXISTS HSEDocuments (
   DateEdited DATETIME,
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
+
+-- The folders with the number of their documents, of their subfolders and of the task types filed
+-- under their name; the documents with their folder's name and their reviewer's name.
+CREATE OR REPLACE VIEW BELMEZAFolders AS
+  SELECT F.*,
+    (SELECT COUNT(*) FROM HSEDocumentRecords D WHERE D.OLDATKFolderId = F.Old_Pk AND D.deleted = 0) AS Document_Count,
+    (SELECT COUNT(*) FROM BELMEZAFolderRecords S WHERE S.OLDParent_BELMEZAFolderId = F.Old_Pk AND S.deleted = 0) AS SubCatagory_Count,
+    (SELECT COUNT(*) FROM WorkListTypes T WHERE T.OLDCompanyId = F.OLDCompanyId AND T.CategoryName = F.BELMEZA_FileName
+      AND T.deleted = 0) AS Tasks_Count
+  FROM BELMEZAFolderRecords F;
+
+CREATE OR REPLACE VIEW HSEDocuments AS
+  SELECT D.*, F.BELMEZA_FileName AS BELMEZAFolderName, U.FirstandLastName AS Review_Name
+  FROM HSEDocumentRecords D
+  LEFT JOIN BELMEZAFolderRecords F ON F.Old_Pk = D.OLDATKFolderId
+  LEFT JOIN Users U ON U.Old_Pk = D.OLDReview_UserId;
 
 CREATE TABLE IF NOT EXISTS HSEDocumentRevisions (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
@@ -411,16 +422,10 @@ DELIMITER ;
 
 DROP PROCEDURE IF EXISTS Get_BELMEZAFolders;
 DELIMITER //
--- The company's folders, each with the number of its documents, of its subfolders and of the task
--- types filed under its name.
+-- The company's folders with their counts.
 CREATE PROCEDURE Get_BELMEZAFolders(IN _CompanyId VARCHAR(36))
 BEGIN
-  SELECT F.Old_Pk, F.OLDCompanyId, F.OLDParent_BELMEZAFolderId, F.AddedBy AS OLDAddedBy, F.EditedBy AS OLDEditedBy,
-    F.DateAdded, F.DateEdited, F.BELMEZA_FileName, F.BELMEZA_FileDescription, F.deleted, F.ImageIcon, F.BackgroundColor,
-    (SELECT COUNT(*) FROM HSEDocuments D WHERE D.OLDATKFolderId = F.Old_Pk AND D.deleted = 0) AS Document_Count,
-    (SELECT COUNT(*) FROM BELMEZAFolders S WHERE S.OLDParent_BELMEZAFolderId = F.Old_Pk AND S.deleted = 0) AS SubCatagory_Count,
-    (SELECT COUNT(*) FROM WorkListTypes T WHERE T.OLDCompanyId = F.OLDCompanyId AND T.CategoryName = F.BELMEZA_FileName
-      AND T.deleted = 0) AS Tasks_Count
+  SELECT F.*, F.AddedBy AS OLDAddedBy, F.EditedBy AS OLDEditedBy
   FROM BELMEZAFolders F
   WHERE F.OLDCompanyId = _CompanyId AND F.deleted = 0
   ORDER BY F.BELMEZA_FileName;
@@ -432,13 +437,7 @@ DELIMITER //
 -- The company's HSE documents, with their folder's name and the reviewer's name.
 CREATE PROCEDURE Get_HSEDocuments(IN _CompanyId VARCHAR(36))
 BEGIN
-  SELECT D.Old_Pk, D.OLDCompanyId, D.OLDATKFolderId, F.BELMEZA_FileName AS BELMEZAFolderName, D.DocumentName,
-    D.DocumentDescription, D.LatestRevisionNumber, D.ReferenceNumber, D.SerialNumber, D.LastReviewed, D.NextReviewed,
-    D.OLDReviewTemplateId, D.OLDReview_UserId, U.FirstandLastName AS Review_Name, D.ReviewFrequency, D.ReviewInterval,
-    D.AddedBy, D.EditedBy, D.DateAdded, D.DateEdited
-  FROM HSEDocuments D
-  LEFT JOIN BELMEZAFolders F ON F.Old_Pk = D.OLDATKFolderId
-  LEFT JOIN Users U ON U.Old_Pk = D.OLDReview_UserId
+  SELECT * FROM HSEDocuments D
   WHERE D.OLDCompanyId = _CompanyId AND D.deleted = 0
   ORDER BY D.DocumentName;
 END //
