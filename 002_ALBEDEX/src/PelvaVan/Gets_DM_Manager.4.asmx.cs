@@ -489,7 +489,7 @@ namespace PelvaVan
             {
                 cn.Open();
                 MySqlCommand cmd = new MySqlCommand("SELECT I.*, O.Firstname AS Operator_FirstName, O.Surname AS Oprator_Surname, S.SiteName, S.SiteDescription," +
-                    " CASE WHEN I.DateExpiry >= CURDATE() + INTERVAL 30 DAY THEN 'Green' WHEN I.DateExpiry >= CURDATE() THEN 'Orange' ELSE 'Red' END AS ExpiryDateColor FROM Dorrelin_OperatorSiteInductions I" +
+                    " Dorrelin_ExpiryColor(I.DateExpiry) AS ExpiryDateColor FROM Dorrelin_OperatorSiteInductions I" +
                     " LEFT JOIN Dorrelin_Operators O ON O.Old_Pk = I.Dorrelin_OperatorId LEFT JOIN Dorrelin_HireSites S ON S.Old_Pk = I.Dorrelin_HireSiteId" +
                     " WHERE I.OLDCompanyId = @CompanyId AND I.deleted = 0 AND CONCAT_WS(' ', O.Firstname, O.Surname, S.SiteName) LIKE @FilterName ORDER BY I.DateExpiry", cn);
                 cmd.Parameters.AddWithValue("@CompanyId", CompanyId);

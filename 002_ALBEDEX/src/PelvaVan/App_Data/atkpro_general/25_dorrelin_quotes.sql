@@ -299,19 +299,26 @@ CREATE TABLE IF NOT EXISTS Quotes (
   ItemsCount INT AS (IF(IFNULL(MachineId_Items, '') = '', 0, LENGTH(MachineId_Items) - LENGTH(REPLACE(MachineId_Items, ',', '')) + 1)) VIRTUAL
 );
 
+DROP FUNCTION IF EXISTS Dorrelin_ExpiryColor;
+DELIMITER //
+-- The colour of an expiry date: Red when past (or missing), Orange within 30 days, else Green.
+CREATE FUNCTION Dorrelin_ExpiryColor(_ExpiryDate DATETIME) RETURNS VARCHAR(10)
+  RETURN CASE WHEN _ExpiryDate >= CURDATE() + INTERVAL 30 DAY THEN 'Green' WHEN _ExpiryDate >= CURDATE() THEN 'Orange' ELSE 'Red' END //
+DELIMITER ;
+
 DROP PROCEDURE IF EXISTS Get_Dorrelin_Operators;
 DELIMITER //
--- The company's operators whose name, ID or employee number holds _FilterName, with a colour for
--- each expiry date: Red when past (or missing), Orange within 30 days, else Green.
+-- The company's operators whose name, ID or employee number holds _FilterName, with the colour of
+-- each expiry date.
 CREATE PROCEDURE Get_Dorrelin_Operators(IN _CompanyId VARCHAR(36), IN _FilterName VARCHAR(200))
 BEGIN
   SELECT O.*, U.FirstandLastName AS LinkedUserDisplay,
-    CASE WHEN O.NextMedicalDate >= CURDATE() + INTERVAL 30 DAY THEN 'Green' WHEN O.NextMedicalDate >= CURDATE() THEN 'Orange' ELSE 'Red' END AS MedicalColor,
-    CASE WHEN O.NextKBCDate >= CURDATE() + INTERVAL 30 DAY THEN 'Green' WHEN O.NextKBCDate >= CURDATE() THEN 'Orange' ELSE 'Red' END AS KBCColor,
-    CASE WHEN O.NextWorkingAtHeightsDate >= CURDATE() + INTERVAL 30 DAY THEN 'Green' WHEN O.NextWorkingAtHeightsDate >= CURDATE() THEN 'Orange' ELSE 'Red' END AS WAHColor,
-    CASE WHEN O.MEWPExpiryDate >= CURDATE() + INTERVAL 30 DAY THEN 'Green' WHEN O.MEWPExpiryDate >= CURDATE() THEN 'Orange' ELSE 'Red' END AS MEWPColor,
-    CASE WHEN O.TeleExpiryDate >= CURDATE() + INTERVAL 30 DAY THEN 'Green' WHEN O.TeleExpiryDate >= CURDATE() THEN 'Orange' ELSE 'Red' END AS TeleColor,
-    CASE WHEN O.CraneExpiryDate >= CURDATE() + INTERVAL 30 DAY THEN 'Green' WHEN O.CraneExpiryDate >= CURDATE() THEN 'Orange' ELSE 'Red' END AS CraneColor
+    Dorrelin_ExpiryColor(O.NextMedicalDate) AS MedicalColor,
+    Dorrelin_ExpiryColor(O.NextKBCDate) AS KBCColor,
+    Dorrelin_ExpiryColor(O.NextWorkingAtHeightsDate) AS WAHColor,
+    Dorrelin_ExpiryColor(O.MEWPExpiryDate) AS MEWPColor,
+    Dorrelin_ExpiryColor(O.TeleExpiryDate) AS TeleColor,
+    Dorrelin_ExpiryColor(O.CraneExpiryDate) AS CraneColor
   FROM Dorrelin_Operators O
   LEFT JOIN Users U ON U.Old_Pk = O.OLDUserId
   WHERE O.OLDCompanyId = _CompanyId AND O.deleted = 0
