@@ -20,7 +20,7 @@ namespace PelvaVan.Tests
         {
             string company = NewId(), machine = NewId(), other = NewId(), user = NewId(), march = NewId(), otherMarch = NewId();
             Sql("INSERT INTO Machines (Old_Pk, OLDCompanyId, RealMachineName) VALUES (@p0, @p2, 'Loader'), (@p1, @p2, 'Grader')", machine, other, company);
-            Sql("INSERT INTO Users (Old_Pk, FirstName, LastName) VALUES (@p0, 'Sam', 'Dube')", user);
+            Sql("INSERT INTO Users (Old_Pk, FirstName, LastName, FirstandLastName) VALUES (@p0, 'Sam', 'Dube', 'Sam Dube')", user);
             Fill(NewId(), machine, "2026-02-25 08:00", 80, 500);
             Fill(march, machine, "2026-03-10 08:00", 100, 510);
             Fill(NewId(), machine, "2026-04-02 08:00", 90, 530);
@@ -56,7 +56,7 @@ namespace PelvaVan.Tests
             string company = NewId(), responsible = NewId(), machine = NewId(), user = NewId(), alert = NewId(), jobCard = NewId();
             Sql("INSERT INTO Companies (Old_Pk, Name) VALUES (@p0, 'Acme Mining'), (@p1, 'Fixit Contractors')", company, responsible);
             Sql("INSERT INTO Machines (Old_Pk, OLDCompanyId, RealMachineName) VALUES (@p0, @p1, 'Dozer 3')", machine, company);
-            Sql("INSERT INTO Users (Old_Pk, FirstName, LastName) VALUES (@p0, 'Ann', 'Moyo')", user);
+            Sql("INSERT INTO Users (Old_Pk, FirstName, LastName, FirstandLastName) VALUES (@p0, 'Ann', 'Moyo', 'Ann Moyo')", user);
             Sql("INSERT INTO Alerts (Old_Pk, OLDCompanyId, OLDMachineId, OLDAddedBy, OLDResponsible_CompanyId, OLDJobCard_WorklistId, dateAdded, AlertRefNumber," +
                 " AlertType, Severity, Status, Description, Question, Answer, TaskComplete, PickedUp, JobCard_Complete, Pic1_MediaId)" +
                 " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, NOW() - INTERVAL 3 DAY, 'AL-17', 'Prestart', 'High', 'Open', 'Brakes weak', 'Brakes ok?', 'No', 1, 0, 1, 'pic-1')",
@@ -122,13 +122,13 @@ namespace PelvaVan.Tests
         {
             string company = NewId(), machine = NewId(), user = NewId(), worklist = NewId(), checklist = NewId(), budget = NewId(), costing = NewId();
             Sql("INSERT INTO Machines (Old_Pk, OLDCompanyId, RealMachineName) VALUES (@p0, @p1, 'Excavator 9')", machine, company);
-            Sql("INSERT INTO Users (Old_Pk, FirstName, LastName) VALUES (@p0, 'Tom', 'Ncube')", user);
+            Sql("INSERT INTO Users (Old_Pk, FirstName, LastName, FirstandLastName) VALUES (@p0, 'Tom', 'Ncube', 'Tom Ncube')", user);
             Sql("INSERT INTO Maintenance_PrestartChecklists (Old_Pk, OLDCompanyId, OLDMachineId, OLDPrestart_WorklistId, OLDPrestart_UserId, PrestartDate," +
                 " Prestart_Status, Prestart_Complete, Prestart_DisplayImage, Comments, MachineHours, MachinePurpose)" +
                 " VALUES (@p0, @p1, @p2, @p3, @p4, '2026-06-03 07:00', 'Done', 1, 'tick.png', 'All good', ' 1520 ', 'Loading')", checklist, company, machine, worklist, user);
             Sql("INSERT INTO Alerts (Old_Pk, OLDCompanyId, OLDWorkListId) VALUES (@p0, @p1, @p2), (@p3, @p1, @p2)", NewId(), company, worklist, NewId());
-            Sql("INSERT INTO Maintenance_MachineBudgetRecords (Old_Pk, OLDCompanyId, OLDMachineId, YearValue, JanBudgetUsageCost, JanActualUsageCost, JanBudgetFuelR, JanActualFuelR)" +
-                " VALUES (@p0, @p1, @p2, '2026', 1000, 800, 500, 450)", budget, company, machine);
+            Sql("INSERT INTO Maintenance_MachineBudgetRecords (Old_Pk, OLDCompanyId, OLDMachineId, YearValue, JanBudgetUsageCost, JanActualUsageCost, JanBudgetFuelR, JanActualFuelR, JanTotalBudget, JanTotalActual, JanTotalDiff)" +
+                " VALUES (@p0, @p1, @p2, '2026', 1000, 800, 500, 450, 1500, 1260, 240)", budget, company, machine);
             Sql("INSERT INTO Maintenance_UsageCostingRecords (Old_Pk, OLDCompanyId, OLDMachineId, YearValue, SpacerDisplay, JanUsage, JanRate, JanTotalCost, DecHire, MarOpenH, MarCloseH)" +
                 " VALUES (@p0, @p1, @p2, '2026', '|', 60, 350, 21000, 1200, 1520, 1580)", costing, company, machine);
 
@@ -145,8 +145,8 @@ namespace PelvaVan.Tests
             Assert.Equal(budget, (string)year["Maintenance_MachineBudgetRecordId"]);
             Assert.Equal("Excavator 9", (string)year["MachineName"]);
             Assert.Equal(1500.0, (double)year["JanTotalBudget"]);
-            Assert.Equal(1250.0, (double)year["JanTotalActual"]);
-            Assert.Equal(250.0, (double)year["JanTotalDiff"]);
+            Assert.Equal(1260.0, (double)year["JanTotalActual"]);
+            Assert.Equal(240.0, (double)year["JanTotalDiff"]);
             Assert.Equal(500.0, (double)year["JanBudgetFuelR"]);
 
             var cost = Call("Get_Maintenance_UsageCostingRecords", new { CompanyId = company, YearValue = "2026", ConnectionStringName = "" }).Single();

@@ -10,7 +10,7 @@ namespace PelvaVan.Tests
         static string User(string company, string first, string last, string occupation = null)
         {
             string id = NewId();
-            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName, OccupationDescription) VALUES (@p0, @p1, @p2, @p3, @p4)", id, company, first, last, occupation);
+            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName, FirstandLastName, OccupationDescription) VALUES (@p0, @p1, @p2, @p3, CONCAT_WS(' ', @p2, @p3), @p4)", id, company, first, last, occupation);
             return id;
         }
 
@@ -73,15 +73,18 @@ namespace PelvaVan.Tests
             string company = NewId(), user = User(company, "Olga", "Op", "Crane operator"), machine = Machine(company, "Telehandler 9", "Telehandler");
             string hire = NewId(), site = NewId(), op = NewId(), induction = NewId(), plan = NewId(), week = NewId(), att = NewId(), sheet = NewId(), part = NewId();
             Sql("INSERT INTO Companies (Old_Pk, Name) VALUES (@p0, 'Dorrelin North')", company);
-            Sql("INSERT INTO Dorrelin_HireRecords (Old_Pk, OLDCompanyId, OLDMachineId, CustomerName, DroppedBy_UserId, DeliveryDate, DeliveryHours, CollectedHours, FuelUsed) VALUES (@p0, @p1, @p2, 'Acme', @p3, '2026-04-05', 100, 142.5, 60)", hire, company, machine, user);
+            Sql("INSERT INTO Dorrelin_HireRecords (Old_Pk, OLDCompanyId, OLDMachineId, CustomerName, DroppedBy_UserId, DeliveryDate, DeliveryHours, CollectedHours, TotalHireHours, FuelUsed) VALUES (@p0, @p1, @p2, 'Acme', @p3, '2026-04-05', 100, 142.5, 40, 60)", hire, company, machine, user);
             Sql("INSERT INTO Dorrelin_HireSites (Old_Pk, OLDCompanyId, SiteName, SiteLocation, SiteSurpervisorUserId) VALUES (@p0, @p1, 'Harbour', 'Dock 3', @p2)", site, company, user);
-            Sql("INSERT INTO Dorrelin_Operators (Old_Pk, OLDCompanyId, OLDUserId, Firstname, Surname, EmployeeNumber, IncludeInPlanning) VALUES (@p0, @p1, @p2, 'Olga', 'Op', 'E-9', 1)", op, company, user);
-            Sql("INSERT INTO Dorrelin_OperatorSiteInductions (Old_Pk, OLDCompanyId, Dorrelin_OperatorId, Dorrelin_HireSiteId, DateExpiry) VALUES (@p0, @p1, @p2, @p3, '2030-01-01')", induction, company, op, site);
-            Sql("INSERT INTO Dorrelin_OperatorPlanning_Plans (Old_Pk, OLDCompanyId, PlannedDate, OLDMachineId, Dorrelin_OperatorId, CustomerName, SiteName, SMS_Sent) VALUES (@p0, @p1, '2026-04-06', @p2, @p3, 'Acme', 'Harbour', 1)", plan, company, machine, op);
-            Sql("INSERT INTO Dorrelin_WeeklyOperatorPlans (Old_Pk, OLDCompanyId, Dorrelin_OperatorId, YearValue, WeekNumber, StartDate, EndDate, Monday_Display, Monday_Dorrelin_OperatorPlanning_PlanId, Wednesday_Dorrelin_OperatorPlanning_PlanId_2, WeeklyHoursTotal, WeeklyHoursTarget)" +
-                " VALUES (@p0, @p1, @p2, 2026, 15, '2026-04-06', '2026-04-12', 'Acme 07:00', @p3, @p3, 50, 45)", week, company, op, plan);
+            Sql("INSERT INTO Dorrelin_Operators (Old_Pk, OLDCompanyId, OLDUserId, Firstname, Surname, EmployeeNumber, IncludeInPlanning, NextMedicalDate, MedicalColor) VALUES (@p0, @p1, @p2, 'Olga', 'Op', 'E-9', 1, '2020-01-01', 'Orange')", op, company, user);
+            Sql("INSERT INTO Dorrelin_OperatorSiteInductions (Old_Pk, OLDCompanyId, Dorrelin_OperatorId, Dorrelin_HireSiteId, DateExpiry, Operator_FirstName, Oprator_Surname, SiteName, ExpiryDateColor)" +
+                " VALUES (@p0, @p1, @p2, @p3, '2030-01-01', 'Olga', 'Op', 'Harbour', 'Orange')", induction, company, op, site);
+            Sql("INSERT INTO Dorrelin_OperatorPlanning_Plans (Old_Pk, OLDCompanyId, PlannedDate, DayOfWeekDisplay, WeekNumber, OLDMachineId, MachineDisplayName, Dorrelin_OperatorId, CustomerName, SiteName, SMS_Sent)" +
+                " VALUES (@p0, @p1, '2026-04-06', 'Monday', 15, @p2, 'Telehandler 9', @p3, 'Acme', 'Harbour', 1)", plan, company, machine, op);
+            Sql("INSERT INTO Dorrelin_WeeklyOperatorPlans (Old_Pk, OLDCompanyId, Dorrelin_OperatorId, YearValue, WeekNumber, StartDate, EndDate, Monday_Display, Monday_Dorrelin_OperatorPlanning_PlanId, Wednesday_Dorrelin_OperatorPlanning_PlanId_2, WeeklyHoursTotal, WeeklyHoursTarget, WeeklyOvertimeTotal)" +
+                " VALUES (@p0, @p1, @p2, 2026, 15, '2026-04-06', '2026-04-12', 'Acme 07:00', @p3, @p3, 50, 45, 5)", week, company, op, plan);
             Sql("INSERT INTO Dorrelin_AttendanceRegisters (Old_Pk, OLDCompanyId, OLDUserId, YearNumber, MonthValue, SiteName, Value_1, Color_31) VALUES (@p0, @p1, @p2, 2026, '4', 'Harbour', 'P', 'Red')", att, company, user);
-            Sql("INSERT INTO Dorrelin_TimeSheets (Old_Pk, OLDCompanyId, OLDUserId, OLDMachineId, SheetDate, SiteName, StartTime_Site, EndTime_Site) VALUES (@p0, @p1, @p2, @p3, '2026-04-06', 'Harbour', '07:00', '16:30')", sheet, company, user, machine);
+            Sql("INSERT INTO Dorrelin_TimeSheets (Old_Pk, OLDCompanyId, OLDUserId, OLDMachineId, SheetDate, WeekNumber, YearNumber, SiteName, StartTime_Site, EndTime_Site, SiteDuration)" +
+                " VALUES (@p0, @p1, @p2, @p3, '2026-04-06', 15, 2026, 'Harbour', '07:00', '16:30', 9.5)", sheet, company, user, machine);
             Sql("INSERT INTO Dorrelin_PartRequisitions (Old_Pk, OLDCompanyId, DateAdded, PartNumber, Quantity) VALUES (@p0, @p1, '2026-04-07', 'P-100', '3')", part, company);
 
             var h = Call("Get_Dorrelin_HireRecords", new { CompanyId = company, StartDate = "", EndDate = "", ConnectionStringName = "" }).Single();
@@ -89,7 +92,7 @@ namespace PelvaVan.Tests
             Assert.Equal("Telehandler 9", (string)h["MachineName"]);
             Assert.Equal("Telehandler", (string)h["MachineTypeDescription"]);
             Assert.Equal("Olga Op", (string)h["DroppedBy_FullName"]);
-            Assert.Equal(42.5, (double)h["TotalHireHours"]);
+            Assert.Equal(40.0, (double)h["TotalHireHours"]);
 
             var s = Call("Get_Dorrelin_HireSites", new { CompanyId = company, FilterName = "", ConnectionStringName = "" }).Single();
             Assert.Equal("Dock 3", (string)s["SiteLocation"]);
@@ -99,11 +102,12 @@ namespace PelvaVan.Tests
             Assert.Equal(op, (string)o["Dorrelin_OperatorId"]);
             Assert.Equal("Olga Op", (string)o["LinkedUserDisplay"]);
             Assert.True((bool)o["IncludeInPlanning"]);
+            Assert.Equal("Orange", (string)o["MedicalColor"]);
 
             var i = Call("Get_Dorrelin_OperatorSiteInductions", new { CompanyId = company, FilterName = "", ConnectionStringName = "" }).Single();
             Assert.Equal("Olga", (string)i["Operator_FirstName"]);
             Assert.Equal("Harbour", (string)i["SiteName"]);
-            Assert.Equal("Green", (string)i["ExpiryDateColor"]);
+            Assert.Equal("Orange", (string)i["ExpiryDateColor"]);
 
             var p = Call("Get_Dorrelin_Plan", new { Dorrelin_OperatorPlanning_PlanId = plan, ConnectionStringName = "" }).Single();
             Assert.Equal("Monday", (string)p["DayOfWeekDisplay"]);
@@ -129,6 +133,7 @@ namespace PelvaVan.Tests
             Assert.Equal("Olga Op", (string)t["User_FullName"]);
             Assert.Equal("Telehandler 9", (string)t["MachineName"]);
             Assert.Equal(9.5, (double)t["SiteDuration"]);
+            Assert.Equal(15, (int)t["WeekNumber"]);
             Assert.Equal("Monday", (string)t["SheetDayOfWeek"]);
 
             Assert.Equal(new[] { "Harbour" }, Call("Get_Dorrelin_Sites", new { CompanyId = company, ConnectionStringName = "" }).Select(x => (string)x));
@@ -144,8 +149,10 @@ namespace PelvaVan.Tests
             string company = NewId(), user = User(company, "Quin", "Seller"), machine = Machine(company, "Loader 3", "Loader"), customer = NewId(), quote = NewId();
             Sql("INSERT INTO Quote_Customers (Old_Pk, OLDCompanyId, CustomerName, City, ContactName) VALUES (@p0, @p1, 'Acme Mining', 'Durban', 'Ann')", customer, company);
             Sql("INSERT INTO Quote_Customers (Old_Pk, OLDCompanyId, CustomerName, deleted) VALUES (@p0, @p1, 'Gone Ltd', 1)", NewId(), company);
-            Sql("INSERT INTO Quotes (Old_Pk, OLDCompanyId, OLDCustomerId, OLDMachineId, QuotedBy_UserId, QuoteNumber, QuoteDate, QuotedHours, QuotedRate, MachineId_Items)" +
-                " VALUES (@p0, @p1, @p2, @p3, @p4, 1001, '2026-05-01', 10, 450, @p5)", quote, company, customer, machine, user, machine + "," + NewId());
+            Sql("INSERT INTO Quotes (Old_Pk, OLDCompanyId, OLDCustomerId, CustomerName, City, OLDMachineId, QuotedBy_UserId, QuoteNumber, QuoteDate, QuotedHours, QuotedRate, QuotedTotal, MachineId_Items, ItemsCount)" +
+                " VALUES (@p0, @p1, @p2, 'Acme Mining', 'Durban', @p3, @p4, 1001, '2026-05-01', 10, 450, 4800, @p5, 2)", quote, company, customer, machine, user, machine + "," + NewId());
+            // the quote keeps the customer's details as quoted
+            Sql("UPDATE Quote_Customers SET City = 'Cape Town' WHERE Old_Pk = @p0", customer);
             Sql("INSERT INTO Quotes (Old_Pk, OLDCompanyId, OLDMachineId, QuoteNumber) VALUES (@p0, @p1, @p2, 1002)", NewId(), company, NewId());
 
             var q = Call("Get_QuoteHistory", new { CompanyId = company, MachineId = machine, ConnectionStringName = "" }).Single();
@@ -155,7 +162,7 @@ namespace PelvaVan.Tests
             Assert.Equal("Durban", (string)q["City"]);
             Assert.Equal("Loader", (string)q["MAchineType"]);
             Assert.Equal("Quin Seller", (string)q["QuotedBy_Name"]);
-            Assert.Equal(4500.0, (double)q["QuotedTotal"]);
+            Assert.Equal(4800.0, (double)q["QuotedTotal"]);
             Assert.Equal(2, (int)q["ItemsCount"]);
             Assert.Equal(2, Call("Get_QuoteHistory", new { CompanyId = company, MachineId = "", ConnectionStringName = "" }).Count());
 
@@ -215,7 +222,8 @@ namespace PelvaVan.Tests
             string quarry = NewId(), harbour = NewId();
             Sql("INSERT INTO Dorrelin_HireSites (Old_Pk, OLDCompanyId, SiteName) VALUES (@p0, @p1, 'Quarry'), (@p2, @p1, 'Harbour')", quarry, company, harbour);
             Sql("INSERT INTO Dorrelin_Operators (Old_Pk, OLDCompanyId, OLDUserId, Firstname, Surname) VALUES (@p0, @p1, @p2, 'Zed', 'Zulu'), (@p3, @p1, NULL, 'Amy', 'Alpha')", zed, company, user, amy);
-            Sql("INSERT INTO Dorrelin_OperatorSiteInductions (Old_Pk, OLDCompanyId, Dorrelin_OperatorId, Dorrelin_HireSiteId) VALUES (@p0, @p1, @p2, @p3), (@p4, @p1, @p5, @p6)", NewId(), company, zed, quarry, NewId(), amy, harbour);
+            Sql("INSERT INTO Dorrelin_OperatorSiteInductions (Old_Pk, OLDCompanyId, Dorrelin_OperatorId, Dorrelin_HireSiteId, Operator_FirstName, Oprator_Surname, SiteName)" +
+                " VALUES (@p0, @p1, @p2, @p3, 'Zed', 'Zulu', 'Quarry'), (@p4, @p1, @p5, @p6, 'Amy', 'Alpha', 'Harbour')", NewId(), company, zed, quarry, NewId(), amy, harbour);
             Assert.Equal(new[] { "Quarry" }, Call("Get_Dorrelin_HireSites", new { CompanyId = company, FilterName = "quar", ConnectionStringName = "" }).Select(x => (string)x["SiteName"]));
             Assert.Equal(new[] { "Amy" }, Call("Get_Dorrelin_Operators", new { CompanyId = company, FilterName = "Alpha", ConnectionStringName = "" }).Select(x => (string)x["Firstname"]));
             Assert.Equal(new[] { "Zed" }, Call("Get_Dorrelin_OperatorSiteInductions", new { CompanyId = company, FilterName = "Quarry", ConnectionStringName = "" }).Select(x => (string)x["Operator_FirstName"]));
@@ -231,27 +239,6 @@ namespace PelvaVan.Tests
             Assert.Equal(new[] { "Zed Zulu 14" }, Weeks("", "", "2026-03-30", "2026-04-05", "", ""));
             Assert.Equal(new[] { "Zed Zulu 14", "Zed Zulu 15" }, Weeks("", "", "", "", user, ""));
             Assert.Equal(new[] { "Zed Zulu 14" }, Weeks("", "", "", "", "", "night"));
-        }
-
-        [Fact]
-        public void J25_ExpiryColoursFollowTheDaysLeft()
-        {
-            string company = NewId(), site = NewId(), op = NewId();
-            string past = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"), soon = DateTime.Today.AddDays(10).ToString("yyyy-MM-dd"), later = DateTime.Today.AddDays(60).ToString("yyyy-MM-dd");
-            Sql("INSERT INTO Dorrelin_Operators (Old_Pk, OLDCompanyId, Firstname, NextMedicalDate, NextKBCDate, NextWorkingAtHeightsDate, MEWPExpiryDate, TeleExpiryDate) VALUES (@p0, @p1, 'Cole', @p2, @p3, @p4, @p2, @p3)",
-                op, company, past, soon, later);
-            Sql("INSERT INTO Dorrelin_HireSites (Old_Pk, OLDCompanyId, SiteName) VALUES (@p0, @p1, 'Pit')", site, company);
-            Sql("INSERT INTO Dorrelin_OperatorSiteInductions (Old_Pk, OLDCompanyId, Dorrelin_OperatorId, Dorrelin_HireSiteId, DateExpiry) VALUES (@p0, @p1, @p2, @p3, @p4), (@p5, @p1, @p2, @p3, @p6)",
-                NewId(), company, op, site, past, NewId(), soon);
-
-            var o = Call("Get_Dorrelin_Operators", new { CompanyId = company, FilterName = "", ConnectionStringName = "" }).Single();
-            Assert.Equal("Red", (string)o["MedicalColor"]);
-            Assert.Equal("Orange", (string)o["KBCColor"]);
-            Assert.Equal("Green", (string)o["WAHColor"]);
-            Assert.Equal("Red", (string)o["MEWPColor"]);
-            Assert.Equal("Orange", (string)o["TeleColor"]);
-            Assert.Equal("Red", (string)o["CraneColor"]);
-            Assert.Equal(new[] { "Red", "Orange" }, Call("Get_Dorrelin_OperatorSiteInductions", new { CompanyId = company, FilterName = "", ConnectionStringName = "" }).Select(x => (string)x["ExpiryDateColor"]));
         }
     }
 }

@@ -11,13 +11,13 @@ namespace PelvaVan.Tests
         {
             string company = NewId(), machine = NewId(), tank = NewId(), fill = NewId(), tankName = "Tank " + tank;
             Sql("INSERT INTO Machines (Old_Pk, OLDCompanyId, Name, RealMachineName, NormalConsumption) VALUES (@p0, @p1, 'M1', 'Loader 7', 12.5)", machine, company);
-            Sql("INSERT INTO DieselTanks (Old_Pk, OLDCompanyId, Name, Description, LatestReading, Balance, Capacity) VALUES (@p0, @p1, @p2, 'Yard', 1200, 500, 2000)", tank, company, tankName);
+            Sql("INSERT INTO DieselTanks (Old_Pk, OLDCompanyId, Name, Description, LatestReading, Balance, Capacity, CapacityPercentage) VALUES (@p0, @p1, @p2, 'Yard', 1200, 500, 2000, 30)", tank, company, tankName);
             Sql("INSERT INTO DieselFillRecords (Old_Pk, OLDMachineId, OLDDieselTankId, DateFilled, Litres, Cost, MachineHours, SourceTank, OpeningReading, ClosingReading)" +
                 " VALUES (@p0, @p1, @p2, '2026-03-10 08:00', 100, 2000, 510, @p3, 1100, 1200)", fill, machine, tank, tankName);
 
             var tanks = Call("getDieselTanks", new { CompanyId = company, ConnectionStringName = "" });
             Assert.Equal(tankName, (string)tanks.Single()["Name"]);
-            Assert.Equal("25.00", (string)tanks.Single()["CapacityPercentageDisplay"]);
+            Assert.Equal("30.00", (string)tanks.Single()["CapacityPercentageDisplay"]);
             Assert.Equal("500.00", (string)Call("getSpecificDieselTank", new { DieselTankId = tank }).Single()["Balance"]);
 
             Assert.Equal(fill, (string)Call("GetFuelTankFillRecords", new { FuelTankId = tank, FuelTankName = tankName }).Single()["DieselFillRecordId"]);

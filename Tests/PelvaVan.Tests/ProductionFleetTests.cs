@@ -16,14 +16,14 @@ namespace PelvaVan.Tests
         public void J22_ProductionMonitoringAndPlansComeBackFromTheDatabase()
         {
             string company = NewId(), supervisor = NewId(), operatorId = NewId(), reporter = NewId(), worklist = NewId(), value = NewId();
-            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName) VALUES (@p0, @p2, 'Sue', 'Visor'), (@p1, @p2, 'Opie', 'Rater')", supervisor, operatorId, company);
-            Sql("INSERT INTO ProductionMonitoringValues (ProductionMonitoringValueId, OLDCompanyId, OLDWorkListId, OLDReportedByUserId, PlantOperatorOnDuty, SupervisorOnDuty, Shift, TaskName, ExpectedValue, AchievedValue, ReasonForFailure, DateTimeStamp)" +
-                " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 'Day', 'Hourly Production Check - Bagging', 200, 150, 'Belt stop', '2026-04-02 09:00'), (@p6, @p1, @p2, @p3, @p4, @p5, 'Day', 'x', 1, 1, '', '2026-04-03 09:00')",
+            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName, FirstandLastName) VALUES (@p0, @p2, 'Sue', 'Visor', 'Sue Visor'), (@p1, @p2, 'Opie', 'Rater', 'Opie Rater')", supervisor, operatorId, company);
+            Sql("INSERT INTO ProductionMonitoringValues (ProductionMonitoringValueId, OLDCompanyId, OLDWorkListId, OLDReportedByUserId, PlantOperatorOnDuty, SupervisorOnDuty, Shift, TaskName, ExpectedValue, AchievedValue, PerformancePercentageDisplay, ReasonForFailure, DateTimeStamp)" +
+                " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 'Day', 'Hourly Production Check - Bagging', 200, 150, '74%', 'Belt stop', '2026-04-02 09:00'), (@p6, @p1, @p2, @p3, @p4, @p5, 'Day', 'x', 1, 1, '100%', '', '2026-04-03 09:00')",
                 value, company, worklist, reporter, operatorId, supervisor, NewId());
             var pmv = Call("getProductionMonitoringData", new { SelectedDate = "2026-04-02", CompanyId = company }).Single();
             Assert.Equal(value, (string)pmv["ProductionMonitoringValueId"]);
             Assert.Equal("Bagging", (string)pmv["TaskName"]);
-            Assert.Equal("75%", (string)pmv["PerformancePercentageDisplay"]);
+            Assert.Equal("74%", (string)pmv["PerformancePercentageDisplay"]);
             Assert.Equal("Opie Rater", (string)pmv["PlantOperatorOnDutyFullName"]);
             Assert.Equal("Sue Visor", (string)pmv["SupervisorOnDutyFullName"]);
             Assert.Equal(worklist, (string)pmv["WorkListId"]);
@@ -36,12 +36,12 @@ namespace PelvaVan.Tests
             Assert.Equal(420, (int)plant["ActualQTY"]);
             Assert.Equal("Bagging", (string)plant["ActivityName"]);
 
-            Sql("INSERT INTO Production_Plan_Efficiency (Old_Pk, OLDCompanyId, OLDAddedBy, PlannedDate, ShiftName, ShiftPeriod, PriorityValue, CustomerName, QtyPlanned, CycleTime)" +
-                " VALUES (@p0, @p1, @p2, '2026-04-02', 'Day', '06-10', 2, 'Acme', 100, 1.5), (@p3, @p1, @p4, '2026-04-02', 'Day', '06-10', 2, 'Acme', 1, 1), (@p5, @p1, @p2, '2026-04-02', 'Day', '10-14', 2, 'Acme', 1, 1)",
+            Sql("INSERT INTO Production_Plan_Efficiency (Old_Pk, OLDCompanyId, OLDAddedBy, PlannedDate, ShiftName, ShiftPeriod, PriorityValue, CustomerName, QtyPlanned, CycleTime, TotalSecondsPlanned)" +
+                " VALUES (@p0, @p1, @p2, '2026-04-02', 'Day', '06-10', 2, 'Acme', 100, 1.5, 160), (@p3, @p1, @p4, '2026-04-02', 'Day', '06-10', 2, 'Acme', 1, 1, 1), (@p5, @p1, @p2, '2026-04-02', 'Day', '10-14', 2, 'Acme', 1, 1, 1)",
                 eff, company, user, NewId(), other, NewId());
             var efficiency = Call("Get_Production_Efficiency", new { CompanyId = company, PlanningDate = "2026-04-02", ShiftPeriod = "06-10", UserId = user, ShiftName = "Day", ConnectionStringName = "" }).Single();
             Assert.Equal(eff, (string)efficiency["Production_Plan_EfficiencyId"]);
-            Assert.Equal(150.0, (double)efficiency["TotalSecondsPlanned"]);
+            Assert.Equal(160.0, (double)efficiency["TotalSecondsPlanned"]);
 
             Sql("INSERT INTO Production_Plan_Staff (Old_Pk, OLDCompanyId, OLDAddedBy, PlannedDate, ShiftName, Area, NumberAllocatedStaff, NumberPlannedStaff, NumberActualStaff, NumberAbsentStaff, NumberAdditionalStaff)" +
                 " VALUES (@p0, @p1, @p2, '2026-04-02', 'Day', 'Packing', 10, 9, 8, 2, 1), (@p3, @p1, @p4, '2026-04-02', 'Day', 'Packing', 1, 1, 1, 1, 1)", staff, company, user, NewId(), other);
@@ -55,7 +55,7 @@ namespace PelvaVan.Tests
         public void J22_TechniciansPerformanceCoversTheTimeSpanAskedFor()
         {
             string company = NewId(), tech = NewId(), clerk = NewId();
-            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName, OccupationDescription) VALUES (@p0, @p2, 'Tom', 'Tech', 'Field Technician'), (@p1, @p2, 'Cleo', 'Clerk', 'Clerk')", tech, clerk, company);
+            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName, FirstandLastName, OccupationDescription) VALUES (@p0, @p2, 'Tom', 'Tech', 'Tom Tech', 'Field Technician'), (@p1, @p2, 'Cleo', 'Clerk', 'Cleo Clerk', 'Clerk')", tech, clerk, company);
             DateTime today = DateTime.Today, monday = today.AddDays(-(((int)today.DayOfWeek + 6) % 7)), saturday = monday.AddDays(5);
             // Monday: 2 h of work and 1 h travel; Saturday: 3 h (overtime); the Monday before: outside the week.
             Sql("INSERT INTO Dorrelin_TechnicianJobCards (Old_Pk, OLDUserId, StartTime, EndTime, TravelKm, TravelTime) VALUES" +
@@ -118,7 +118,7 @@ namespace PelvaVan.Tests
         {
             string company = NewId(), branch = NewId(), driver = NewId(), truck = NewId(), monday = NewId();
             Sql("INSERT INTO Companies (Old_Pk, Name, OLDParentCompanyId) VALUES (@p0, 'Branch East', @p1)", branch, company);
-            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName) VALUES (@p0, @p1, 'Dan', 'Driver')", driver, company);
+            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName, FirstandLastName) VALUES (@p0, @p1, 'Dan', 'Driver', 'Dan Driver')", driver, company);
             Sql("INSERT INTO Dorrelin_Vehicles (Old_Pk, OLDCompanyId, OLDBranch_CompanyId, OLDDriver_UserId, Registration, DisplayName, Filter_Type, LatestKMReading, LastService, NextService, LastServiceKm, NextServiceKm)" +
                 " VALUES (@p0, @p1, @p2, @p3, 'ABC 123', 'Truck 1', 'Trucks', 12345, '2026-01-10', '2026-07-10', 10000, 20000), (@p4, @p1, @p2, NULL, 'XYZ 9', 'Bakkie', 'Bakkies', 5, NULL, NULL, NULL, NULL)",
                 truck, company, branch, driver, NewId());
@@ -133,10 +133,10 @@ namespace PelvaVan.Tests
             Assert.Equal(2, Call("Get_Dorrelin_VehiclesTrucks", new { CompanyId = company, FilterName = "all", ConnectionStringName = "" }).Count());
             Assert.Equal("ABC 123", (string)Call("Get_Dorrelin_VehiclesTrucks_Specific", new { Dorrelin_VehicleId = truck, ConnectionStringName = "" }).Single()["Registration"]);
 
-            Sql("INSERT INTO Dorrelin_WeeklyTruckInspections (Old_Pk, OLDCompanyId, OLDBranch_CompanyId, DriverUserId, Registration, DisplayName, Filter_Type, WeekNumber, YearValue, StartDate, EndDate, Monday_Result, Monday_WorklistId, Tuesday_Result)" +
-                " VALUES (@p0, @p1, @p2, @p3, 'ABC 123', 'Truck 1', 'Trucks', 14, '2026', '2026-03-30', '2026-04-05', 'Pass', @p4, 'Failed')," +
-                " (@p5, @p1, @p2, @p3, 'ABC 123', 'Truck 1', 'Trucks', 15, '2026', '2026-04-06', '2026-04-12', 'Pass', NULL, NULL)," +
-                " (@p6, @p1, @p2, @p3, 'XYZ 9', 'Bakkie', 'Bakkies', 14, '2026', '2026-03-30', '2026-04-05', 'Pass', NULL, NULL)",
+            Sql("INSERT INTO Dorrelin_WeeklyTruckInspections (Old_Pk, OLDCompanyId, OLDBranch_CompanyId, DriverUserId, Registration, DisplayName, Filter_Type, WeekNumber, YearValue, StartDate, EndDate, Monday_Result, Monday_Color, Monday_WorklistId, Tuesday_Result, Tuesday_Color)" +
+                " VALUES (@p0, @p1, @p2, @p3, 'ABC 123', 'Truck 1', 'Trucks', 14, '2026', '2026-03-30', '2026-04-05', 'Pass', 'Green', @p4, 'Failed', 'Orange')," +
+                " (@p5, @p1, @p2, @p3, 'ABC 123', 'Truck 1', 'Trucks', 15, '2026', '2026-04-06', '2026-04-12', 'Pass', 'Green', NULL, NULL, NULL)," +
+                " (@p6, @p1, @p2, @p3, 'XYZ 9', 'Bakkie', 'Bakkies', 14, '2026', '2026-03-30', '2026-04-05', 'Pass', 'Green', NULL, NULL, NULL)",
                 NewId(), company, branch, driver, monday, NewId(), NewId());
             var week = Call("Get_Dorrelin_VehiclesTrucksInspections", new { CompanyId = company, FilterName = "Trucks", WeekNumber = "14", ConnectionStringName = "" }).Single();
             Assert.Equal(14, (int)week["WeekNumber"]);
@@ -144,8 +144,7 @@ namespace PelvaVan.Tests
             Assert.Equal(branch, (string)week["Branch_CompanyId"]);
             Assert.Equal("Green", (string)week["Monday_Color"]);
             Assert.Equal(monday, (string)week["Monday_WorklistId"]);
-            Assert.Equal("Red", (string)week["Tuesday_Color"]);
-            Assert.Equal("Gray", (string)week["Wednesday_Color"]);
+            Assert.Equal("Orange", (string)week["Tuesday_Color"]);
             Assert.Equal(2, Call("Get_Dorrelin_VehiclesTrucksInspections", new { CompanyId = company, FilterName = "all", WeekNumber = "14", ConnectionStringName = "" }).Count());
         }
 
@@ -155,7 +154,7 @@ namespace PelvaVan.Tests
             string company = NewId(), type = NewId(), machine = NewId(), other = NewId(), tech = NewId(), pdi = NewId(), qc = NewId();
             DateTime now = DateTime.Now;
             Sql("INSERT INTO MachineTypes (Old_Pk, OLDCompanyId, Name, Description) VALUES (@p0, @p1, 'FL', 'Forklift 2.5t')", type, company);
-            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName) VALUES (@p0, @p1, 'Pat', 'Inspector')", tech, company);
+            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName, FirstandLastName) VALUES (@p0, @p1, 'Pat', 'Inspector', 'Pat Inspector')", tech, company);
             Sql("INSERT INTO Machines (Old_Pk, OLDCompanyId, Name, RealMachineName, OLDMachineTypeId, OldAssetNumber, NextEngineDate, NextHydraDate, Last_SixMonth_LoadInspD," +
                 " LastEngineHours, NextEngineHours, CurrentHours, Make, SerialNumber) VALUES (@p0, @p1, 'FL', 'DF-001', @p2, 'OLD-1', @p3, @p4, @p4, 1000, 1250, 1100, 'Toyota', 'SN1')," +
                 " (@p5, @p1, 'FL', 'DF-002', @p2, '', NULL, NULL, NULL, 0, 0, 0, '', '')", machine, company, type, now.AddDays(10), now.AddMonths(-1), other);

@@ -77,8 +77,7 @@ namespace PelvaVan.Tests
             Sql("INSERT INTO StandardProcedureDefinitions (Old_Pk, OLDStandardProcedureId, OLDCompanyId, Name, Description, DateEdited) VALUES (@p0, @p1, @p2, 'Isolator', 'A switch', '2026-01-03')", def, sp, company);
             Sql("INSERT INTO AvailableProcedures (Old_Pk, OLDCompanyId, Name, DateReviewed) VALUES (@p0, @p1, 'Tyre change', NOW() - INTERVAL 3 DAY)", ap, company);
             Sql("INSERT INTO RequiredPPE (Old_Pk, OLDavailableProcedureId, OLDPPEDetailId, name) VALUES (@p0, @p1, @p2, 'Gloves')", ppe, ap, ppeDetail);
-            Sql("INSERT INTO Training (Old_Pk, OLDCompanyId, name) VALUES (@p0, @p1, 'Tyre handling')", training, company);
-            Sql("INSERT INTO RequiredTraining (Old_Pk, OLDavailableProcedureId, OLDTrainingId) VALUES (@p0, @p1, @p2)", required, ap, training);
+            Sql("INSERT INTO RequiredTraining (Old_Pk, OLDavailableProcedureId, OLDTrainingId, trainingName) VALUES (@p0, @p1, @p2, 'Tyre handling')", required, ap, training);
             Sql("INSERT INTO RequiredProcedureSteps (Old_Pk, OLDavailableProcedureId, Name, Question, StepOrder) VALUES (@p0, @p1, 'Jack up', 'Is it stable?', 2), (@p2, @p1, 'Chock', 'Chocked?', 1)", step2, ap, step1);
             Sql("INSERT INTO PreChecks (Old_Pk, OLDavailableProcedureId, name, description, CheckOrder) VALUES (@p0, @p1, 'Pressure', 'Deflate first', 1)", check, ap);
             Sql("INSERT INTO ProhibitedActivities (Old_Pk, OLDavailableProcedureId, name, description, ActivityOrder) VALUES (@p0, @p1, 'Inflating', 'Not in cage', 1)", act, ap);
@@ -170,7 +169,7 @@ namespace PelvaVan.Tests
                 " VALUES (@p0, @p1, @p2, @p3, 'All policies', 'folder.png', '#fff', 'u1', 'u2', '2026-01-05')", root, company, Root, rootName);
             Sql("INSERT INTO BELMEZAFolderRecords (Old_Pk, OLDCompanyId, OLDParent_BELMEZAFolderId, BELMEZA_FileName, DateEdited) VALUES (@p0, @p1, @p2, 'Fire', '2026-01-05')", sub, company, root);
             Sql("INSERT INTO WorkListTypes (Old_Pk, OLDCompanyId, name, CategoryName) VALUES (@p0, @p1, 'Policy review', @p2)", NewId(), company, rootName);
-            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName) VALUES (@p0, @p1, 'Ann', 'Reviewer')", reviewer, company);
+            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName, FirstandLastName) VALUES (@p0, @p1, 'Ann', 'Reviewer', 'Ann Reviewer')", reviewer, company);
             foreach (var (id, folder, name) in new[] { (doc1, root, "Safety policy"), (doc2, sub, "Fire plan") })
                 Sql("INSERT INTO HSEDocumentRecords (Old_Pk, OLDCompanyId, OLDATKFolderId, DocumentName, DocumentDescription, LatestRevisionNumber, ReferenceNumber, SerialNumber," +
                     " LastReviewed, NextReviewed, OLDReviewTemplateId, OLDReview_UserId, ReviewFrequency, ReviewInterval, AddedBy, EditedBy, DateEdited)" +

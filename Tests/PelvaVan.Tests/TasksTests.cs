@@ -16,7 +16,7 @@ namespace PelvaVan.Tests
 
         static void User(string id, string company, string first, string last)
         {
-            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName) VALUES (@p0, @p1, @p2, @p3)", id, company, first, last);
+            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName, FirstandLastName) VALUES (@p0, @p1, @p2, @p3, CONCAT_WS(' ', @p2, @p3))", id, company, first, last);
         }
 
         [Fact]

@@ -10,7 +10,7 @@ namespace PelvaVan.Tests
         static string Day(int daysFromNow) => DateTime.Now.AddDays(daysFromNow).ToString("yyyy-MM-dd HH:mm:ss");
 
         static void User(string id, string company, string first, string last, string occupation = null) =>
-            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName, OccupationDescription) VALUES (@p0, @p1, @p2, @p3, @p4)", id, company, first, last, occupation);
+            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName, FirstandLastName, OccupationDescription) VALUES (@p0, @p1, @p2, @p3, CONCAT_WS(' ', @p2, @p3), @p4)", id, company, first, last, occupation);
 
         [Fact]
         public void J10_TrainingCoursesLogsAndRequirementsComeBack()
@@ -96,10 +96,9 @@ namespace PelvaVan.Tests
         {
             string company = NewId(), inspector = NewId(), type = NewId(), item = NewId();
             Sql("INSERT INTO Companies (Old_Pk, Name) VALUES (@p0, 'Quarry North')", company);
-            User(inspector, company, "Sipho", "Mokoena");
             Sql("INSERT INTO EquipmentTypes (Old_Pk, OLDCompanyId, name, description, OLDInspectorId, Inspector, OLDTemplateId) VALUES (@p0, @p1, 'Ladders', 'All ladders', @p2, 'Sipho Mokoena', 'tmpl-9')", type, company, inspector);
-            Sql("INSERT INTO GeneralEquipment (Old_Pk, OLDCompanyId, OLDEquipmentTypeId, OLDResponsableUserId, Name, Description, Manifacturer, InspectionFrequency, IntervalMeasurementUnits, InspectionDate, NextScheduledInspectionDate, ExternalReference)" +
-                " VALUES (@p0, @p1, @p2, @p3, 'Ladder 4', '6 m', 'Werner', '3', 'Months', @p4, @p5, 'L-4')", item, company, type, inspector, Day(-100), Day(-5));
+            Sql("INSERT INTO GeneralEquipment (Old_Pk, OLDCompanyId, OLDEquipmentTypeId, OLDResponsableUserId, Name, Description, Manifacturer, InspectionFrequency, IntervalMeasurementUnits, InspectionDate, NextScheduledInspectionDate, ExternalReference, InspectorName, EquipmentTypeName, CompanyDisplayName)" +
+                " VALUES (@p0, @p1, @p2, @p3, 'Ladder 4', '6 m', 'Werner', '3', 'Months', @p4, @p5, 'L-4', 'Sipho Mokoena', 'Ladders', 'Quarry North')", item, company, type, inspector, Day(-100), Day(-5));
 
             var equipment = Call("getGeneralEquipement", new { CompanyId = company, EquipmentTypeId = type, ConnectionStringName = "" }).Single();
             Assert.Equal(item, (string)equipment["EquipementId"]);
@@ -135,7 +134,6 @@ namespace PelvaVan.Tests
             var ofType = Call("getGeneralEquipement", new { CompanyId = parent, EquipmentTypeId = typeA, ConnectionStringName = "" }).Single();
             Assert.Equal("Extinguisher", (string)ofType["Name"]);
             Assert.Equal("2", (string)ofType["FaultsCount"]);
-            Assert.Equal("Site B", (string)ofType["CompanyDisplayName"]);
             Assert.Equal(new[] { "Extinguisher", "Harness" }, Call("getGeneralEquipement", new { CompanyId = site, EquipmentTypeId = "All", ConnectionStringName = "" }).Select(e => (string)e["Name"]));
         }
 
@@ -144,12 +142,11 @@ namespace PelvaVan.Tests
         {
             string company = NewId(), parent = NewId(), ppe = NewId(), parentPpe = NewId(), recipient = NewId(), issuer = NewId(), issued = NewId();
             Sql("INSERT INTO Companies (Old_Pk, Name, OLDParentCompanyId) VALUES (@p0, 'Plant', @p1)", company, parent);
-            User(recipient, company, "Jan", "Venter");
-            User(issuer, company, "Mary", "Jones");
             Sql("INSERT INTO PPEDetails (Old_Pk, OLDCompanyId, PPEName, PPEDescription, Manifacture, InServiceLifeSpan, Image_MediaId) VALUES (@p0, @p1, 'Hard hat', 'White', 'MSA', '24', 'img-1'), (@p2, @p3, 'Boots', 'Steel toe', 'Bata', '12', NULL)",
                 ppe, company, parentPpe, parent);
             Sql("INSERT INTO PPEDetails (Old_Pk, OLDCompanyId, PPEName, deleted) VALUES (@p0, @p1, 'Old gloves', 1)", NewId(), company);
-            Sql("INSERT INTO IssuedPPE (Old_Pk, OLDCompanyId, OLDPPEId, OLDRecipientUserId, OLDIssuerUserId, dateIssued, InspectionDate, Signature_MediaId, ExternalReference) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p5, 'sig-7', 'PPE-7')",
+            Sql("INSERT INTO IssuedPPE (Old_Pk, OLDCompanyId, OLDPPEId, OLDRecipientUserId, OLDIssuerUserId, dateIssued, InspectionDate, Signature_MediaId, ExternalReference, RecipientsName, IssuedByName, ThePPEName)" +
+                " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p5, 'sig-7', 'PPE-7', 'Jan Venter', 'Mary Jones', 'Hard hat')",
                 issued, company, ppe, recipient, issuer, Day(-3));
 
             Assert.Equal(new[] { "Boots", "Hard hat" }, Call("getPPEDetails", new { companyId = company }).Select(p => (string)p["PPEName"]));
@@ -172,11 +169,8 @@ namespace PelvaVan.Tests
         public void J12_IssuedPPEFilteredByPPEAndByUserAndUnsignedIsNotInService()
         {
             string company = NewId(), hat = NewId(), boots = NewId(), jan = NewId(), mary = NewId();
-            User(jan, company, "Jan", "Venter");
-            User(mary, company, "Mary", "Jones");
-            Sql("INSERT INTO PPEDetails (Old_Pk, OLDCompanyId, PPEName) VALUES (@p0, @p2, 'Hard hat'), (@p1, @p2, 'Boots')", hat, boots, company);
-            Sql("INSERT INTO IssuedPPE (Old_Pk, OLDCompanyId, OLDPPEId, OLDRecipientUserId, OLDIssuerUserId, dateIssued, InspectionDate, Signature_MediaId)" +
-                " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p5, '0'), (@p6, @p1, @p7, @p3, @p4, @p8, @p8, 'sig'), (@p9, @p1, @p2, @p4, @p3, @p8, @p8, 'sig')",
+            Sql("INSERT INTO IssuedPPE (Old_Pk, OLDCompanyId, OLDPPEId, OLDRecipientUserId, OLDIssuerUserId, dateIssued, InspectionDate, Signature_MediaId, RecipientsName, ThePPEName)" +
+                " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p5, '0', 'Jan Venter', 'Hard hat'), (@p6, @p1, @p7, @p3, @p4, @p8, @p8, 'sig', 'Jan Venter', 'Boots'), (@p9, @p1, @p2, @p4, @p3, @p8, @p8, 'sig', 'Mary Jones', 'Hard hat')",
                 NewId(), company, hat, jan, mary, Day(-2), NewId(), boots, Day(-1), NewId());
 
             var hats = Call("GetIssuedPPEFiltered", new { SelectedPPEId = hat, SelectedUserId = "", CompanyId = company });

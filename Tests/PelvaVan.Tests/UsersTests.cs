@@ -19,9 +19,9 @@ namespace PelvaVan.Tests
         static string User(string company, string first, string last, int role = 2, string access = "Mobile", string occupation = "Driver", string idNumber = "8001015009087", int deleted = 0)
         {
             string id = NewId();
-            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName, Username, Password, adminPassword, RoleLevel, AccessType, enabled, MobileNumber, IDNumber," +
+            Sql("INSERT INTO Users (Old_Pk, OLDCompanyId, FirstName, LastName, FirstandLastName, Username, Password, adminPassword, RoleLevel, AccessType, enabled, MobileNumber, IDNumber," +
                 " InductionDate, PPEInspectionDate, NextScheduledPPEInspectionDate, OccupationCode, OccupationDescription, ContractCompanyName, Race, Gender, deleted)" +
-                " VALUES (@p0, @p1, @p2, @p3, @p4, 'pw', 'apw', @p5, @p6, 1, '082 555', @p7, '2026-01-05', '2026-02-01', '2026-08-01', 'OC7', @p8, 'Hauliers', 'African', 'F', @p9)",
+                " VALUES (@p0, @p1, @p2, @p3, CONCAT_WS(' ', @p2, @p3), @p4, 'pw', 'apw', @p5, @p6, 1, '082 555', @p7, '2026-01-05', '2026-02-01', '2026-08-01', 'OC7', @p8, 'Hauliers', 'African', 'F', @p9)",
                 id, company, first, last, "user" + id, role, access, idNumber, occupation, deleted);
             return id;
         }
@@ -33,9 +33,10 @@ namespace PelvaVan.Tests
         public void J01_UsersComeBackFromTheDatabase()
         {
             string company = Company("Site A"), user = User(company, "Ann", "Smith");
+            Sql("UPDATE Users SET FirstandLastName = 'Annie Smith' WHERE Old_Pk = @p0", user);
 
             var u = Call("getUserFromId", new { userId = user }).Single();
-            Assert.Equal("Ann Smith", (string)u["FirstandLastName"]);
+            Assert.Equal("Annie Smith", (string)u["FirstandLastName"]);
             Assert.Equal("Smith", (string)u["Surname"]);
             Assert.Equal(company, (string)u["CompanyId"]);
             Assert.Equal("2", (string)u["RoleLevel"]);

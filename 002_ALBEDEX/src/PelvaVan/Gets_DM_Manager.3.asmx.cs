@@ -488,8 +488,7 @@ namespace PelvaVan
             using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
             {
                 MyConnection.Open();
-                MySqlCommand cmd = new MySqlCommand("SELECT Q.*, C.CustomerName, C.Address1, C.Address2, C.City, C.Province, C.PostalCode, C.EmailAddress, C.TelNumber, C.ContactName, C.ContactNumber," +
-                    " T.Name AS MachineType, U.FirstandLastName AS QuotedBy_Name FROM Quotes Q LEFT JOIN Quote_Customers C ON C.Old_Pk = Q.OLDCustomerId" +
+                MySqlCommand cmd = new MySqlCommand("SELECT Q.*, T.Name AS MachineType, U.FirstandLastName AS QuotedBy_Name FROM Quotes Q" +
                     " LEFT JOIN Machines M ON M.Old_Pk = Q.OLDMachineId LEFT JOIN MachineTypes T ON T.Old_Pk = M.OLDMachineTypeId LEFT JOIN Users U ON U.Old_Pk = Q.QuotedBy_UserId" +
                     " WHERE Q.OLDCompanyId = @CompanyId AND (@MachineId = '' OR Q.OLDMachineId = @MachineId) ORDER BY Q.QuoteDate DESC", MyConnection);
                 cmd.Parameters.AddWithValue("@CompanyId", CompanyId);

@@ -317,7 +317,7 @@ namespace PelvaVan
             using (MySqlConnection cn = new MySqlConnection(theConnectionString))
             {
                 cn.Open();
-                MySqlCommand cmd = new MySqlCommand("SELECT P.*, M.RealMachineName AS MachineDisplayName FROM Dorrelin_OperatorPlanning_Plans P LEFT JOIN Machines M ON M.Old_Pk = P.OLDMachineId WHERE P.Old_Pk = @PlanId", cn);
+                MySqlCommand cmd = new MySqlCommand("SELECT * FROM Dorrelin_OperatorPlanning_Plans WHERE Old_Pk = @PlanId", cn);
                 cmd.Parameters.AddWithValue("@PlanId", Dorrelin_OperatorPlanning_PlanId);
                 using (MySqlDataReader dr = cmd.ExecuteReader())
                 {
@@ -488,10 +488,8 @@ namespace PelvaVan
             using (MySqlConnection cn = new MySqlConnection(theConnectionString))
             {
                 cn.Open();
-                MySqlCommand cmd = new MySqlCommand("SELECT I.*, O.Firstname AS Operator_FirstName, O.Surname AS Oprator_Surname, S.SiteName, S.SiteDescription," +
-                    " Dorrelin_ExpiryColor(I.DateExpiry) AS ExpiryDateColor FROM Dorrelin_OperatorSiteInductions I" +
-                    " LEFT JOIN Dorrelin_Operators O ON O.Old_Pk = I.Dorrelin_OperatorId LEFT JOIN Dorrelin_HireSites S ON S.Old_Pk = I.Dorrelin_HireSiteId" +
-                    " WHERE I.OLDCompanyId = @CompanyId AND I.deleted = 0 AND CONCAT_WS(' ', O.Firstname, O.Surname, S.SiteName) LIKE @FilterName ORDER BY I.DateExpiry", cn);
+                MySqlCommand cmd = new MySqlCommand("SELECT I.*, S.SiteDescription FROM Dorrelin_OperatorSiteInductions I LEFT JOIN Dorrelin_HireSites S ON S.Old_Pk = I.Dorrelin_HireSiteId" +
+                    " WHERE I.OLDCompanyId = @CompanyId AND I.deleted = 0 AND CONCAT_WS(' ', I.Operator_FirstName, I.Oprator_Surname, I.SiteName) LIKE @FilterName ORDER BY I.DateExpiry", cn);
                 cmd.Parameters.AddWithValue("@CompanyId", CompanyId);
                 cmd.Parameters.AddWithValue("@FilterName", "%" + FilterName + "%");
                 using (MySqlDataReader dr = cmd.ExecuteReader())

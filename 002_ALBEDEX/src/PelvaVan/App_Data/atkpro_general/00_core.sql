@@ -22,7 +22,7 @@ CREATE TABLE IF NOT EXISTS Users (
   OLDCompanyId VARCHAR(36),
   FirstName VARCHAR(100),
   LastName VARCHAR(100),
-  FirstandLastName VARCHAR(201) AS (CONCAT_WS(' ', FirstName, LastName)) VIRTUAL,
+  FirstandLastName VARCHAR(201),
   Surname VARCHAR(100) AS (LastName) VIRTUAL,
   Username VARCHAR(100),
   Password VARCHAR(100),

@@ -62,6 +62,9 @@ CREATE TABLE IF NOT EXISTS GeneralEquipment (
   OLDCompanyId VARCHAR(36),
   OLDEquipmentTypeId VARCHAR(36),
   OLDResponsableUserId VARCHAR(36),
+  InspectorName VARCHAR(201),
+  EquipmentTypeName VARCHAR(200),
+  CompanyDisplayName VARCHAR(200),
   Name VARCHAR(200),
   Description VARCHAR(1000),
   Manifacturer VARCHAR(200),
@@ -92,6 +95,9 @@ CREATE TABLE IF NOT EXISTS IssuedPPE (
   OLDPPEId VARCHAR(36),
   OLDRecipientUserId VARCHAR(36),
   OLDIssuerUserId VARCHAR(36),
+  RecipientsName VARCHAR(201),
+  IssuedByName VARCHAR(201),
+  ThePPEName VARCHAR(200),
   dateIssued DATETIME,
   InspectionDate DATETIME,
   Signature_MediaId VARCHAR(36) NOT NULL DEFAULT '0',
@@ -185,12 +191,8 @@ DELIMITER //
 -- The PPE issued in the company, of one PPE item and/or to one user ('' or 'All' for every one).
 CREATE PROCEDURE Get_IssuedPPE(IN _SelectedPPEId VARCHAR(36), IN _SelectedUserId VARCHAR(36), IN _CompanyId VARCHAR(36))
 BEGIN
-  SELECT IP.*, CONCAT_WS(' ', R.FirstName, R.LastName) AS RecipientsName,
-    CONCAT_WS(' ', I.FirstName, I.LastName) AS IssuedByName, P.PPEName AS ThePPEName
+  SELECT IP.*
   FROM IssuedPPE IP
-  LEFT JOIN Users R ON R.Old_Pk = IP.OLDRecipientUserId
-  LEFT JOIN Users I ON I.Old_Pk = IP.OLDIssuerUserId
-  LEFT JOIN PPEDetails P ON P.Old_Pk = IP.OLDPPEId
   WHERE IP.OLDCompanyId = _CompanyId AND IP.deleted = 0
     AND (IFNULL(_SelectedPPEId, '') IN ('', 'All') OR IP.OLDPPEId = _SelectedPPEId)
     AND (IFNULL(_SelectedUserId, '') IN ('', 'All') OR IP.OLDRecipientUserId = _SelectedUserId)
@@ -204,13 +206,10 @@ DELIMITER //
 -- ('' or 'All' for every one), with the faults (alerts) raised on its inspections.
 CREATE PROCEDURE Windows_GetGeneralEquipment(IN _CompanyId VARCHAR(36), IN _EquipmentTypeId VARCHAR(36))
 BEGIN
-  SELECT GE.*, CONCAT_WS(' ', U.FirstName, U.LastName) AS InspectorName, ET.name AS EquipmentTypeName,
-    C.Name AS CompanyDisplayName,
+  SELECT GE.*,
     (SELECT COUNT(*) FROM Alerts A JOIN Worklist W ON W.Old_Pk = A.OLDWorkListId
       WHERE W.externalLinkId = GE.Old_Pk) AS FaultsCount
   FROM GeneralEquipment GE
-  LEFT JOIN EquipmentTypes ET ON ET.Old_Pk = GE.OLDEquipmentTypeId
-  LEFT JOIN Users U ON U.Old_Pk = ET.OLDInspectorId
   LEFT JOIN Companies C ON C.Old_Pk = GE.OLDCompanyId
   WHERE (GE.OLDCompanyId = _CompanyId OR C.OLDParentCompanyId = _CompanyId) AND GE.deleted = 0
     AND (IFNULL(_EquipmentTypeId, '') IN ('', 'All') OR GE.OLDEquipmentTypeId = _EquipmentTypeId)

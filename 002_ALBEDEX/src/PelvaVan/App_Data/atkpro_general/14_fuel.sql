@@ -8,7 +8,7 @@ CREATE TABLE IF NOT EXISTS DieselTanks (
   LatestReading DECIMAL(12,2),
   Balance DECIMAL(12,2),
   Capacity DECIMAL(12,2),
-  CapacityPercentage DECIMAL(7,2) AS (ROUND(Balance / NULLIF(Capacity, 0) * 100, 2)) VIRTUAL
+  CapacityPercentage DECIMAL(7,2)
 );
 
 CREATE TABLE IF NOT EXISTS DieselFillRecords (

@@ -43,24 +43,37 @@ CREATE TABLE IF NOT EXISTS Maintenance_PrestartChecklists (
   MachinePurpose VARCHAR(200)
 );
 
--- Budget and actual usage cost and fuel (R) of one machine for each month of one year.
+-- Budget and actual usage cost and fuel (R), and their totals and difference, of one machine for each month
+-- of one year.
 CREATE TABLE IF NOT EXISTS Maintenance_MachineBudgetRecords (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDCompanyId VARCHAR(36),
   OLDMachineId VARCHAR(36),
   YearValue VARCHAR(4),
   JanBudgetUsageCost DOUBLE, JanActualUsageCost DOUBLE, JanBudgetFuelR DOUBLE, JanActualFuelR DOUBLE,
+  JanTotalBudget DOUBLE, JanTotalActual DOUBLE, JanTotalDiff DOUBLE,
   FebBudgetUsageCost DOUBLE, FebActualUsageCost DOUBLE, FebBudgetFuelR DOUBLE, FebActualFuelR DOUBLE,
+  FebTotalBudget DOUBLE, FebTotalActual DOUBLE, FebTotalDiff DOUBLE,
   MarBudgetUsageCost DOUBLE, MarActualUsageCost DOUBLE, MarBudgetFuelR DOUBLE, MarActualFuelR DOUBLE,
+  MarTotalBudget DOUBLE, MarTotalActual DOUBLE, MarTotalDiff DOUBLE,
   AprBudgetUsageCost DOUBLE, AprActualUsageCost DOUBLE, AprBudgetFuelR DOUBLE, AprActualFuelR DOUBLE,
+  AprTotalBudget DOUBLE, AprTotalActual DOUBLE, AprTotalDiff DOUBLE,
   MayBudgetUsageCost DOUBLE, MayActualUsageCost DOUBLE, MayBudgetFuelR DOUBLE, MayActualFuelR DOUBLE,
+  MayTotalBudget DOUBLE, MayTotalActual DOUBLE, MayTotalDiff DOUBLE,
   JunBudgetUsageCost DOUBLE, JunActualUsageCost DOUBLE, JunBudgetFuelR DOUBLE, JunActualFuelR DOUBLE,
+  JunTotalBudget DOUBLE, JunTotalActual DOUBLE, JunTotalDiff DOUBLE,
   JulBudgetUsageCost DOUBLE, JulActualUsageCost DOUBLE, JulBudgetFuelR DOUBLE, JulActualFuelR DOUBLE,
+  JulTotalBudget DOUBLE, JulTotalActual DOUBLE, JulTotalDiff DOUBLE,
   AugBudgetUsageCost DOUBLE, AugActualUsageCost DOUBLE, AugBudgetFuelR DOUBLE, AugActualFuelR DOUBLE,
+  AugTotalBudget DOUBLE, AugTotalActual DOUBLE, AugTotalDiff DOUBLE,
   SepBudgetUsageCost DOUBLE, SepActualUsageCost DOUBLE, SepBudgetFuelR DOUBLE, SepActualFuelR DOUBLE,
+  SepTotalBudget DOUBLE, SepTotalActual DOUBLE, SepTotalDiff DOUBLE,
   OctBudgetUsageCost DOUBLE, OctActualUsageCost DOUBLE, OctBudgetFuelR DOUBLE, OctActualFuelR DOUBLE,
+  OctTotalBudget DOUBLE, OctTotalActual DOUBLE, OctTotalDiff DOUBLE,
   NovBudgetUsageCost DOUBLE, NovActualUsageCost DOUBLE, NovBudgetFuelR DOUBLE, NovActualFuelR DOUBLE,
-  DecBudgetUsageCost DOUBLE, DecActualUsageCost DOUBLE, DecBudgetFuelR DOUBLE, DecActualFuelR DOUBLE
+  NovTotalBudget DOUBLE, NovTotalActual DOUBLE, NovTotalDiff DOUBLE,
+  DecBudgetUsageCost DOUBLE, DecActualUsageCost DOUBLE, DecBudgetFuelR DOUBLE, DecActualFuelR DOUBLE,
+  DecTotalBudget DOUBLE, DecTotalActual DOUBLE, DecTotalDiff DOUBLE
 );
 
 -- Usage, costs, hire and opening/closing hours of one machine for each month of one year.
@@ -173,35 +186,10 @@ DELIMITER ;
 
 DROP PROCEDURE IF EXISTS Get_Maintenance_MachineBudgetRecords;
 DELIMITER //
--- The company's machine budgets of one year, with each month's total budget, total actual and
--- their difference (budget less actual).
+-- The company's machine budgets of one year.
 CREATE PROCEDURE Get_Maintenance_MachineBudgetRecords(IN _CompanyId VARCHAR(36), IN _YearValue VARCHAR(4))
 BEGIN
-  SELECT B.*, M.RealMachineName AS MachineName,
-    B.JanBudgetUsageCost + B.JanBudgetFuelR AS JanTotalBudget, B.JanActualUsageCost + B.JanActualFuelR AS JanTotalActual,
-    (B.JanBudgetUsageCost + B.JanBudgetFuelR) - (B.JanActualUsageCost + B.JanActualFuelR) AS JanTotalDiff,
-    B.FebBudgetUsageCost + B.FebBudgetFuelR AS FebTotalBudget, B.FebActualUsageCost + B.FebActualFuelR AS FebTotalActual,
-    (B.FebBudgetUsageCost + B.FebBudgetFuelR) - (B.FebActualUsageCost + B.FebActualFuelR) AS FebTotalDiff,
-    B.MarBudgetUsageCost + B.MarBudgetFuelR AS MarTotalBudget, B.MarActualUsageCost + B.MarActualFuelR AS MarTotalActual,
-    (B.MarBudgetUsageCost + B.MarBudgetFuelR) - (B.MarActualUsageCost + B.MarActualFuelR) AS MarTotalDiff,
-    B.AprBudgetUsageCost + B.AprBudgetFuelR AS AprTotalBudget, B.AprActualUsageCost + B.AprActualFuelR AS AprTotalActual,
-    (B.AprBudgetUsageCost + B.AprBudgetFuelR) - (B.AprActualUsageCost + B.AprActualFuelR) AS AprTotalDiff,
-    B.MayBudgetUsageCost + B.MayBudgetFuelR AS MayTotalBudget, B.MayActualUsageCost + B.MayActualFuelR AS MayTotalActual,
-    (B.MayBudgetUsageCost + B.MayBudgetFuelR) - (B.MayActualUsageCost + B.MayActualFuelR) AS MayTotalDiff,
-    B.JunBudgetUsageCost + B.JunBudgetFuelR AS JunTotalBudget, B.JunActualUsageCost + B.JunActualFuelR AS JunTotalActual,
-    (B.JunBudgetUsageCost + B.JunBudgetFuelR) - (B.JunActualUsageCost + B.JunActualFuelR) AS JunTotalDiff,
-    B.JulBudgetUsageCost + B.JulBudgetFuelR AS JulTotalBudget, B.JulActualUsageCost + B.JulActualFuelR AS JulTotalActual,
-    (B.JulBudgetUsageCost + B.JulBudgetFuelR) - (B.JulActualUsageCost + B.JulActualFuelR) AS JulTotalDiff,
-    B.AugBudgetUsageCost + B.AugBudgetFuelR AS AugTotalBudget, B.AugActualUsageCost + B.AugActualFuelR AS AugTotalActual,
-    (B.AugBudgetUsageCost + B.AugBudgetFuelR) - (B.AugActualUsageCost + B.AugActualFuelR) AS AugTotalDiff,
-    B.SepBudgetUsageCost + B.SepBudgetFuelR AS SepTotalBudget, B.SepActualUsageCost + B.SepActualFuelR AS SepTotalActual,
-    (B.SepBudgetUsageCost + B.SepBudgetFuelR) - (B.SepActualUsageCost + B.SepActualFuelR) AS SepTotalDiff,
-    B.OctBudgetUsageCost + B.OctBudgetFuelR AS OctTotalBudget, B.OctActualUsageCost + B.OctActualFuelR AS OctTotalActual,
-    (B.OctBudgetUsageCost + B.OctBudgetFuelR) - (B.OctActualUsageCost + B.OctActualFuelR) AS OctTotalDiff,
-    B.NovBudgetUsageCost + B.NovBudgetFuelR AS NovTotalBudget, B.NovActualUsageCost + B.NovActualFuelR AS NovTotalActual,
-    (B.NovBudgetUsageCost + B.NovBudgetFuelR) - (B.NovActualUsageCost + B.NovActualFuelR) AS NovTotalDiff,
-    B.DecBudgetUsageCost + B.DecBudgetFuelR AS DecTotalBudget, B.DecActualUsageCost + B.DecActualFuelR AS DecTotalActual,
-    (B.DecBudgetUsageCost + B.DecBudgetFuelR) - (B.DecActualUsageCost + B.DecActualFuelR) AS DecTotalDiff
+  SELECT B.*, M.RealMachineName AS MachineName
   FROM Maintenance_MachineBudgetRecords B
   LEFT JOIN Machines M ON M.Old_Pk = B.OLDMachineId
   WHERE B.OLDCompanyId = _CompanyId AND B.YearValue = _YearValue

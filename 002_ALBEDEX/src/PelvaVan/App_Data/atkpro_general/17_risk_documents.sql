@@ -100,6 +100,7 @@ CREATE TABLE IF NOT EXISTS RequiredTraining (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDavailableProcedureId VARCHAR(36),
   OLDTrainingId VARCHAR(36),
+  trainingName VARCHAR(200),
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
@@ -337,10 +338,7 @@ DROP PROCEDURE IF EXISTS Get_RequiredTraining;
 DELIMITER //
 CREATE PROCEDURE Get_RequiredTraining(IN _AvailableProcedureId VARCHAR(36))
 BEGIN
-  SELECT R.*, T.name AS trainingName
-  FROM RequiredTraining R JOIN Training T ON T.Old_Pk = R.OLDTrainingId
-  WHERE R.OLDavailableProcedureId = _AvailableProcedureId AND R.deleted = 0
-  ORDER BY T.name;
+  SELECT * FROM RequiredTraining WHERE OLDavailableProcedureId = _AvailableProcedureId AND deleted = 0 ORDER BY trainingName;
 END //
 DELIMITER ;
 

@@ -11,7 +11,7 @@ CREATE TABLE IF NOT EXISTS ProductionMonitoringValues (
   TaskName VARCHAR(300),
   ExpectedValue DOUBLE,
   AchievedValue DOUBLE,
-  PerformancePercentageDisplay VARCHAR(20) AS (CONCAT(ROUND(AchievedValue / NULLIF(ExpectedValue, 0) * 100), '%')) VIRTUAL,
+  PerformancePercentageDisplay VARCHAR(20),
   ReasonForFailure VARCHAR(500),
   DateTimeStamp DATETIME
 );
@@ -43,7 +43,7 @@ CREATE TABLE IF NOT EXISTS Production_Plan_Efficiency (
   CustomerName VARCHAR(200),
   QtyPlanned INT NOT NULL DEFAULT 0,
   CycleTime DOUBLE NOT NULL DEFAULT 0,
-  TotalSecondsPlanned DOUBLE AS (QtyPlanned * CycleTime) VIRTUAL,
+  TotalSecondsPlanned DOUBLE NOT NULL DEFAULT 0,
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
@@ -112,7 +112,7 @@ CREATE TABLE IF NOT EXISTS Dorrelin_Vehicles (
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
--- One row per truck and week; each day holds the result of that day's inspection and its worklist.
+-- One row per truck and week; each day holds the result of that day's inspection, its colour and its worklist.
 CREATE TABLE IF NOT EXISTS Dorrelin_WeeklyTruckInspections (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDCompanyId VARCHAR(36),
@@ -125,13 +125,13 @@ CREATE TABLE IF NOT EXISTS Dorrelin_WeeklyTruckInspections (
   YearValue VARCHAR(4),
   StartDate DATETIME,
   EndDate DATETIME,
-  Monday_Result VARCHAR(50), Monday_WorklistId VARCHAR(36),
-  Tuesday_Result VARCHAR(50), Tuesday_WorklistId VARCHAR(36),
-  Wednesday_Result VARCHAR(50), Wednesday_WorklistId VARCHAR(36),
-  Thursday_Result VARCHAR(50), Thursday_WorklistId VARCHAR(36),
-  Friday_Result VARCHAR(50), Friday_WorklistId VARCHAR(36),
-  Saturday_Result VARCHAR(50), Saturday_WorklistId VARCHAR(36),
-  Sunday_Result VARCHAR(50), Sunday_WorklistId VARCHAR(36)
+  Monday_Result VARCHAR(50), Monday_Color VARCHAR(20), Monday_WorklistId VARCHAR(36),
+  Tuesday_Result VARCHAR(50), Tuesday_Color VARCHAR(20), Tuesday_WorklistId VARCHAR(36),
+  Wednesday_Result VARCHAR(50), Wednesday_Color VARCHAR(20), Wednesday_WorklistId VARCHAR(36),
+  Thursday_Result VARCHAR(50), Thursday_Color VARCHAR(20), Thursday_WorklistId VARCHAR(36),
+  Friday_Result VARCHAR(50), Friday_Color VARCHAR(20), Friday_WorklistId VARCHAR(36),
+  Saturday_Result VARCHAR(50), Saturday_Color VARCHAR(20), Saturday_WorklistId VARCHAR(36),
+  Sunday_Result VARCHAR(50), Sunday_Color VARCHAR(20), Sunday_WorklistId VARCHAR(36)
 );
 
 DROP PROCEDURE IF EXISTS Windows_Get_ProductionPlantPlan;
@@ -264,17 +264,10 @@ DELIMITER ;
 DROP PROCEDURE IF EXISTS Get_Dorrelin_VehiclesTruckInspections;
 DELIMITER //
 -- The company's weekly truck inspections of week _WeekNumber and one filter type ('all' or empty:
--- every truck), with the driver's name and a colour per day: Gray not inspected, Red failed, Green passed.
+-- every truck), with the driver's name.
 CREATE PROCEDURE Get_Dorrelin_VehiclesTruckInspections(IN _CompanyId VARCHAR(36), IN _FilterName VARCHAR(100), IN _WeekNumber VARCHAR(10))
 BEGIN
-  SELECT W.*, U.FirstandLastName AS DriverFullName,
-    CASE WHEN IFNULL(W.Monday_Result, '') = '' THEN 'Gray' WHEN W.Monday_Result LIKE 'Fail%' THEN 'Red' ELSE 'Green' END AS Monday_Color,
-    CASE WHEN IFNULL(W.Tuesday_Result, '') = '' THEN 'Gray' WHEN W.Tuesday_Result LIKE 'Fail%' THEN 'Red' ELSE 'Green' END AS Tuesday_Color,
-    CASE WHEN IFNULL(W.Wednesday_Result, '') = '' THEN 'Gray' WHEN W.Wednesday_Result LIKE 'Fail%' THEN 'Red' ELSE 'Green' END AS Wednesday_Color,
-    CASE WHEN IFNULL(W.Thursday_Result, '') = '' THEN 'Gray' WHEN W.Thursday_Result LIKE 'Fail%' THEN 'Red' ELSE 'Green' END AS Thursday_Color,
-    CASE WHEN IFNULL(W.Friday_Result, '') = '' THEN 'Gray' WHEN W.Friday_Result LIKE 'Fail%' THEN 'Red' ELSE 'Green' END AS Friday_Color,
-    CASE WHEN IFNULL(W.Saturday_Result, '') = '' THEN 'Gray' WHEN W.Saturday_Result LIKE 'Fail%' THEN 'Red' ELSE 'Green' END AS Saturday_Color,
-    CASE WHEN IFNULL(W.Sunday_Result, '') = '' THEN 'Gray' WHEN W.Sunday_Result LIKE 'Fail%' THEN 'Red' ELSE 'Green' END AS Sunday_Color
+  SELECT W.*, U.FirstandLastName AS DriverFullName
   FROM Dorrelin_WeeklyTruckInspections W
   LEFT JOIN Users U ON U.Old_Pk = W.DriverUserId
   WHERE W.OLDCompanyId = _CompanyId AND W.WeekNumber = _WeekNumber

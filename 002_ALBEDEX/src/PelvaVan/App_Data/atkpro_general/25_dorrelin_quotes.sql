@@ -51,14 +51,14 @@ CREATE TABLE IF NOT EXISTS Dorrelin_TimeSheets (
   DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
   SheetDate DATETIME,
   SheetDayOfWeek VARCHAR(20) AS (DAYNAME(SheetDate)) VIRTUAL,
-  WeekNumber INT AS (WEEK(SheetDate, 3)) VIRTUAL,
-  YearNumber INT AS (YEAR(SheetDate)) VIRTUAL,
+  WeekNumber INT,
+  YearNumber INT,
   StartTime_Site TIME,
   EndTime_Site TIME,
   StartTime_Operate TIME,
   EndTime_Operate TIME,
-  SiteDuration DOUBLE AS (TIME_TO_SEC(TIMEDIFF(EndTime_Site, StartTime_Site)) / 3600) VIRTUAL,
-  OperateDuration DOUBLE AS (TIME_TO_SEC(TIMEDIFF(EndTime_Operate, StartTime_Operate)) / 3600) VIRTUAL,
+  SiteDuration DOUBLE,
+  OperateDuration DOUBLE,
   OLDMachineId VARCHAR(36),
   SiteName VARCHAR(200),
   CustomerName VARCHAR(200),
@@ -103,13 +103,19 @@ CREATE TABLE IF NOT EXISTS Dorrelin_Operators (
   DisplayImage VARCHAR(500),
   LastMedicalDate DATETIME,
   NextMedicalDate DATETIME,
+  MedicalColor VARCHAR(20),
   LastKBCDate DATETIME,
   NextKBCDate DATETIME,
+  KBCColor VARCHAR(20),
   LastWorkingAtHeightsDate DATETIME,
   NextWorkingAtHeightsDate DATETIME,
+  WAHColor VARCHAR(20),
   MEWPExpiryDate DATETIME,
+  MEWPColor VARCHAR(20),
   TeleExpiryDate DATETIME,
+  TeleColor VARCHAR(20),
   CraneExpiryDate DATETIME,
+  CraneColor VARCHAR(20),
   IncludeInPlanning TINYINT(1),
   DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
   DateModified DATETIME,
@@ -122,8 +128,12 @@ CREATE TABLE IF NOT EXISTS Dorrelin_OperatorSiteInductions (
   OLDCompanyId VARCHAR(36),
   Dorrelin_HireSiteId VARCHAR(36),
   Dorrelin_OperatorId VARCHAR(36),
+  Operator_FirstName VARCHAR(100),
+  Oprator_Surname VARCHAR(100),
+  SiteName VARCHAR(200),
   DateDone DATETIME,
   DateExpiry DATETIME,
+  ExpiryDateColor VARCHAR(20),
   AdditionalInfo VARCHAR(500),
   Comments VARCHAR(1000),
   DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
@@ -136,9 +146,10 @@ CREATE TABLE IF NOT EXISTS Dorrelin_OperatorPlanning_Plans (
   OLDCompanyId VARCHAR(36),
   AddedBy VARCHAR(36),
   PlannedDate DATETIME,
-  DayOfWeekDisplay VARCHAR(20) AS (DAYNAME(PlannedDate)) VIRTUAL,
-  WeekNumber INT AS (WEEK(PlannedDate, 3)) VIRTUAL,
+  DayOfWeekDisplay VARCHAR(20),
+  WeekNumber INT,
   OLDMachineId VARCHAR(36),
+  MachineDisplayName VARCHAR(200),
   Dorrelin_OperatorId VARCHAR(36),
   Dorrelin_HireSiteId VARCHAR(36),
   CustomerName VARCHAR(200),
@@ -179,7 +190,7 @@ CREATE TABLE IF NOT EXISTS Dorrelin_WeeklyOperatorPlans (
   Sunday_Dorrelin_OperatorPlanning_PlanId_2 VARCHAR(36), Sunday_Color_2 VARCHAR(20),
   WeeklyHoursTotal DOUBLE,
   WeeklyHoursTarget DOUBLE,
-  WeeklyOvertimeTotal DOUBLE AS (GREATEST(WeeklyHoursTotal - WeeklyHoursTarget, 0)) VIRTUAL,
+  WeeklyOvertimeTotal DOUBLE,
   WeeklyOvertimeLimit DOUBLE,
   AdditionalInfo VARCHAR(500),
   Comments VARCHAR(1000),
@@ -241,7 +252,7 @@ CREATE TABLE IF NOT EXISTS Dorrelin_HireRecords (
   CollectedHours DOUBLE,
   Collected_WorklistId VARCHAR(36),
   CollectedBy VARCHAR(36),
-  TotalHireHours DOUBLE AS (CollectedHours - DeliveryHours) VIRTUAL,
+  TotalHireHours DOUBLE,
   FuelUsed DOUBLE,
   DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
   BackedUp TINYINT(1),
@@ -279,11 +290,22 @@ CREATE TABLE IF NOT EXISTS Quote_Customers (
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
--- The _Items columns list the quote's machines, types, hours and rates, comma separated.
+-- A quote keeps a copy of its customer's details. The _Items columns list the quote's machines, types,
+-- hours and rates, comma separated.
 CREATE TABLE IF NOT EXISTS Quotes (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDCompanyId VARCHAR(36),
   OLDCustomerId VARCHAR(36),
+  CustomerName VARCHAR(200),
+  Address1 VARCHAR(200),
+  Address2 VARCHAR(200),
+  City VARCHAR(100),
+  Province VARCHAR(100),
+  PostalCode VARCHAR(20),
+  EmailAddress VARCHAR(200),
+  TelNumber VARCHAR(50),
+  ContactName VARCHAR(200),
+  ContactNumber VARCHAR(50),
   OLDMachineId VARCHAR(36),
   QuotedBy_UserId VARCHAR(36),
   QuoteNumber INT,
@@ -291,34 +313,20 @@ CREATE TABLE IF NOT EXISTS Quotes (
   QuoteExpires DATETIME,
   QuotedHours DOUBLE,
   QuotedRate DOUBLE,
-  QuotedTotal DOUBLE AS (QuotedHours * QuotedRate) VIRTUAL,
+  QuotedTotal DOUBLE,
   MachineId_Items VARCHAR(2000),
   MachineType_Items VARCHAR(2000),
   QuotedHours_Items VARCHAR(500),
   QuotedRate_Items VARCHAR(500),
-  ItemsCount INT AS (IF(IFNULL(MachineId_Items, '') = '', 0, LENGTH(MachineId_Items) - LENGTH(REPLACE(MachineId_Items, ',', '')) + 1)) VIRTUAL
+  ItemsCount INT
 );
-
-DROP FUNCTION IF EXISTS Dorrelin_ExpiryColor;
-DELIMITER //
--- The colour of an expiry date: Red when past (or missing), Orange within 30 days, else Green.
-CREATE FUNCTION Dorrelin_ExpiryColor(_ExpiryDate DATETIME) RETURNS VARCHAR(10)
-  RETURN CASE WHEN _ExpiryDate >= CURDATE() + INTERVAL 30 DAY THEN 'Green' WHEN _ExpiryDate >= CURDATE() THEN 'Orange' ELSE 'Red' END //
-DELIMITER ;
 
 DROP PROCEDURE IF EXISTS Get_Dorrelin_Operators;
 DELIMITER //
--- The company's operators whose name, ID or employee number holds _FilterName, with the colour of
--- each expiry date.
+-- The company's operators whose name, ID or employee number holds _FilterName.
 CREATE PROCEDURE Get_Dorrelin_Operators(IN _CompanyId VARCHAR(36), IN _FilterName VARCHAR(200))
 BEGIN
-  SELECT O.*, U.FirstandLastName AS LinkedUserDisplay,
-    Dorrelin_ExpiryColor(O.NextMedicalDate) AS MedicalColor,
-    Dorrelin_ExpiryColor(O.NextKBCDate) AS KBCColor,
-    Dorrelin_ExpiryColor(O.NextWorkingAtHeightsDate) AS WAHColor,
-    Dorrelin_ExpiryColor(O.MEWPExpiryDate) AS MEWPColor,
-    Dorrelin_ExpiryColor(O.TeleExpiryDate) AS TeleColor,
-    Dorrelin_ExpiryColor(O.CraneExpiryDate) AS CraneColor
+  SELECT O.*, U.FirstandLastName AS LinkedUserDisplay
   FROM Dorrelin_Operators O
   LEFT JOIN Users U ON U.Old_Pk = O.OLDUserId
   WHERE O.OLDCompanyId = _CompanyId AND O.deleted = 0
