@@ -27,7 +27,10 @@ namespace PelvaVan
                             mm.CompanyId = Guid.Parse(ALertNotificationReader["OLDCompanyId"].ToString());                              
                             mm.adminPassword = ALertNotificationReader["adminPassword"].ToString();
                             mm.Firstname = ALertNotificationReader["Firstname"].ToString();
-                            mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                            try {
+                                mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                            } catch (Exception ex) {
+                            }
                             mm.AccessType = ALertNotificationReader["AccessType"].ToString();
                             mm.MobileNumber = ALertNotificationReader["MobileNumber"].ToString();
                             mm.Password = ALertNotificationReader["Password"].ToString();
@@ -78,7 +81,14 @@ namespace PelvaVan
                             mm.CompanyId = Guid.Parse(ALertNotificationReader["OLDCompanyId"].ToString());
                             mm.adminPassword = ALertNotificationReader["adminPassword"].ToString();
                             mm.Firstname = ALertNotificationReader["Firstname"].ToString();
-                            mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                            try
+                            {
+                                mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                            }
+                            catch (Exception ex)
+                            {
+
+                            }
 
                             mm.AccessType = ALertNotificationReader["AccessType"].ToString();
                             mm.MobileNumber = ALertNotificationReader["MobileNumber"].ToString();
@@ -130,7 +140,14 @@ namespace PelvaVan
                             mm.CompanyId = Guid.Parse(ALertNotificationReader["OLDCompanyId"].ToString());                         
                             mm.adminPassword = ALertNotificationReader["adminPassword"].ToString();
                             mm.Firstname = ALertNotificationReader["Firstname"].ToString();
-                            mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                            try
+                            {
+                                mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                            }
+                            catch (Exception ex)
+                            {
+
+                            }
 
                             mm.AccessType = ALertNotificationReader["AccessType"].ToString();
                             mm.MobileNumber = ALertNotificationReader["MobileNumber"].ToString();
@@ -177,7 +194,14 @@ namespace PelvaVan
                             mm.CompanyId = Guid.Parse(ALertNotificationReader["OLDCompanyId"].ToString());                          
                             mm.adminPassword = ALertNotificationReader["adminPassword"].ToString();
                             mm.Firstname = ALertNotificationReader["Firstname"].ToString();
-                            mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                            try
+                            {
+                                mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                            }
+                            catch (Exception ex)
+                            {
+
+                            }
 
                             mm.AccessType = ALertNotificationReader["AccessType"].ToString();
                             mm.MobileNumber = ALertNotificationReader["MobileNumber"].ToString();
@@ -192,9 +216,6 @@ namespace PelvaVan
                         }
                         catch (Exception ex)
                         {
-                            mm = new User();
-                            mm.FirstandLastName = ex.ToString();
-                            ListMonitorUsers.Add(mm);
                         }
                     }
                 }
