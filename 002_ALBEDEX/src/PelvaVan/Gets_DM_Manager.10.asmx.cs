@@ -377,7 +377,7 @@ namespace PelvaVan
                         {
                             user = new User();
                             user.CompanyId = Guid.Parse(myData["OLDCompanyId"].ToString());
-                            user.adminPassword = myData["adminPassword"].ToString();
+                            user.adminPassword = string.Empty;
                             user.Firstname = myData["Firstname"].ToString();
                             user.InductionDate = DateTime.Parse(myData["InductionDate"].ToString());
                             try
@@ -396,7 +396,7 @@ namespace PelvaVan
                             }
                             user.AccessType = myData["AccessType"].ToString();
                             user.MobileNumber = myData["MobileNumber"].ToString();
-                            user.Password = myData["Password"].ToString();
+                            user.Password = string.Empty;
                             user.RoleLevel = myData["RoleLevel"].ToString();
                             user.UserId = Guid.Parse(myData["Old_Pk"].ToString());
                             user.Username = myData["Username"].ToString();
@@ -534,7 +534,7 @@ namespace PelvaVan
                         {
                             user = new User();
                             user.CompanyId = Guid.Parse(myData["OLDCompanyId"].ToString());
-                            user.adminPassword = myData["adminPassword"].ToString();
+                            user.adminPassword = string.Empty;
                             user.Firstname = myData["Firstname"].ToString();
                             try
                             {
@@ -547,7 +547,7 @@ namespace PelvaVan
 
                             user.AccessType = myData["AccessType"].ToString();
                             user.MobileNumber = myData["MobileNumber"].ToString();
-                            user.Password = myData["Password"].ToString();
+                            user.Password = string.Empty;
                             user.RoleLevel = myData["RoleLevel"].ToString();
                             user.UserId = Guid.Parse(myData["Old_Pk"].ToString());
                             user.Username = myData["Username"].ToString();
