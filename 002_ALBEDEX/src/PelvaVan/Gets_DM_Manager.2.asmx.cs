@@ -334,7 +334,13 @@ namespace PelvaVan
                             TheRiskAssesment = new RiskAssesment();
                             TheRiskAssesment.RiskAssesmentId = Guid.Parse(myReader["Old_Pk"].ToString());
                             TheRiskAssesment.dateCreated = DateTime.Parse(myReader["dateCreated"].ToString());
-                            TheRiskAssesment.dateReviewed = DateTime.Parse(myReader["dateReviewed"].ToString());
+                            try
+                            {
+                                TheRiskAssesment.dateReviewed = DateTime.Parse(myReader["dateReviewed"].ToString());
+                            }
+                            catch (Exception)
+                            {
+                            }
                             TheRiskAssesment.dateModified = DateTime.Parse(myReader["dateModified"].ToString());
                             TheRiskAssesment.reviewFrequency = myReader["reviewFrequency"].ToString();
 
