@@ -127,6 +127,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
+                throw;
             }
             return MyTaskTypeList;
         }
@@ -620,9 +621,10 @@ namespace PelvaVan
             List<string> theList = new List<string>();
             using (MySqlConnection cn = new MySqlConnection(theConnectionString)) 
             {
-                string theStatement = "SELECT DISTINCT(CustomerName) FROM IBC_ScrappingReports ORDER BY CustomerName";
+                string theStatement = "SELECT DISTINCT(CustomerName) FROM IBC_ScrappingReports WHERE OLDCompanyId = @CompanyId ORDER BY CustomerName";
                 cn.Open();
                 MySqlCommand cmd = new MySqlCommand(theStatement, cn);
+                cmd.Parameters.AddWithValue("@CompanyId", CompanyId);
                 using (MySqlDataReader dr = cmd.ExecuteReader()) 
                 {
                     while (dr.Read()) 
@@ -753,6 +755,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
+                throw;
             }
             return theList;
         }
@@ -825,6 +828,7 @@ namespace PelvaVan
                         }
                         catch (Exception ex)
                         {
+                            throw;
                         }
                     }
                 }
@@ -1023,6 +1027,7 @@ namespace PelvaVan
             }
             catch (Exception ex) 
             {
+                throw;
             }
             return theList;
         }
@@ -1100,6 +1105,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
+                throw;
             }
             return theList;        
         }
