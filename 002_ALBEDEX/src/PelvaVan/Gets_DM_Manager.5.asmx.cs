@@ -116,6 +116,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return theReturnList;
@@ -175,6 +176,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return theReturnList;
@@ -476,6 +478,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return theReturnList;
@@ -621,6 +624,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return theReturnList;
