@@ -64,6 +64,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return listData;
