@@ -19,19 +19,19 @@ namespace PelvaVan
         /// Returns one record per machine row for the given company and year. Every month has
         /// usage, rate, fuel litres, fuel cost, hourly cost, total cost, hire, and opening and
         /// closing hours, all rounded to two decimals and null where the value is missing or cannot
-        /// be parsed. Errors are not reported to the caller; they show up only as fewer rows or an
+        /// be parsed. Errors are passed on to the caller as exceptions, never as fewer rows or an
         /// empty list.
         /// </summary>
         [WebMethod]
         public List<Maintenance_UsageCostingRecords> Get_Maintenance_UsageCostingRecords(string CompanyId, string YearValue, string ConnectionStringName)
         {
-            // The list is created before the try block so that the method always returns a list,
-            // never null, even when the database call fails.
+            // The list is created before the try block so that the method returns a list, never
+            // null, whenever it completes.
             List<Maintenance_UsageCostingRecords> Maintenance_UsageCostingRecordList = new List<Maintenance_UsageCostingRecords>();
             try
             {
                 // The connection is opened inside using, so it is closed and returned to the pool
-                // on every path, including when the outer catch swallows an exception.
+                // on every path, including when an exception passes through the outer catch.
                 using (MySqlConnection MySqlCon = new MySqlConnection(theConnectionString))
                 {
                     MySqlCon.Open();
@@ -44,7 +44,7 @@ namespace PelvaVan
                     // Both values are passed as strings exactly as received, with no check for
                     // empty or malformed input. How an empty CompanyId or a non-numeric YearValue
                     // is handled depends on the stored procedure. Whatever error that causes ends
-                    // up in the outer catch and yields an empty list.
+                    // up in the outer catch and is passed on to the caller.
                     MySqlCmd.Parameters.AddWithValue("_CompanyId", CompanyId);
                     MySqlCmd.Parameters.AddWithValue("_YearValue", YearValue);
 
@@ -60,9 +60,8 @@ namespace PelvaVan
                         {
                             Maintenance_UsageCostingRecords Maintenance_UsageCostingRecordItem = new Maintenance_UsageCostingRecords();
                             // These five fields are set outside any try block. A failure here,
-                            // unlike in the numeric fields, stops the whole read: this row and
-                            // every later row are dropped, and the outer catch returns only the
-                            // rows added so far.
+                            // unlike in the numeric fields, stops the whole read, and the outer
+                            // catch passes the error on to the caller.
                             Maintenance_UsageCostingRecordItem.MachineId = MySqlRd["OLDMachineId"].ToGuid();
                             Maintenance_UsageCostingRecordItem.CompanyId = MySqlRd["OLDCompanyId"].ToGuid();
                             // ToString() on a NULL name gives an empty string, not null, so
@@ -204,12 +203,9 @@ namespace PelvaVan
                 }
             }
             catch (Exception)
-            { }
-            // Whatever the list holds at this point is returned, whether or not an exception was
-            // caught above. A failure partway through the reader leaves the rows read before it in
-            // the list, so a caller gets a short list that looks the same as a complete one. A
-            // failure before the first row (opening the connection, running the procedure) gives
-            // an empty list, which looks the same as a year with no machines.
+            { throw; }
+            // The list is returned only when the read completes. Any exception caught above is
+            // passed on, so a caller never gets a short or empty list in place of an error.
             return Maintenance_UsageCostingRecordList;
         }
         #endregion
