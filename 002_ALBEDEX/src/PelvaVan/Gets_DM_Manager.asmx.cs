@@ -62,7 +62,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return DailyWorkHoursSummaries_;
 
@@ -188,7 +188,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return UserActionLog_;
         }
@@ -237,7 +237,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return StandardProcedures;
         }
@@ -280,7 +280,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return StandardProcedures;
         }
@@ -320,7 +320,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return StandardProcedures;
         }
@@ -354,7 +354,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return StandardProcedures;
         }
@@ -390,7 +390,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return RequiredTrainings;
         }
@@ -426,7 +426,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return RequiredTrainings;
         }
@@ -463,7 +463,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return PreChecks;
         }
@@ -498,7 +498,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return ProhibitedActivitys;
         }
