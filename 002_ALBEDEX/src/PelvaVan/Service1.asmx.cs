@@ -136,8 +136,8 @@ namespace PelvaVan
                             catch (Exception excp)
                             {
                                 Alert newResult = new Alert();
-                                newResult.Heading = excp.ToString();
-                                newResult.Description = excp.ToString();
+                                newResult.Heading = "Unable to read alert";
+                                newResult.Description = "Unable to read alert";
                                 returnResults.Add(newResult);
                             }
                         }
@@ -146,7 +146,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
             return returnResults;
@@ -203,6 +203,7 @@ namespace PelvaVan
             }
             catch (Exception Excp)
             {
+                throw;
             }
 
             return theResults;
@@ -257,6 +258,7 @@ namespace PelvaVan
             }
             catch (Exception Excp)
             {
+                throw;
             }
 
             return theResults;
@@ -290,6 +292,7 @@ namespace PelvaVan
             }
             catch (Exception Excp)
             {
+                throw;
             }
 
             return theResults;
