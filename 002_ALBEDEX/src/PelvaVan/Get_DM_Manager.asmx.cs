@@ -138,7 +138,7 @@ namespace PelvaVan
                         {
                             mm = new User();
                             mm.CompanyId = Guid.Parse(ALertNotificationReader["OLDCompanyId"].ToString());                         
-                            mm.adminPassword = ALertNotificationReader["adminPassword"].ToString();
+                            mm.adminPassword = string.Empty;
                             mm.Firstname = ALertNotificationReader["Firstname"].ToString();
                             try
                             {
@@ -151,7 +151,7 @@ namespace PelvaVan
 
                             mm.AccessType = ALertNotificationReader["AccessType"].ToString();
                             mm.MobileNumber = ALertNotificationReader["MobileNumber"].ToString();
-                            mm.Password = ALertNotificationReader["Password"].ToString();
+                            mm.Password = string.Empty;
                             mm.RoleLevel = ALertNotificationReader["RoleLevel"].ToString();
                             mm.UserId = Guid.Parse(ALertNotificationReader["Old_Pk"].ToString());
                             mm.Username = ALertNotificationReader["Username"].ToString();
@@ -359,7 +359,7 @@ namespace PelvaVan
                         {
                             mm = new User();
                             mm.CompanyId = Guid.Parse(ALertNotificationReader["OLDCompanyId"].ToString());                           
-                            mm.adminPassword = ALertNotificationReader["adminPassword"].ToString();
+                            mm.adminPassword = string.Empty;
                             mm.Firstname = ALertNotificationReader["Firstname"].ToString();
                             try
                             {
@@ -372,7 +372,7 @@ namespace PelvaVan
 
                             mm.AccessType = ALertNotificationReader["AccessType"].ToString();
                             mm.MobileNumber = ALertNotificationReader["MobileNumber"].ToString();
-                            mm.Password = ALertNotificationReader["Password"].ToString();
+                            mm.Password = string.Empty;
                             mm.RoleLevel = ALertNotificationReader["RoleLevel"].ToString();
                             mm.UserId = Guid.Parse(ALertNotificationReader["Old_Pk"].ToString());
                             mm.Username = ALertNotificationReader["Username"].ToString();

@@ -444,7 +444,7 @@ namespace PelvaVan
                         {
                             user = new User();
                             user.CompanyId = Guid.Parse(myData["OLDCompanyId"].ToString());
-                            user.adminPassword = myData["adminPassword"].ToString();
+                            user.adminPassword = string.Empty;
                             user.Firstname = myData["Firstname"].ToString();
                             user.InductionDate = DateTime.Parse(myData["InductionDate"].ToString());
                             try
@@ -463,7 +463,7 @@ namespace PelvaVan
                             }
                             user.AccessType = myData["AccessType"].ToString();
                             user.MobileNumber = myData["MobileNumber"].ToString();
-                            user.Password = myData["Password"].ToString();
+                            user.Password = string.Empty;
                             user.RoleLevel = myData["RoleLevel"].ToString();
                             user.UserId = Guid.Parse(myData["Old_Pk"].ToString());
                             user.Username = myData["Username"].ToString();
