@@ -339,9 +339,6 @@ namespace PelvaVan
                         }
                         catch (Exception exx)
                         {
-                            equipment = new EquipementType();
-                            equipment.name = exx.ToString();
-                            equipmentList.Add(equipment);
                         }
                     }
                 }

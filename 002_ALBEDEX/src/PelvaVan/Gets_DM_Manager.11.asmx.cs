@@ -214,9 +214,6 @@ namespace PelvaVan
                             }
                             catch (Exception ex)
                             {
-                                theWorklist = new Worklist();
-                                theWorklist.taskname = ex.ToString();
-                                WorklistCollection.Add(theWorklist);
                             }
                         }
                     }

@@ -358,9 +358,6 @@ namespace PelvaVan
                             }
                             catch (Exception Exp)
                             {
-                                theRecord = new ALBEDEX.BELMEZAFolder();
-                                theRecord.BELMEZA_FileName = Exp.ToString();
-                                theRea.Add(theRecord); 
                             }
 
                         }

@@ -324,10 +324,6 @@ namespace PelvaVan
                             }
                             catch (Exception f_)
                             {
-                                Machine zErrorObj = new Machine();
-                                zErrorObj.RealMachineName = (dr["AssetNumber"].ToString());
-                                zErrorObj.Approx_mth_Replacement = f_.ToString();
-                                theReturnList.Add(zErrorObj);
                             }
 
 

@@ -116,10 +116,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-                alert = new Alert();
-
-                alert.Description = ex.ToString();
-                alertList.Add(alert);
+                throw;
             }
 
             return alertList;

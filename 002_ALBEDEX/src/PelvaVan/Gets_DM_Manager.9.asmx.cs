@@ -205,10 +205,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
-                Machine ErrorFail = new Machine();
-                ErrorFail.RealMachineName = ex.ToString();
-                TheFailTypes.Add(ErrorFail);
+                throw;
             }
 
             return TheFailTypes;
@@ -392,7 +389,8 @@ namespace PelvaVan
                             catch (Exception ex)
                             {
                                 Alert TheRecord = new Alert();
-                                TheRecord.Description = ex.ToString();
+                                TheRecord.Heading = "Unable to read alert";
+                                TheRecord.Description = "Unable to read alert";
                                 TheFailTypes.Add(TheRecord);
                             }
                         }

@@ -130,10 +130,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
-                ALBEDEX.UserActionLogs list = new ALBEDEX.UserActionLogs();
-                list.FirstandLastName = ex.ToString();
-                UserActionLog_.Add(list);
+                throw;
             }
             return UserActionLog_;
 
