@@ -84,6 +84,7 @@ namespace PelvaVan
             }
             catch (Exception exx)
             {
+                throw;
             }
             return filtered;
         }

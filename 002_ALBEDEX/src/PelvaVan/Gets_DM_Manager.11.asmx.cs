@@ -267,6 +267,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
             return TrainingLogCollection;
         }

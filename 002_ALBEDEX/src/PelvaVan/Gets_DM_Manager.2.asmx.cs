@@ -64,7 +64,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return TheIdentifiedRisks;
         }
@@ -270,7 +270,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return TheIdentifiedHazard;
         }
@@ -303,7 +303,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return theRiskScore;
         }
@@ -365,7 +365,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return TheRiskAssesments;
         }
@@ -487,8 +487,8 @@ namespace PelvaVan
                 }
             }
             catch (Exception)
-            {                
-
+            {
+                throw;
             }
             return TheFuncionalLocations;
         }
@@ -529,7 +529,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             return TheMediaItem;
         }
@@ -580,6 +580,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
+                throw;
             }
             return ListOfTypes;
         }
@@ -637,6 +638,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
+                throw;
             }
             return TheWorkListTypeSteps;
         }
@@ -686,6 +688,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
+                throw;
             }
             return TheWorkListType;
         }

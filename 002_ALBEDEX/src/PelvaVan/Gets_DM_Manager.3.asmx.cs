@@ -57,6 +57,7 @@ namespace PelvaVan
             }
             catch (Exception theException)
             {
+                throw;
             }
 
 
@@ -95,6 +96,7 @@ namespace PelvaVan
 
             catch (Exception theException)
             {
+                throw;
             }
 
             return TheId;
@@ -132,6 +134,7 @@ namespace PelvaVan
 
             catch (Exception theException)
             {
+                throw;
             }
 
             return TheName;
@@ -191,7 +194,7 @@ namespace PelvaVan
             }
             catch (Exception theException)
             {
-
+                throw;
             }
 
             return theRea;
@@ -245,7 +248,7 @@ namespace PelvaVan
             }
             catch (Exception theException)
             {
-
+                throw;
             }
 
             return theRea;
@@ -305,6 +308,7 @@ namespace PelvaVan
             }
             catch (Exception theException)
             {
+                throw;
             }
 
 
@@ -366,6 +370,7 @@ namespace PelvaVan
             }
             catch (Exception theException)
             {
+                throw;
             }
             return theRea;
 
@@ -419,7 +424,7 @@ namespace PelvaVan
             }
             catch (Exception theException)
             {
-
+                throw;
             }
 
             return theRea;
@@ -473,6 +478,7 @@ namespace PelvaVan
             }
             catch (Exception theException)
             {
+                throw;
             }
 
             return theRea;

@@ -334,6 +334,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return theReturnList;
@@ -389,6 +390,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return theReturnList;

@@ -159,6 +159,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return equipementTypes;
@@ -219,7 +220,7 @@ namespace PelvaVan
             }
             catch (Exception ex)
             {
-                
+                throw;
             }
 
             return userList;
@@ -293,6 +294,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return equipementTypes;
@@ -478,7 +480,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
-
+                throw;
             }
 
             return theMachineScans;

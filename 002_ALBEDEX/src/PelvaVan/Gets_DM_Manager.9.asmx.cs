@@ -286,6 +286,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return TheFailTypes;
@@ -400,6 +401,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return TheFailTypes;
@@ -439,6 +441,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return TheCalendarEvents;
@@ -486,6 +489,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return TheCalendarEvents;
@@ -535,6 +539,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return TheCalendarEvents;
@@ -582,6 +587,7 @@ namespace PelvaVan
             }
             catch (Exception)
             {
+                throw;
             }
 
             return TheCalendarEvents;
