@@ -377,7 +377,13 @@ namespace PelvaVan
                             user.CompanyId = Guid.Parse(myData["OLDCompanyId"].ToString());
                             user.adminPassword = string.Empty;
                             user.Firstname = myData["Firstname"].ToString();
-                            user.InductionDate = DateTime.Parse(myData["InductionDate"].ToString());
+                            try
+                            {
+                                user.InductionDate = DateTime.Parse(myData["InductionDate"].ToString());
+                            }
+                            catch (Exception exx)
+                            {
+                            }
                             try
                             {
                                 user.NextScheduledPPEInspectionDate = DateTime.Parse(myData["NextScheduledPPEInspectionDate"].ToString());
@@ -444,7 +450,13 @@ namespace PelvaVan
                             user.CompanyId = Guid.Parse(myData["OLDCompanyId"].ToString());
                             user.adminPassword = string.Empty;
                             user.Firstname = myData["Firstname"].ToString();
-                            user.InductionDate = DateTime.Parse(myData["InductionDate"].ToString());
+                            try
+                            {
+                                user.InductionDate = DateTime.Parse(myData["InductionDate"].ToString());
+                            }
+                            catch (Exception exx)
+                            {
+                            }
                             try
                             {
                                 user.NextScheduledPPEInspectionDate = DateTime.Parse(myData["NextScheduledPPEInspectionDate"].ToString());
