@@ -110,7 +110,10 @@ namespace PelvaVan.Tests
             var specific = Call("Get_SpecificIBCScrappingRecord", new { IBC_ScrappingReportId = report, ConnectionStringName = "" }).Single();
             Assert.Equal("REF1", (string)specific["ReferenceNumber"]);
             Assert.Equal("Ann Reporter", (string)specific["ReportedBy"]);
-            Assert.Contains(customer, Call("Get_IBC_UniqueCustomers", new { CompanyId = company, ConnectionStringName = "" }).Select(c => (string)c));
+            Sql("INSERT INTO IBC_ScrappingReports (Old_Pk, OLDCompanyId, DateDone, CustomerName) VALUES (@p0, @p1, '2026-05-10 10:00', 'Elsewhere Ltd')", NewId(), NewId());
+            var customers = Call("Get_IBC_UniqueCustomers", new { CompanyId = company, ConnectionStringName = "" }).Select(c => (string)c);
+            Assert.Contains(customer, customers);
+            Assert.DoesNotContain("Elsewhere Ltd", customers);
         }
 
         [Fact]

@@ -29,6 +29,9 @@ namespace PelvaVan.Tests
             Assert.Equal("24", (string)ra["RiskScore"]);
             Assert.Single(Call("Get_RiskAssessments", new { CompanyId = company, SearchString = "Blast" }));
             Assert.Empty(Call("Get_RiskAssessments", new { CompanyId = company, SearchString = "Welding" }));
+            string unreviewed = NewId(), otherCompany = NewId();
+            Sql("INSERT INTO RiskAssessments (Old_Pk, OLDCompanyId, dateCreated, dateModified, reviewFrequency) VALUES (@p0, @p1, '2026-04-01', '2026-04-01', '12')", unreviewed, otherCompany);
+            Assert.Equal(unreviewed, (string)Call("Get_RiskAssessments", new { CompanyId = otherCompany, SearchString = "" }).Single()["RiskAssesmentId"]);
 
             var h = Call("getIdentifiedHazards", new { riskAssessmentId = assessment, theConnectionString = ConnectionString }).Single();
             Assert.Equal("Flyrock", (string)h["name"]);

@@ -56,6 +56,22 @@ namespace PelvaVan.Tests
         }
 
         [Fact]
+        public void J01_UserWithoutInductionDateIsListedAndListingsCarryNoPasswords()
+        {
+            string company = Company("Site N"), user = User(company, "Ned", "New");
+            Sql("UPDATE Users SET InductionDate = NULL WHERE Old_Pk = @p0", user);
+
+            var byName = Call("getUserFromName", new { userName = "user" + user }).Single();
+            Assert.Equal(user, (string)byName["UserId"]);
+            Assert.Equal("pw", (string)byName["Password"]);
+            Assert.Equal(user, (string)Call("getEmployees", new { CompanyId = company }).Single()["UserId"]);
+            var listed = Call("getUsers", new { CompanyId = company }).Single();
+            Assert.Equal("", (string)listed["Password"]);
+            Assert.Equal("", (string)listed["adminPassword"]);
+            Assert.Equal("", (string)Call("GetCompanyUsers", new { companyId = company }).Single()["Password"]);
+        }
+
+        [Fact]
         public void J01_AccessRoleOccupationAndDeletedFilters()
         {
             string company = Company("Site B");
@@ -201,6 +217,8 @@ namespace PelvaVan.Tests
             Assert.Equal(new DateTime(2026, 3, 10, 15, 30, 0), DateTime.Parse((string)summary["DateStamp_End"]));
             Assert.Equal(2, Call("Get_DailyWorkHoursSummaries", new { Selected_CompanyId = company, Selected_UserId = "", Selected_StartDate = "2026-03-10", Selected_EndDate = "2026-03-10", theConnectionString = ConnectionString }).Count());
             Assert.Empty(Call("Get_DailyWorkHoursSummaries", new { Selected_CompanyId = company, Selected_UserId = "", Selected_StartDate = "2026-03-11", Selected_EndDate = "2026-03-31", theConnectionString = ConnectionString }));
+            // a database that refuses the connection is an error, not an empty list
+            Assert.ThrowsAny<Exception>(() => Call("Get_DailyWorkHoursSummaries", new { Selected_CompanyId = company, Selected_UserId = user, Selected_StartDate = "2026-03-01", Selected_EndDate = "2026-03-31", theConnectionString = ConnectionString.Replace("password=pelvavan", "password=wrong") }));
 
             var logs = Call("Get_UserActionLogs", new { Selected_CompanyId = company, Selected_UserId = user, Selected_StartDate = "2026-03-10", Selected_EndDate = "2026-03-10", theConnectionString = ConnectionString });
             Assert.Equal(new[] { first, second }, logs.Select(l => (string)l["UserActionLogId"]));
