@@ -269,6 +269,7 @@ namespace PelvaVan
                         }
                         catch (Exception ex)
                         {
+                            throw;
                         }
                     }
                 }

@@ -340,6 +340,7 @@ namespace PelvaVan
                         }
                         catch (Exception exx)
                         {
+                            throw;
                         }
                     }
                 }

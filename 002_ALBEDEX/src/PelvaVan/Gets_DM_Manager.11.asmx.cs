@@ -214,6 +214,7 @@ namespace PelvaVan
                             }
                             catch (Exception ex)
                             {
+                                throw;
                             }
                         }
                     }
@@ -451,7 +452,7 @@ namespace PelvaVan
                                 #endregion
                                 EquipmentCollection.Add(NewEquipment);
                             }
-                            catch (Exception) { }
+                            catch (Exception) { throw; }
                         }
                     }
                 }
@@ -594,7 +595,7 @@ namespace PelvaVan
 
                                 TaskDispatchScheduleCollection.Add(theTaskDispatchSchedule);
                             }
-                            catch (Exception) { }
+                            catch (Exception) { throw; }
                         }
                     }
                 }

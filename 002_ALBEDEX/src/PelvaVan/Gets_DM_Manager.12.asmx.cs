@@ -76,6 +76,7 @@ namespace PelvaVan
                         }
                         catch (Exception ex)
                         {
+                            throw;
                         }
                     }
                 }
@@ -112,6 +113,7 @@ namespace PelvaVan
                         }
                         catch (Exception ex)
                         {
+                            throw;
                         }
                     }
                 }
@@ -289,6 +291,7 @@ namespace PelvaVan
                         }
                         catch (Exception ex)
                         {
+                            throw;
                         }
                     }
                 }
@@ -452,6 +455,7 @@ namespace PelvaVan
                         }
                         catch (Exception ex)
                         {
+                            throw;
                         }
                     }
                 }
@@ -535,6 +539,7 @@ namespace PelvaVan
                         }
                         catch (Exception ex)
                         {
+                            throw;
                         }
                     }
                 }

@@ -148,7 +148,7 @@ namespace PelvaVan
                         }
                         catch (Exception ex)
                         {
-
+                            throw;
                         }
 
                     }
@@ -192,7 +192,7 @@ namespace PelvaVan
                         }
                         catch (Exception ex)
                         {
-
+                            throw;
                         }
 
                     }

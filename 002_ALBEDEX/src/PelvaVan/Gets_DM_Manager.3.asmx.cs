@@ -187,6 +187,7 @@ namespace PelvaVan
                             }
                             catch (Exception theException)
                             {
+                                throw;
                             }
                         }
                     }

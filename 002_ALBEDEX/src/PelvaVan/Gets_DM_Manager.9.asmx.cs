@@ -624,7 +624,7 @@ namespace PelvaVan
                             record.userId = Guid.Parse(reader["OLDUserId"].ToString());
                             list.Add(record);
                         }
-                        catch (Exception) { }
+                        catch (Exception) { throw; }
                     }
                 }
             }

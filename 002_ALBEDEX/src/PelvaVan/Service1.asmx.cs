@@ -336,7 +336,7 @@ namespace PelvaVan
                         }
                         catch (Exception excp)
                         {
-
+                            throw;
                         }
                     }
                 }
