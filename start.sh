@@ -5,7 +5,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 PORT=${PORT:-8080}
-APP=$PWD/002_ALBEDEX/src/PelvaVan
+APP=$PWD/PelvaVan
 RUN=/tmp/pelvavan
 mkdir -p "$RUN"
 
