@@ -14,98 +14,98 @@ namespace PelvaVan
     {
         [WebMethod]
         public List<User> getUserFromId(string userId) {
-            List<User> ListMonitorUsers = new List<User>();
-            User mm;
+            List<User> userList = new List<User>();
+            User user;
             using (MySqlConnection con = new MySqlConnection(theConnectionString)) {
                 con.Open();
-                MySqlCommand getAlertNotificationCommand = new MySqlCommand("SELECT * FROM Users WHERE Old_Pk = @userId", con);
-                getAlertNotificationCommand.Parameters.AddWithValue("@userId", userId);
-                using (MySqlDataReader ALertNotificationReader = getAlertNotificationCommand.ExecuteReader()) {
-                    while (ALertNotificationReader.Read()) {
+                MySqlCommand command = new MySqlCommand("SELECT * FROM Users WHERE Old_Pk = @userId", con);
+                command.Parameters.AddWithValue("@userId", userId);
+                using (MySqlDataReader reader = command.ExecuteReader()) {
+                    while (reader.Read()) {
                         try {
-                            mm = new User();
-                            mm.CompanyId = Guid.Parse(ALertNotificationReader["OLDCompanyId"].ToString());                              
-                            mm.adminPassword = ALertNotificationReader["adminPassword"].ToString();
-                            mm.Firstname = ALertNotificationReader["Firstname"].ToString();
+                            user = new User();
+                            user.CompanyId = Guid.Parse(reader["OLDCompanyId"].ToString());                              
+                            user.adminPassword = reader["adminPassword"].ToString();
+                            user.Firstname = reader["Firstname"].ToString();
                             try {
-                                mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                                user.InductionDate = DateTime.Parse(reader["InductionDate"].ToString());
                             } catch (Exception ex) {
                             }
-                            mm.AccessType = ALertNotificationReader["AccessType"].ToString();
-                            mm.MobileNumber = ALertNotificationReader["MobileNumber"].ToString();
-                            mm.Password = ALertNotificationReader["Password"].ToString();
-                            mm.RoleLevel = ALertNotificationReader["RoleLevel"].ToString();
-                            mm.UserId = Guid.Parse(ALertNotificationReader["Old_Pk"].ToString());
-                            mm.Username = ALertNotificationReader["Username"].ToString();
-                            mm.Surname = ALertNotificationReader["Surname"].ToString();
-                            mm.FirstandLastName = ALertNotificationReader["FirstandLastName"].ToString();
-                            mm.IDNumber = ALertNotificationReader["IDNumber"].ToString();      
-                            mm.OccupationDescription = ALertNotificationReader["OccupationDescription"].ToString();
-                            mm.OccupationCode = ALertNotificationReader["OccupationCode"].ToString();
-                            mm.ContractCompanyName = ALertNotificationReader["ContractCompanyName"].ToString();
+                            user.AccessType = reader["AccessType"].ToString();
+                            user.MobileNumber = reader["MobileNumber"].ToString();
+                            user.Password = reader["Password"].ToString();
+                            user.RoleLevel = reader["RoleLevel"].ToString();
+                            user.UserId = Guid.Parse(reader["Old_Pk"].ToString());
+                            user.Username = reader["Username"].ToString();
+                            user.Surname = reader["Surname"].ToString();
+                            user.FirstandLastName = reader["FirstandLastName"].ToString();
+                            user.IDNumber = reader["IDNumber"].ToString();      
+                            user.OccupationDescription = reader["OccupationDescription"].ToString();
+                            user.OccupationCode = reader["OccupationCode"].ToString();
+                            user.ContractCompanyName = reader["ContractCompanyName"].ToString();
                             try {
-                                mm.PPEInspectionDate = DateTime.Parse(ALertNotificationReader["PPEInspectionDate"].ToString());
+                                user.PPEInspectionDate = DateTime.Parse(reader["PPEInspectionDate"].ToString());
                             } catch (Exception ex) {
-                                mm.PPEInspectionDate = null;
+                                user.PPEInspectionDate = null;
                             }
-                            mm.Race = ALertNotificationReader["Race"].ToString();
-                            mm.Gender = ALertNotificationReader["Gender"].ToString();
-                            ListMonitorUsers.Add(mm);
+                            user.Race = reader["Race"].ToString();
+                            user.Gender = reader["Gender"].ToString();
+                            userList.Add(user);
                         } catch (Exception ex) {
                         }
                     }
                 }
             }
-            return ListMonitorUsers;
+            return userList;
         }
 
         [WebMethod]
         public List<User> getUserFromName(string userName)
         {
-            List<User> ListMonitorUsers = new List<User>();
-            User mm;
+            List<User> userList = new List<User>();
+            User user;
             using (MySqlConnection con = new MySqlConnection(theConnectionString))
             {
                 con.Open();
-                MySqlCommand getAlertNotificationCommand = new MySqlCommand("SELECT * " +
+                MySqlCommand command = new MySqlCommand("SELECT * " +
                                                                         "FROM Users U " +
                                                                         "WHERE Username = @userName", con);
-                getAlertNotificationCommand.Parameters.AddWithValue("@userName", userName);
-                using (MySqlDataReader ALertNotificationReader = getAlertNotificationCommand.ExecuteReader())
+                command.Parameters.AddWithValue("@userName", userName);
+                using (MySqlDataReader reader = command.ExecuteReader())
                 {
-                    while (ALertNotificationReader.Read())
+                    while (reader.Read())
                     {
                         try
                         {
-                            mm = new User();                            
-                            mm.CompanyId = Guid.Parse(ALertNotificationReader["OLDCompanyId"].ToString());
-                            mm.adminPassword = ALertNotificationReader["adminPassword"].ToString();
-                            mm.Firstname = ALertNotificationReader["Firstname"].ToString();
+                            user = new User();                            
+                            user.CompanyId = Guid.Parse(reader["OLDCompanyId"].ToString());
+                            user.adminPassword = reader["adminPassword"].ToString();
+                            user.Firstname = reader["Firstname"].ToString();
                             try
                             {
-                                mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                                user.InductionDate = DateTime.Parse(reader["InductionDate"].ToString());
                             }
                             catch (Exception ex)
                             {
 
                             }
 
-                            mm.AccessType = ALertNotificationReader["AccessType"].ToString();
-                            mm.MobileNumber = ALertNotificationReader["MobileNumber"].ToString();
-                            mm.Password = ALertNotificationReader["Password"].ToString();
-                            mm.RoleLevel = ALertNotificationReader["RoleLevel"].ToString();
-                            mm.UserId = Guid.Parse(ALertNotificationReader["Old_Pk"].ToString());
-                            mm.Username = ALertNotificationReader["Username"].ToString();
-                            mm.Surname = ALertNotificationReader["Surname"].ToString();
-                            mm.FirstandLastName = ALertNotificationReader["FirstandLastName"].ToString();
-                            mm.IDNumber = ALertNotificationReader["IDNumber"].ToString();
-                            if (ALertNotificationReader["enabled"].ToString().Equals("1")) {
-                                mm.enabled = true;
+                            user.AccessType = reader["AccessType"].ToString();
+                            user.MobileNumber = reader["MobileNumber"].ToString();
+                            user.Password = reader["Password"].ToString();
+                            user.RoleLevel = reader["RoleLevel"].ToString();
+                            user.UserId = Guid.Parse(reader["Old_Pk"].ToString());
+                            user.Username = reader["Username"].ToString();
+                            user.Surname = reader["Surname"].ToString();
+                            user.FirstandLastName = reader["FirstandLastName"].ToString();
+                            user.IDNumber = reader["IDNumber"].ToString();
+                            if (reader["enabled"].ToString().Equals("1")) {
+                                user.enabled = true;
                             } else {
-                                mm.enabled = false;
+                                user.enabled = false;
                             }
-                            mm.WebServiceURL = "";
-                            ListMonitorUsers.Add(mm);
+                            user.WebServiceURL = "";
+                            userList.Add(user);
                         }
                         catch (Exception ex)
                         {
@@ -113,52 +113,52 @@ namespace PelvaVan
                     }
                 }
             }
-            return ListMonitorUsers;
+            return userList;
         }
 
         [WebMethod]
         public List<User> GetCompanyUsers(string companyId)
         {
-            List<User> ListMonitorUsers = new List<User>();
-            User mm;
+            List<User> userList = new List<User>();
+            User user;
             using (MySqlConnection con = new MySqlConnection(theConnectionString))
             {
                 con.Open();
-                MySqlCommand getAlertNotificationCommand = new MySqlCommand("SELECT * " +
+                MySqlCommand command = new MySqlCommand("SELECT * " +
                                                                         " FROM Users" +
                                                                         " WHERE OLDCompanyId = @companyId" +
                                                                         " AND Deleted = '" + 0 + "'" +
                                                                         " ORDER BY FirstandLastName", con);
-                getAlertNotificationCommand.Parameters.AddWithValue("@companyId", companyId);
-                using (MySqlDataReader ALertNotificationReader = getAlertNotificationCommand.ExecuteReader())
+                command.Parameters.AddWithValue("@companyId", companyId);
+                using (MySqlDataReader reader = command.ExecuteReader())
                 {
-                    while (ALertNotificationReader.Read())
+                    while (reader.Read())
                     {
                         try
                         {
-                            mm = new User();
-                            mm.CompanyId = Guid.Parse(ALertNotificationReader["OLDCompanyId"].ToString());                         
-                            mm.adminPassword = string.Empty;
-                            mm.Firstname = ALertNotificationReader["Firstname"].ToString();
+                            user = new User();
+                            user.CompanyId = Guid.Parse(reader["OLDCompanyId"].ToString());                         
+                            user.adminPassword = string.Empty;
+                            user.Firstname = reader["Firstname"].ToString();
                             try
                             {
-                                mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                                user.InductionDate = DateTime.Parse(reader["InductionDate"].ToString());
                             }
                             catch (Exception ex)
                             {
 
                             }
 
-                            mm.AccessType = ALertNotificationReader["AccessType"].ToString();
-                            mm.MobileNumber = ALertNotificationReader["MobileNumber"].ToString();
-                            mm.Password = string.Empty;
-                            mm.RoleLevel = ALertNotificationReader["RoleLevel"].ToString();
-                            mm.UserId = Guid.Parse(ALertNotificationReader["Old_Pk"].ToString());
-                            mm.Username = ALertNotificationReader["Username"].ToString();
-                            mm.Surname = ALertNotificationReader["Surname"].ToString();
-                            mm.FirstandLastName = ALertNotificationReader["FirstandLastName"].ToString();
-                            mm.IDNumber = ALertNotificationReader["IDNumber"].ToString();
-                            ListMonitorUsers.Add(mm);
+                            user.AccessType = reader["AccessType"].ToString();
+                            user.MobileNumber = reader["MobileNumber"].ToString();
+                            user.Password = string.Empty;
+                            user.RoleLevel = reader["RoleLevel"].ToString();
+                            user.UserId = Guid.Parse(reader["Old_Pk"].ToString());
+                            user.Username = reader["Username"].ToString();
+                            user.Surname = reader["Surname"].ToString();
+                            user.FirstandLastName = reader["FirstandLastName"].ToString();
+                            user.IDNumber = reader["IDNumber"].ToString();
+                            userList.Add(user);
                         }
                         catch (Exception ex)
                         {
@@ -166,53 +166,53 @@ namespace PelvaVan
                     }
                 }
             }
-            return ListMonitorUsers;
+            return userList;
         }
 
         [WebMethod]
         public List<User> Get_Users_WithAccess(string companyId)
         {
-            List<User> ListMonitorUsers = new List<User>();
-            User mm;
+            List<User> userList = new List<User>();
+            User user;
             using (MySqlConnection con = new MySqlConnection(theConnectionString))
             {
                 con.Open();
-                MySqlCommand getAlertNotificationCommand = new MySqlCommand("SELECT * " +
+                MySqlCommand command = new MySqlCommand("SELECT * " +
                                                                         " FROM Users" +
                                                                         " WHERE OLDCompanyId = @companyId" +
                                                                         " AND deleted = '" + 0 + "'" + 
                                                                         " AND AccessType <> 'None' " +
                                                                         " ORDER BY FirstandLastName", con);
-                getAlertNotificationCommand.Parameters.AddWithValue("@companyId", companyId);
-                using (MySqlDataReader ALertNotificationReader = getAlertNotificationCommand.ExecuteReader())
+                command.Parameters.AddWithValue("@companyId", companyId);
+                using (MySqlDataReader reader = command.ExecuteReader())
                 {
-                    while (ALertNotificationReader.Read())
+                    while (reader.Read())
                     {
                         try
                         {
-                            mm = new User();
-                            mm.CompanyId = Guid.Parse(ALertNotificationReader["OLDCompanyId"].ToString());                          
-                            mm.adminPassword = ALertNotificationReader["adminPassword"].ToString();
-                            mm.Firstname = ALertNotificationReader["Firstname"].ToString();
+                            user = new User();
+                            user.CompanyId = Guid.Parse(reader["OLDCompanyId"].ToString());                          
+                            user.adminPassword = reader["adminPassword"].ToString();
+                            user.Firstname = reader["Firstname"].ToString();
                             try
                             {
-                                mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                                user.InductionDate = DateTime.Parse(reader["InductionDate"].ToString());
                             }
                             catch (Exception ex)
                             {
 
                             }
 
-                            mm.AccessType = ALertNotificationReader["AccessType"].ToString();
-                            mm.MobileNumber = ALertNotificationReader["MobileNumber"].ToString();
-                            mm.Password = ALertNotificationReader["Password"].ToString();
-                            mm.RoleLevel = ALertNotificationReader["RoleLevel"].ToString();
-                            mm.UserId = Guid.Parse(ALertNotificationReader["Old_Pk"].ToString());
-                            mm.Username = ALertNotificationReader["Username"].ToString();
-                            mm.Surname = ALertNotificationReader["Surname"].ToString();
-                            mm.FirstandLastName = ALertNotificationReader["FirstandLastName"].ToString();
-                            mm.IDNumber = ALertNotificationReader["IDNumber"].ToString();
-                            ListMonitorUsers.Add(mm);
+                            user.AccessType = reader["AccessType"].ToString();
+                            user.MobileNumber = reader["MobileNumber"].ToString();
+                            user.Password = reader["Password"].ToString();
+                            user.RoleLevel = reader["RoleLevel"].ToString();
+                            user.UserId = Guid.Parse(reader["Old_Pk"].ToString());
+                            user.Username = reader["Username"].ToString();
+                            user.Surname = reader["Surname"].ToString();
+                            user.FirstandLastName = reader["FirstandLastName"].ToString();
+                            user.IDNumber = reader["IDNumber"].ToString();
+                            userList.Add(user);
                         }
                         catch (Exception ex)
                         {
@@ -220,52 +220,52 @@ namespace PelvaVan
                     }
                 }
             }
-            return ListMonitorUsers;
+            return userList;
         }
 
         [WebMethod]
         public List<Company> getSpecificCompany(string companyId)
         {
-            List<Company> ListMonitorCompanies = new List<Company>();
-            Company mm;
+            List<Company> companyList = new List<Company>();
+            Company company;
             using (MySqlConnection con = new MySqlConnection(theConnectionString))
             {
                 con.Open();
-                MySqlCommand getAlertNotificationCommand = new MySqlCommand("SELECT * " +
+                MySqlCommand command = new MySqlCommand("SELECT * " +
                                                                         " FROM Companies" +
                                                                         " WHERE Old_Pk = @companyId", con);
-                getAlertNotificationCommand.Parameters.AddWithValue("@companyId", companyId);
-                using (MySqlDataReader ALertNotificationReader = getAlertNotificationCommand.ExecuteReader())
+                command.Parameters.AddWithValue("@companyId", companyId);
+                using (MySqlDataReader reader = command.ExecuteReader())
                 {
-                    while (ALertNotificationReader.Read())
+                    while (reader.Read())
                     {
                         try
                         {
-                            mm = new Company();
-                            if (ALertNotificationReader["activated"].ToString().Equals("1"))
+                            company = new Company();
+                            if (reader["activated"].ToString().Equals("1"))
                             {
-                                mm.activated = true;
+                                company.activated = true;
                             }
                             else
                             {
-                                mm.activated = false;
+                                company.activated = false;
                             }
-                            mm.Address = ALertNotificationReader["Address"].ToString();
-                            mm.companyId = Guid.Parse(ALertNotificationReader["Old_Pk"].ToString());
-                            mm.ContactNumber = ALertNotificationReader["ContactNumber"].ToString();
-                            mm.Description = ALertNotificationReader["Description"].ToString();
-                            mm.Name = ALertNotificationReader["Name"].ToString();
-                            mm.WebsiteUrl = ALertNotificationReader["WebsiteUrl"].ToString();
-                            mm.DashboardName = ALertNotificationReader["DashboardName"].ToString();
+                            company.Address = reader["Address"].ToString();
+                            company.companyId = Guid.Parse(reader["Old_Pk"].ToString());
+                            company.ContactNumber = reader["ContactNumber"].ToString();
+                            company.Description = reader["Description"].ToString();
+                            company.Name = reader["Name"].ToString();
+                            company.WebsiteUrl = reader["WebsiteUrl"].ToString();
+                            company.DashboardName = reader["DashboardName"].ToString();
                             try
                             {
-                                mm.ParentCompanyId = Guid.Parse(ALertNotificationReader["OLDParentCompanyId"].ToString());
+                                company.ParentCompanyId = Guid.Parse(reader["OLDParentCompanyId"].ToString());
                             }
                             catch (Exception ex)
                             {
-                                mm.ParentCompanyId = Guid.Empty;
+                                company.ParentCompanyId = Guid.Empty;
                             }
-                            ListMonitorCompanies.Add(mm);
+                            companyList.Add(company);
                         }
                         catch (Exception ex)
                         {
@@ -274,18 +274,18 @@ namespace PelvaVan
                     }
                 }
             }
-            return ListMonitorCompanies;
+            return companyList;
         }
         
         [WebMethod]
         public List<User> getMobileUsers(String companyId)
         {
-            List<User> ListMonitorUsers = new List<User>();
-            User mm;
+            List<User> userList = new List<User>();
+            User user;
             using (MySqlConnection con = new MySqlConnection(theConnectionString))
             {
                 con.Open();
-                MySqlCommand getAlertNotificationCommand = new MySqlCommand("SELECT * " +
+                MySqlCommand command = new MySqlCommand("SELECT * " +
                                                                         " FROM Users" +
                                                                         " WHERE (OLDCompanyId = @companyId OR OLDCompanyId = (" +
                                                                                                             "SELECT C.OLDParentCompanyId" +
@@ -295,36 +295,36 @@ namespace PelvaVan
                                                                         " AND AccessType <> 'None'" +
                                                                         " AND deleted = '" + 0 + "'" +
                                                                         " ORDER BY FirstandLastName", con);
-                getAlertNotificationCommand.Parameters.AddWithValue("@companyId", companyId);
-                using (MySqlDataReader ALertNotificationReader = getAlertNotificationCommand.ExecuteReader())
+                command.Parameters.AddWithValue("@companyId", companyId);
+                using (MySqlDataReader reader = command.ExecuteReader())
                 {
-                    while (ALertNotificationReader.Read())
+                    while (reader.Read())
                     {
                         try
                         {
-                            mm = new User();
-                            mm.CompanyId = Guid.Parse(ALertNotificationReader["OLDCompanyId"].ToString());                         
-                            mm.adminPassword = ALertNotificationReader["adminPassword"].ToString();
-                            mm.Firstname = ALertNotificationReader["Firstname"].ToString();
+                            user = new User();
+                            user.CompanyId = Guid.Parse(reader["OLDCompanyId"].ToString());                         
+                            user.adminPassword = reader["adminPassword"].ToString();
+                            user.Firstname = reader["Firstname"].ToString();
                             try
                             {
-                                mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                                user.InductionDate = DateTime.Parse(reader["InductionDate"].ToString());
                             }
                             catch (Exception ex)
                             {
 
                             }
 
-                            mm.AccessType = ALertNotificationReader["AccessType"].ToString();
-                            mm.MobileNumber = ALertNotificationReader["MobileNumber"].ToString();
-                            mm.Password = ALertNotificationReader["Password"].ToString();
-                            mm.RoleLevel = ALertNotificationReader["RoleLevel"].ToString();
-                            mm.UserId = Guid.Parse(ALertNotificationReader["Old_Pk"].ToString());
-                            mm.Username = ALertNotificationReader["Username"].ToString();
-                            mm.Surname = ALertNotificationReader["Surname"].ToString();
-                            mm.FirstandLastName = ALertNotificationReader["FirstandLastName"].ToString();
-                            mm.IDNumber = ALertNotificationReader["IDNumber"].ToString();
-                            ListMonitorUsers.Add(mm);
+                            user.AccessType = reader["AccessType"].ToString();
+                            user.MobileNumber = reader["MobileNumber"].ToString();
+                            user.Password = reader["Password"].ToString();
+                            user.RoleLevel = reader["RoleLevel"].ToString();
+                            user.UserId = Guid.Parse(reader["Old_Pk"].ToString());
+                            user.Username = reader["Username"].ToString();
+                            user.Surname = reader["Surname"].ToString();
+                            user.FirstandLastName = reader["FirstandLastName"].ToString();
+                            user.IDNumber = reader["IDNumber"].ToString();
+                            userList.Add(user);
                         }
                         catch (Exception ex)
                         {
@@ -332,55 +332,55 @@ namespace PelvaVan
                     }
                 }
             }
-            return ListMonitorUsers;
+            return userList;
         }
         
         [WebMethod]
         public List<User> Get_UsersByOccupation(String CompanyId, String Occupation)
         {
-            List<User> ListMonitorUsers = new List<User>();
+            List<User> userList = new List<User>();
             Occupation = "%" + Occupation + "%";
-            User mm;
+            User user;
             using (MySqlConnection con = new MySqlConnection(theConnectionString))
             {
                 con.Open();
-                MySqlCommand getAlertNotificationCommand = new MySqlCommand("SELECT * " +
+                MySqlCommand command = new MySqlCommand("SELECT * " +
                                                                         " FROM Users" +
                                                                         " WHERE OLDCompanyId = @CompanyId" +
                                                                         " AND OccupationDescription LIKE @Occupation" +
                                                                         " AND deleted = '" + 0 + "'" +
                                                                         " ORDER BY FirstandLastName", con);
-                getAlertNotificationCommand.Parameters.AddWithValue("@CompanyId", CompanyId);
-                getAlertNotificationCommand.Parameters.AddWithValue("@Occupation", Occupation);
-                using (MySqlDataReader ALertNotificationReader = getAlertNotificationCommand.ExecuteReader())
+                command.Parameters.AddWithValue("@CompanyId", CompanyId);
+                command.Parameters.AddWithValue("@Occupation", Occupation);
+                using (MySqlDataReader reader = command.ExecuteReader())
                 {
-                    while (ALertNotificationReader.Read())
+                    while (reader.Read())
                     {
                         try
                         {
-                            mm = new User();
-                            mm.CompanyId = Guid.Parse(ALertNotificationReader["OLDCompanyId"].ToString());                           
-                            mm.adminPassword = string.Empty;
-                            mm.Firstname = ALertNotificationReader["Firstname"].ToString();
+                            user = new User();
+                            user.CompanyId = Guid.Parse(reader["OLDCompanyId"].ToString());                           
+                            user.adminPassword = string.Empty;
+                            user.Firstname = reader["Firstname"].ToString();
                             try
                             {
-                                mm.InductionDate = DateTime.Parse(ALertNotificationReader["InductionDate"].ToString());
+                                user.InductionDate = DateTime.Parse(reader["InductionDate"].ToString());
                             }
                             catch (Exception ex)
                             {
 
                             }
 
-                            mm.AccessType = ALertNotificationReader["AccessType"].ToString();
-                            mm.MobileNumber = ALertNotificationReader["MobileNumber"].ToString();
-                            mm.Password = string.Empty;
-                            mm.RoleLevel = ALertNotificationReader["RoleLevel"].ToString();
-                            mm.UserId = Guid.Parse(ALertNotificationReader["Old_Pk"].ToString());
-                            mm.Username = ALertNotificationReader["Username"].ToString();
-                            mm.Surname = ALertNotificationReader["Surname"].ToString();
-                            mm.FirstandLastName = ALertNotificationReader["FirstandLastName"].ToString();
-                            mm.IDNumber = ALertNotificationReader["IDNumber"].ToString();
-                            ListMonitorUsers.Add(mm);
+                            user.AccessType = reader["AccessType"].ToString();
+                            user.MobileNumber = reader["MobileNumber"].ToString();
+                            user.Password = string.Empty;
+                            user.RoleLevel = reader["RoleLevel"].ToString();
+                            user.UserId = Guid.Parse(reader["Old_Pk"].ToString());
+                            user.Username = reader["Username"].ToString();
+                            user.Surname = reader["Surname"].ToString();
+                            user.FirstandLastName = reader["FirstandLastName"].ToString();
+                            user.IDNumber = reader["IDNumber"].ToString();
+                            userList.Add(user);
                         }
                         catch (Exception ex)
                         {
@@ -388,7 +388,7 @@ namespace PelvaVan
                     }
                 }
             }
-            return ListMonitorUsers;
+            return userList;
         }        
 
         [WebMethod]
@@ -399,30 +399,30 @@ namespace PelvaVan
             using (MySqlConnection con = new MySqlConnection(theConnectionString))
             {
                 con.Open();
-                MySqlCommand getAlertNotificationCommand = new MySqlCommand("SELECT * ,(SELECT U.FirstandLastName " +
+                MySqlCommand command = new MySqlCommand("SELECT * ,(SELECT U.FirstandLastName " +
                     "FROM Users U WHERE U.Old_Pk = WL.OLDUserId) as UsersName FROM Worklist WL WHERE WL.OLDuserId = @UserId" +
                     "  AND WL.deleted = '" + 0 + "'" +
                     " AND WL.Completed = '" + 0 + "'" +
                     " ORDER BY WL.dateAdded DESC", con);
-                getAlertNotificationCommand.Parameters.AddWithValue("@UserId", UserId);
-                using (MySqlDataReader ALertNotificationReader = getAlertNotificationCommand.ExecuteReader())
+                command.Parameters.AddWithValue("@UserId", UserId);
+                using (MySqlDataReader reader = command.ExecuteReader())
                 {
-                    while (ALertNotificationReader.Read())
+                    while (reader.Read())
                     {
                          try
                         {
                             w = new Worklist();
-                            w.additionalInformation = ALertNotificationReader["UsersName"].ToString();
-                            w.taskname = ALertNotificationReader["taskname"].ToString();    
-                            w.Description = ALertNotificationReader["Description"].ToString();   
-                            w.TaskTypeId = Guid.Parse(ALertNotificationReader["OLDTaskTypeId"].ToString());
-                            w.companyId = Guid.Parse(ALertNotificationReader["OLDcompanyId"].ToString());
-                            w.userId = Guid.Parse(ALertNotificationReader["OLDuserId"].ToString());                          
-                            w.worklistId = Guid.Parse(ALertNotificationReader["Old_Pk"].ToString());
+                            w.additionalInformation = reader["UsersName"].ToString();
+                            w.taskname = reader["taskname"].ToString();    
+                            w.Description = reader["Description"].ToString();   
+                            w.TaskTypeId = Guid.Parse(reader["OLDTaskTypeId"].ToString());
+                            w.companyId = Guid.Parse(reader["OLDcompanyId"].ToString());
+                            w.userId = Guid.Parse(reader["OLDuserId"].ToString());                          
+                            w.worklistId = Guid.Parse(reader["Old_Pk"].ToString());
                             w.Completed = false;
                             w.SynchedToDevice = false;
-                            w.dateAdded = DateTime.Parse(ALertNotificationReader["dateAdded"].ToString());
-                            w.ReportIdentity = ALertNotificationReader["ReportIdentity"].ToString();
+                            w.dateAdded = DateTime.Parse(reader["dateAdded"].ToString());
+                            w.ReportIdentity = reader["ReportIdentity"].ToString();
                             ListWorklist.Add(w);
                         }
                         catch (Exception ex)
@@ -442,25 +442,25 @@ namespace PelvaVan
             using (MySqlConnection con = new MySqlConnection(theConnectionString))
             {
                 con.Open();
-                MySqlCommand getAlertNotificationCommand = new MySqlCommand("SELECT * FROM Worklist WL WHERE WL.OLDCompanyId= @CompanyId" +
+                MySqlCommand command = new MySqlCommand("SELECT * FROM Worklist WL WHERE WL.OLDCompanyId= @CompanyId" +
                                                                                                     " AND WL.deleted = '" + 0 + "'" +
                                                                                                     " AND taskname like '%POST SHIFT REPORT%' " +
                                                                                                     " ORDER BY DateAdded ASC", con);
-                getAlertNotificationCommand.Parameters.AddWithValue("@CompanyId", CompanyId);
-                using (MySqlDataReader ALertNotificationReader = getAlertNotificationCommand.ExecuteReader())
+                command.Parameters.AddWithValue("@CompanyId", CompanyId);
+                using (MySqlDataReader reader = command.ExecuteReader())
                 {
-                    while (ALertNotificationReader.Read())
+                    while (reader.Read())
                     {
                         try
                         {
                             w = new Worklist();
-                            w.additionalInformation = ALertNotificationReader["additionalInformation"].ToString();
-                            w.taskname = ALertNotificationReader["taskname"].ToString();
-                            w.TaskTypeId = Guid.Parse(ALertNotificationReader["OLDTaskTypeId"].ToString());
-                            w.userId = Guid.Parse(ALertNotificationReader["OLDuserId"].ToString());                          
-                            w.worklistId = Guid.Parse(ALertNotificationReader["Old_Pk"].ToString());
-                            w.companyId = Guid.Parse(ALertNotificationReader["OLDcompanyId"].ToString());
-                            if (ALertNotificationReader["Completed"].ToString().Equals("1"))
+                            w.additionalInformation = reader["additionalInformation"].ToString();
+                            w.taskname = reader["taskname"].ToString();
+                            w.TaskTypeId = Guid.Parse(reader["OLDTaskTypeId"].ToString());
+                            w.userId = Guid.Parse(reader["OLDuserId"].ToString());                          
+                            w.worklistId = Guid.Parse(reader["Old_Pk"].ToString());
+                            w.companyId = Guid.Parse(reader["OLDcompanyId"].ToString());
+                            if (reader["Completed"].ToString().Equals("1"))
                             {
                                 w.Completed = true;
                             }
@@ -468,7 +468,7 @@ namespace PelvaVan
                             {
                                 w.Completed = false;
                             }
-                            if (ALertNotificationReader["SynchedToDevice"].ToString().Equals("1"))
+                            if (reader["SynchedToDevice"].ToString().Equals("1"))
                             {
                                 w.SynchedToDevice = true;
                             }
@@ -476,7 +476,7 @@ namespace PelvaVan
                             {
                                 w.SynchedToDevice = false;
                             }
-                            if (ALertNotificationReader["Dispatched"].ToString().Equals("1"))
+                            if (reader["Dispatched"].ToString().Equals("1"))
                             {
                                 w.Dispatched = true;
                             }
@@ -484,10 +484,10 @@ namespace PelvaVan
                             {
                                 w.Dispatched = false;
                             }
-                            w.AssessmentMarkPercentage = ALertNotificationReader["AssessmentMarkPercentage"].ToString();
+                            w.AssessmentMarkPercentage = reader["AssessmentMarkPercentage"].ToString();
                             try
                             {
-                                w.externalLinkId = ALertNotificationReader["externalLinkId"].ToString();
+                                w.externalLinkId = reader["externalLinkId"].ToString();
                             }
                             catch (Exception ex)
                             {
@@ -495,7 +495,7 @@ namespace PelvaVan
                             }
                             try
                             {
-                                w.dispatchDateTime = DateTime.Parse(ALertNotificationReader["dispatchDateTime"].ToString());
+                                w.dispatchDateTime = DateTime.Parse(reader["dispatchDateTime"].ToString());
                             }
                             catch (Exception ex)
                             {
@@ -503,7 +503,7 @@ namespace PelvaVan
                             }
                             try
                             {
-                                w.startDate = DateTime.Parse(ALertNotificationReader["startDate"].ToString());
+                                w.startDate = DateTime.Parse(reader["startDate"].ToString());
                             }
                             catch (Exception ex)
                             {
@@ -511,7 +511,7 @@ namespace PelvaVan
                             }                              
                             try
                             {
-                                w.dateCompleted = DateTime.Parse(ALertNotificationReader["dateCompleted"].ToString());
+                                w.dateCompleted = DateTime.Parse(reader["dateCompleted"].ToString());
                             }
                             catch (Exception ex)
                             {
@@ -519,7 +519,7 @@ namespace PelvaVan
                             }
                             try
                             {
-                                w.dateAdded = DateTime.Parse(ALertNotificationReader["dateAdded"].ToString());
+                                w.dateAdded = DateTime.Parse(reader["dateAdded"].ToString());
                             }
                             catch (Exception ex)
                             {
