@@ -15,7 +15,7 @@ namespace PelvaVan
         [WebMethod]
         public List<ALBEDEX.HSEDocumentRevision> Get_HSE_Doc_Revisions(string HSEDocumentId)
         {
-            List<ALBEDEX.HSEDocumentRevision> theRea = new List<ALBEDEX.HSEDocumentRevision>();
+            List<ALBEDEX.HSEDocumentRevision> theRecords = new List<ALBEDEX.HSEDocumentRevision>();
 
             try
             {
@@ -45,7 +45,7 @@ namespace PelvaVan
                                 theRecord.DateEdited = DateTime.Parse(myReader["DateEdited"].ToString());
                                 theRecord.FilePath = myReader["File_MediaId"].ToString();  //(in order to get the file path, quary the filepath table in a different quary) the file path column will contain the media id
                                 theRecord.deleted = false;
-                                theRea.Add(theRecord);
+                                theRecords.Add(theRecord);
                             }
                             catch (Exception theException)
                             {
@@ -61,7 +61,7 @@ namespace PelvaVan
             }
 
 
-            return theRea;
+            return theRecords;
         }
 
         [WebMethod]
@@ -144,7 +144,7 @@ namespace PelvaVan
         public List<ALBEDEX.HSEDocument> Get_Specific_HSEDocuments(string HSEDocumentId)
         {
 
-            List<ALBEDEX.HSEDocument> theRea = new List<ALBEDEX.HSEDocument>();
+            List<ALBEDEX.HSEDocument> theRecords = new List<ALBEDEX.HSEDocument>();
 
             try
             {
@@ -183,7 +183,7 @@ namespace PelvaVan
                                 theRecord.DateAdded = DateTime.Parse(myReader["DateAdded"].ToString());
                                 theRecord.DateEdited = DateTime.Parse(myReader["DateEdited"].ToString());
                                 theRecord.deleted = false;
-                                theRea.Add(theRecord);
+                                theRecords.Add(theRecord);
                             }
                             catch (Exception theException)
                             {
@@ -198,13 +198,13 @@ namespace PelvaVan
                 throw;
             }
 
-            return theRea;
+            return theRecords;
         }
 
         [WebMethod]
         public List<ALBEDEX.BELMEZAFolder> Get_Specific_BELMEZAFolder(string BELMEZAFolderId)
         {
-            List<ALBEDEX.BELMEZAFolder> theRea = new List<ALBEDEX.BELMEZAFolder>();
+            List<ALBEDEX.BELMEZAFolder> theRecords = new List<ALBEDEX.BELMEZAFolder>();
 
             try
             {
@@ -237,7 +237,7 @@ namespace PelvaVan
                                 theRecord.Document_Count = int.Parse(myReader["Document_Count"].ToString());
                                 theRecord.SubCatagory_Count = int.Parse(myReader["SubCatagory_Count"].ToString());
                                 theRecord.Tasks_Count = int.Parse(myReader["Tasks_Count"].ToString());
-                                theRea.Add(theRecord);
+                                theRecords.Add(theRecord);
                             }
                             catch (Exception theException)
                             {
@@ -252,14 +252,14 @@ namespace PelvaVan
                 throw;
             }
 
-            return theRea;
+            return theRecords;
         }
 
         [WebMethod]
         public List<ALBEDEX.HSEDocument> Get_HSEDocuments(string CompanyId, string BELMEZAFolderId)
         {
 
-            List<ALBEDEX.HSEDocument> theRea = new List<ALBEDEX.HSEDocument>();
+            List<ALBEDEX.HSEDocument> theRecords = new List<ALBEDEX.HSEDocument>();
 
             try
             {
@@ -301,7 +301,7 @@ namespace PelvaVan
                                 theRecord.DateAdded = DateTime.Parse(myReader["DateAdded"].ToString());
                                 theRecord.DateEdited = DateTime.Parse(myReader["DateEdited"].ToString());
                                 theRecord.deleted = false;
-                                theRea.Add(theRecord);
+                                theRecords.Add(theRecord);
                             }
                         }
                     }
@@ -313,13 +313,13 @@ namespace PelvaVan
             }
 
 
-            return theRea;
+            return theRecords;
         }
 
         [WebMethod]
         public List<ALBEDEX.BELMEZAFolder> Get_BELMEZAFolders(string CompanyId, string Parent_BELMEZAFolderId)
         {
-            List<ALBEDEX.BELMEZAFolder> theRea = new List<ALBEDEX.BELMEZAFolder>();
+            List<ALBEDEX.BELMEZAFolder> theRecords = new List<ALBEDEX.BELMEZAFolder>();
 
             try
             {
@@ -358,7 +358,7 @@ namespace PelvaVan
                                     theRecord.Document_Count = int.Parse(myReader["Document_Count"].ToString());
                                     theRecord.SubCatagory_Count = int.Parse(myReader["SubCatagory_Count"].ToString());
                                     theRecord.Tasks_Count = int.Parse(myReader["Tasks_Count"].ToString());
-                                    theRea.Add(theRecord);
+                                    theRecords.Add(theRecord);
                                 }
                             }
                             catch (Exception Exp)
@@ -373,14 +373,14 @@ namespace PelvaVan
             {
                 throw;
             }
-            return theRea;
+            return theRecords;
 
         }
 
         [WebMethod]
         public List<ALBEDEX.UserInductionLog> getUserInductionLog(string CompanyId)
         {
-            List<ALBEDEX.UserInductionLog> theRea = new List<ALBEDEX.UserInductionLog>();
+            List<ALBEDEX.UserInductionLog> theRecords = new List<ALBEDEX.UserInductionLog>();
 
             try
             {
@@ -413,7 +413,7 @@ namespace PelvaVan
                                 theRecord.UserId = Guid.Parse(myReader["OLDUserId"].ToString());
                                 theRecord.UserInductionLogId = Guid.Parse(myReader["Old_Pk"].ToString());
                                 theRecord.UserName = myReader["TheUserName"].ToString();
-                                theRea.Add(theRecord);
+                                theRecords.Add(theRecord);
                             }
                             catch (Exception theException)
                             {
@@ -428,13 +428,13 @@ namespace PelvaVan
                 throw;
             }
 
-            return theRea;
+            return theRecords;
         }
 
         [WebMethod]
         public List<ALBEDEX.UserInductionLog> getUsersUserInductionLog(string UserId)
         {
-            List<ALBEDEX.UserInductionLog> theRea = new List<ALBEDEX.UserInductionLog>();
+            List<ALBEDEX.UserInductionLog> theRecords = new List<ALBEDEX.UserInductionLog>();
 
             try
             {
@@ -467,7 +467,7 @@ namespace PelvaVan
                                 theRecord.UserId = Guid.Parse(myReader["OLDUserId"].ToString());
                                 theRecord.UserInductionLogId = Guid.Parse(myReader["Old_Pk"].ToString());
                                 theRecord.UserName = myReader["TheUserName"].ToString();
-                                theRea.Add(theRecord);
+                                theRecords.Add(theRecord);
                             }
                             catch (Exception theException)
                             {
@@ -482,13 +482,13 @@ namespace PelvaVan
                 throw;
             }
 
-            return theRea;
+            return theRecords;
         }
 
         [WebMethod]
         public  List<ALBEDEX.Quote> Get_QuoteHistory(string CompanyId,string MachineId, string ConnectionStringName)
         {
-            List<ALBEDEX.Quote> theRea = new List<ALBEDEX.Quote>();
+            List<ALBEDEX.Quote> theRecords = new List<ALBEDEX.Quote>();
             using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
             {
                 MyConnection.Open();
@@ -530,11 +530,11 @@ namespace PelvaVan
                         theRecord.QuotedHours_Items = myReader["QuotedHours_Items"].ToString();
                         theRecord.QuotedRate_Items = myReader["QuotedRate_Items"].ToString();
                         theRecord.ItemsCount = myReader["ItemsCount"].ToIntNull();
-                        theRea.Add(theRecord);
+                        theRecords.Add(theRecord);
                     }
                 }
             }
-            return theRea;
+            return theRecords;
         }
 
 
@@ -542,7 +542,7 @@ namespace PelvaVan
         public  List<ALBEDEX.Dorrelin_PartRequisitions>Get_Dorrelin_PartRequisitions(string CompanyId, string YearValue, string MonthValue, string ConnectionStringName)
         {
            
-            List<ALBEDEX.Dorrelin_PartRequisitions> theRea = new List<ALBEDEX.Dorrelin_PartRequisitions>();
+            List<ALBEDEX.Dorrelin_PartRequisitions> theRecords = new List<ALBEDEX.Dorrelin_PartRequisitions>();
             using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
             {
                 MyConnection.Open();
@@ -569,17 +569,17 @@ namespace PelvaVan
                         theRecord.Approver = myReader["Approver"].ToString();
                         theRecord.WorklistId = myReader["WorklistId"].ToGuidNull();
                         theRecord.DateCompleted = myReader["DateCompleted"].ToDate();
-                        theRea.Add(theRecord);
+                        theRecords.Add(theRecord);
                     }
                 }
             }
-            return theRea;
+            return theRecords;
         }
 
         [WebMethod]
         public List<ALBEDEX.Quote_Customers> Get_QuoteCustomers(String CompanyId, string ConnectionStringName)
         {
-            List<ALBEDEX.Quote_Customers> theRea = new List<ALBEDEX.Quote_Customers>();
+            List<ALBEDEX.Quote_Customers> theRecords = new List<ALBEDEX.Quote_Customers>();
             using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
             {
                 MyConnection.Open();
@@ -605,17 +605,17 @@ namespace PelvaVan
                         theRecord.TelNumber = myReader["TelNumber"].ToString();
                         theRecord.ContactName = myReader["ContactName"].ToString();
                         theRecord.ContactNumber = myReader["ContactNumber"].ToString();
-                        theRea.Add(theRecord);
+                        theRecords.Add(theRecord);
                     }
                 }
             }
-            return theRea;
+            return theRecords;
         }
 
         [WebMethod]
         public  List<ALBEDEX.Company> Get_SpecificDorrelinBranch(String Branch_CompanyId)
         {
-            List<ALBEDEX.Company> theRea = new List<ALBEDEX.Company>();
+            List<ALBEDEX.Company> theRecords = new List<ALBEDEX.Company>();
             using (MySqlConnection MyConnection = new MySqlConnection(theConnectionString))
             {
                 MyConnection.Open();
@@ -646,11 +646,11 @@ namespace PelvaVan
                         theRecord.CustomerServiceEmail = myReader["CustomerServiceEmail"].ToString();
                         theRecord.LogisitcsEmail = myReader["LogisitcsEmail"].ToString();
                         theRecord.HSEEmail = myReader["HSEEmail"].ToString();
-                        theRea.Add(theRecord);
+                        theRecords.Add(theRecord);
                     }
                 }
             }
-            return theRea;
+            return theRecords;
         }
     }
 }

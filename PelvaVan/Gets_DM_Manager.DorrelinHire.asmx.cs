@@ -21,8 +21,8 @@ namespace PelvaVan
         [WebMethod]
         public List<Worklist> getWorkListWithFilters(string CompanyId, int ShowingCount, string TaskTypeId, string UserId, string StartDate, string EndDate, string SearchString, string ConnectionStringName)
         {
-            Worklist theList;
-            List<Worklist> MyTaskTypeList = new List<Worklist>();
+            Worklist theWorklist;
+            List<Worklist> theWorklists = new List<Worklist>();
             try
             {
                 using (MySqlConnection cn = new MySqlConnection(theConnectionString))
@@ -42,85 +42,85 @@ namespace PelvaVan
                     {
                         while (dr.Read())
                         {
-                            theList = new Worklist();
-                            theList.ReportIdentity = dr["ReportIdentity"].ToString();
-                            theList.additionalInformation = dr["UsersName"].ToString();
-                            theList.taskname = dr["taskname"].ToString();
-                            theList.TaskTypeId = Guid.Parse(dr["OLDTaskTypeId"].ToString());
-                            theList.userId = Guid.Parse(dr["OLDuserId"].ToString());
-                            theList.worklistId = Guid.Parse(dr["Old_Pk"].ToString());
-                            theList.Description = dr["SiteName"].ToString();
+                            theWorklist = new Worklist();
+                            theWorklist.ReportIdentity = dr["ReportIdentity"].ToString();
+                            theWorklist.additionalInformation = dr["UsersName"].ToString();
+                            theWorklist.taskname = dr["taskname"].ToString();
+                            theWorklist.TaskTypeId = Guid.Parse(dr["OLDTaskTypeId"].ToString());
+                            theWorklist.userId = Guid.Parse(dr["OLDuserId"].ToString());
+                            theWorklist.worklistId = Guid.Parse(dr["Old_Pk"].ToString());
+                            theWorklist.Description = dr["SiteName"].ToString();
 
                             if (dr["Completed"].ToString().Equals("1"))
                             {
-                                theList.Completed = true;
+                                theWorklist.Completed = true;
                             }
                             else
                             {
-                                theList.Completed = false;
+                                theWorklist.Completed = false;
                             }
                             if (dr["SynchedToDevice"].ToString().Equals("1"))
                             {
-                                theList.SynchedToDevice = true;
+                                theWorklist.SynchedToDevice = true;
                             }
                             else
                             {
-                                theList.SynchedToDevice = false;
+                                theWorklist.SynchedToDevice = false;
                             }
                             if (dr["Dispatched"].ToString().Equals("1"))
                             {
-                                theList.Dispatched = true;
+                                theWorklist.Dispatched = true;
                             }
                             else
                             {
-                                theList.Dispatched = false;
+                                theWorklist.Dispatched = false;
                             }
 
-                            theList.dateAdded = DateTime.Parse(dr["dateAdded"].ToString());
+                            theWorklist.dateAdded = DateTime.Parse(dr["dateAdded"].ToString());
                             
                             try
                             {
-                                theList.dispatchDateTime = DateTime.Parse(dr["dispatchDateTime"].ToString());
+                                theWorklist.dispatchDateTime = DateTime.Parse(dr["dispatchDateTime"].ToString());
                             }
                             catch (Exception exc)
                             {
-                                theList.dispatchDateTime = null;
+                                theWorklist.dispatchDateTime = null;
                             }
                             try
                             {
-                                theList.startDate = DateTime.Parse(dr["startDate"].ToString());
+                                theWorklist.startDate = DateTime.Parse(dr["startDate"].ToString());
                             }
                             catch (Exception exc)
                             {
-                                theList.startDate = null;
+                                theWorklist.startDate = null;
                             }
                             try
                             {
-                                theList.dateCompleted = DateTime.Parse(dr["dateCompleted"].ToString());
+                                theWorklist.dateCompleted = DateTime.Parse(dr["dateCompleted"].ToString());
                             }
                             catch (Exception exc)
                             {
-                                theList.dateCompleted = null;
+                                theWorklist.dateCompleted = null;
                             }
                             try
                             {
-                                theList.dueDate = DateTime.Parse(dr["dueDate"].ToString());
+                                theWorklist.dueDate = DateTime.Parse(dr["dueDate"].ToString());
                             }
                             catch (Exception exc)
                             {
-                                theList.dueDate = null;
+                                theWorklist.dueDate = null;
                             }
                             try
                             {
-                                theList.synchedToDeviceDateTime = DateTime.Parse(dr["synchedToDeviceDateTime"].ToString());
+                                theWorklist.synchedToDeviceDateTime = DateTime.Parse(dr["synchedToDeviceDateTime"].ToString());
                             }
                             catch (Exception exc)
                             {
-                                theList.synchedToDeviceDateTime = null;
+                                theWorklist.synchedToDeviceDateTime = null;
                             }
-                            theList.deleted = false;
+                            theWorklist.deleted = false;
 
-                            MyTaskTypeList.Add(theList);
+                            theWorklists.Add(theWorklist);
                         }
                     }
                 }
@@ -129,7 +129,7 @@ namespace PelvaVan
             {
                 throw;
             }
-            return MyTaskTypeList;
+            return theWorklists;
         }
 
 

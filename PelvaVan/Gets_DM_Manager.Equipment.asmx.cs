@@ -229,7 +229,7 @@ namespace PelvaVan
         [WebMethod]
         public List<GeneralEquipement> getGeneralEquipement(string CompanyId, string EquipmentTypeId, string ConnectionStringName)
         {
-            List<GeneralEquipement> equipementTypes = new List<GeneralEquipement>();
+            List<GeneralEquipement> generalEquipement = new List<GeneralEquipement>();
 
             try
             {
@@ -281,7 +281,7 @@ namespace PelvaVan
                                 equipmentType.EquipmentTypeName = sdr["EquipmentTypeName"].ToString();
                                 equipmentType.FaultsCount = sdr["FaultsCount"].ToString();
                                 equipmentType.CompanyDisplayName = sdr["CompanyDisplayName"].ToString();
-                                equipementTypes.Add(equipmentType);
+                                generalEquipement.Add(equipmentType);
                             }
                             catch (Exception)
                             {
@@ -297,7 +297,7 @@ namespace PelvaVan
                 throw;
             }
 
-            return equipementTypes;
+            return generalEquipement;
         }
 
 
@@ -306,7 +306,7 @@ namespace PelvaVan
         [WebMethod]
         public List<Maintenance_MachineBudgetRecords> Get_Maintenance_MachineBudgetRecords(string CompanyId, string YearValue, string ConnectionStringName)
         {
-            List<Maintenance_MachineBudgetRecords> theMachineScans = new List<Maintenance_MachineBudgetRecords>();
+            List<Maintenance_MachineBudgetRecords> theBudgetRecords = new List<Maintenance_MachineBudgetRecords>();
 
             try
             {
@@ -471,7 +471,7 @@ namespace PelvaVan
                             catch (Exception)
                             {
                             }
-                            theMachineScans.Add(AScan);
+                            theBudgetRecords.Add(AScan);
                         }
                     }
                 }
@@ -483,7 +483,7 @@ namespace PelvaVan
                 throw;
             }
 
-            return theMachineScans;
+            return theBudgetRecords;
         }
     }
 }

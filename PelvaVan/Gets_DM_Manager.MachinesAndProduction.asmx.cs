@@ -17,7 +17,7 @@ namespace PelvaVan
         [WebMethod]
         public List<Machine> Get_Machines_Quarry(string CompanyId)
         {
-            List<Machine> TheFailTypes = new List<Machine>();
+            List<Machine> TheRecords = new List<Machine>();
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(theConnectionString))
@@ -197,7 +197,7 @@ namespace PelvaVan
                             TheRecord.GLCode = reader["GLCode"].ToString();
 
 
-                            TheFailTypes.Add(TheRecord);
+                            TheRecords.Add(TheRecord);
                         }
 
                     }
@@ -208,7 +208,7 @@ namespace PelvaVan
                 throw;
             }
 
-            return TheFailTypes;
+            return TheRecords;
         }
 
 
@@ -220,7 +220,7 @@ namespace PelvaVan
         public List<DieselFillRecord> Get_FuelFillRecords(string CompanyId, string SelectedDate, string MachineId, string ConnectionStringName)
         {
 
-            List<DieselFillRecord> TheFailTypes = new List<DieselFillRecord>();
+            List<DieselFillRecord> TheRecords = new List<DieselFillRecord>();
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(theConnectionString))
@@ -278,7 +278,7 @@ namespace PelvaVan
 
                             TheRecord.Operator_Name = reader["Operator_Name"].ToString();
 
-                            TheFailTypes.Add(TheRecord);
+                            TheRecords.Add(TheRecord);
                         }
 
                     }
@@ -289,7 +289,7 @@ namespace PelvaVan
                 throw;
             }
 
-            return TheFailTypes;
+            return TheRecords;
         }
 
 
@@ -298,7 +298,7 @@ namespace PelvaVan
         public List<Alert> Get_HistoricalAlerts_ByMachineId(string CompanyId, string StartDate, string EndDate, string AlertType, string Severity, string Status, string MachineId, string ConnectionStringName)
         {
 
-            List<Alert> TheFailTypes = new List<Alert>();
+            List<Alert> TheRecords = new List<Alert>();
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(theConnectionString))
@@ -385,14 +385,14 @@ namespace PelvaVan
                                 TheRecord.Responsible_Name = reader["Responsible_Name"].ToString();
 
 
-                                TheFailTypes.Add(TheRecord);
+                                TheRecords.Add(TheRecord);
                             }
                             catch (Exception ex)
                             {
                                 Alert TheRecord = new Alert();
                                 TheRecord.Heading = "Unable to read alert";
                                 TheRecord.Description = "Unable to read alert";
-                                TheFailTypes.Add(TheRecord);
+                                TheRecords.Add(TheRecord);
                             }
                         }
 
@@ -404,13 +404,13 @@ namespace PelvaVan
                 throw;
             }
 
-            return TheFailTypes;
+            return TheRecords;
         }
 
         [WebMethod]
         public List<Training> Get_TrainingPerOccu(string CompanyId, string UserId, string ConnectionStringName)
         {
-            List<Training> TheCalendarEvents = new List<Training>();
+            List<Training> TheRecords = new List<Training>();
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(theConnectionString))
@@ -433,7 +433,7 @@ namespace PelvaVan
                             TheRecord.reTrainingFrequency = reader["reTrainingFrequency"].ToString();
                             TheRecord.ExternalReference = reader["ExternalReference"].ToString();
 
-                            TheCalendarEvents.Add(TheRecord);
+                            TheRecords.Add(TheRecord);
                         }
 
                     }
@@ -444,14 +444,14 @@ namespace PelvaVan
                 throw;
             }
 
-            return TheCalendarEvents;
+            return TheRecords;
         }
 
 
         [WebMethod]
         public List<Production_Plant_Plan> Get_Production_PlantPlan(string CompanyId, string PlannedDate, string SelectedShiftName, string ConnectionStringName)
         {
-            List<Production_Plant_Plan> TheCalendarEvents = new List<Production_Plant_Plan>();
+            List<Production_Plant_Plan> TheRecords = new List<Production_Plant_Plan>();
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(theConnectionString))
@@ -481,7 +481,7 @@ namespace PelvaVan
                             TheRecord.deleted = Boolean.Parse("False");
                             TheRecord.ShiftName = reader["ShiftName"].ToString();
 
-                            TheCalendarEvents.Add(TheRecord);
+                            TheRecords.Add(TheRecord);
                         }
 
                     }
@@ -492,14 +492,14 @@ namespace PelvaVan
                 throw;
             }
 
-            return TheCalendarEvents;
+            return TheRecords;
         }
 
 
         [WebMethod]
         public List<Production_Plan_Efficiency> Get_Production_Efficiency(string CompanyId, string PlanningDate, string ShiftPeriod, string UserId, string ShiftName, string ConnectionStringName)
         {
-            List<Production_Plan_Efficiency> TheCalendarEvents = new List<Production_Plan_Efficiency>();
+            List<Production_Plan_Efficiency> TheRecords = new List<Production_Plan_Efficiency>();
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(theConnectionString))
@@ -531,7 +531,7 @@ namespace PelvaVan
                             TheRecord.TotalSecondsPlanned = double.Parse(reader["TotalSecondsPlanned"].ToString());
                             TheRecord.deleted = Boolean.Parse("False");
 
-                            TheCalendarEvents.Add(TheRecord);
+                            TheRecords.Add(TheRecord);
                         }
 
                     }
@@ -542,14 +542,14 @@ namespace PelvaVan
                 throw;
             }
 
-            return TheCalendarEvents;
+            return TheRecords;
         }
 
 
         [WebMethod]
         public List<Production_Plan_Staff> Get_Production_PlanStaff(string CompanyId, string PlanningDate, string UserId, string ConnectionStringName)
         {
-            List<Production_Plan_Staff> TheCalendarEvents = new List<Production_Plan_Staff>();
+            List<Production_Plan_Staff> TheRecords = new List<Production_Plan_Staff>();
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(theConnectionString))
@@ -579,7 +579,7 @@ namespace PelvaVan
                             TheRecord.Production_Plan_Staff_Id = Guid.Parse(reader["Old_Pk"].ToString());
                             TheRecord.ShiftName = reader["ShiftName"].ToString();
 
-                            TheCalendarEvents.Add(TheRecord);
+                            TheRecords.Add(TheRecord);
                         }
 
                     }
@@ -590,7 +590,7 @@ namespace PelvaVan
                 throw;
             }
 
-            return TheCalendarEvents;
+            return TheRecords;
         }
 
 

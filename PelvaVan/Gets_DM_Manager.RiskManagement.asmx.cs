@@ -222,7 +222,7 @@ namespace PelvaVan
         [WebMethod]
         public List<IdentifiedHazard> getIdentifiedHazards(string riskAssessmentId, string theConnectionString)
         {
-            List<IdentifiedHazard> TheIdentifiedHazard = new List<IdentifiedHazard>();
+            List<IdentifiedHazard> TheIdentifiedHazards = new List<IdentifiedHazard>();
             try
             {
                 IdentifiedHazard TheHazard;
@@ -263,7 +263,7 @@ namespace PelvaVan
                                 TheHazard.ResidualRiskRating = 0;
                             }
 
-                            TheIdentifiedHazard.Add(TheHazard);
+                            TheIdentifiedHazards.Add(TheHazard);
                         }
                     }
                 }
@@ -272,7 +272,7 @@ namespace PelvaVan
             {
                 throw;
             }
-            return TheIdentifiedHazard;
+            return TheIdentifiedHazards;
         }
 
         #endregion
@@ -417,7 +417,7 @@ namespace PelvaVan
         [WebMethod()]
         public List<ComplianceAuditCategory> Get_AuditCategories_Summary(string CompanyId)
         {            
-            List<ComplianceAuditCategory> TheFuncionalLocations = new List<ComplianceAuditCategory>();
+            List<ComplianceAuditCategory> TheAuditCategories = new List<ComplianceAuditCategory>();
             try
             {
                 ComplianceAuditCategory TheComplianceAuditCategory;
@@ -481,7 +481,7 @@ namespace PelvaVan
                             }
                             TheComplianceAuditCategory.Image = theImage;
 
-                            TheFuncionalLocations.Add(TheComplianceAuditCategory);
+                            TheAuditCategories.Add(TheComplianceAuditCategory);
                         }
                     }
                 }
@@ -490,7 +490,7 @@ namespace PelvaVan
             {
                 throw;
             }
-            return TheFuncionalLocations;
+            return TheAuditCategories;
         }
 
         #endregion

@@ -610,8 +610,8 @@ namespace PelvaVan
         [WebMethod]
         public List<MachineType> getMachineTypes(string CompanyId)
         {
-            MachineType MachineTypeCollection;
-            List<ALBEDEX.MachineType> TaskDispatchScheduleCollection = new List<ALBEDEX.MachineType>();
+            MachineType theMachineType;
+            List<ALBEDEX.MachineType> MachineTypeCollection = new List<ALBEDEX.MachineType>();
 
             using (MySqlConnection NewMySqlConnection = new MySqlConnection(theConnectionString))
             {
@@ -625,16 +625,16 @@ namespace PelvaVan
                         {
                             try
                             {
-                                MachineTypeCollection = new MachineType();
+                                theMachineType = new MachineType();
 
                                 #region Set Properties.
-                                MachineTypeCollection.Description = TheMySqlDataReader["Description"].ToString();
-                                MachineTypeCollection.MachineTypeId = Guid.Parse(TheMySqlDataReader["Old_Pk"].ToString());
-                                MachineTypeCollection.Name = TheMySqlDataReader["Name"].ToString();
+                                theMachineType.Description = TheMySqlDataReader["Description"].ToString();
+                                theMachineType.MachineTypeId = Guid.Parse(TheMySqlDataReader["Old_Pk"].ToString());
+                                theMachineType.Name = TheMySqlDataReader["Name"].ToString();
 
                                 #endregion
 
-                                TaskDispatchScheduleCollection.Add(MachineTypeCollection);
+                                MachineTypeCollection.Add(theMachineType);
                             }
                             catch (Exception)
                             { }
@@ -642,7 +642,7 @@ namespace PelvaVan
                     }
                 }
             }
-            return TaskDispatchScheduleCollection;
+            return MachineTypeCollection;
 
         }
 

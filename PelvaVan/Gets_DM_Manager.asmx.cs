@@ -35,27 +35,27 @@ namespace PelvaVan
                     cmd.Parameters.AddWithValue("_Selected_EndDate", Selected_EndDate);
                     using (MySqlDataReader oReader = cmd.ExecuteReader())
                     {
-                        ALBEDEX.DailyWorkHoursSummaries list;
+                        ALBEDEX.DailyWorkHoursSummaries item;
                         while (oReader.Read())
                         {
-                            list = new ALBEDEX.DailyWorkHoursSummaries();
-                            list.DailyWorkHoursSummaryId = oReader["Old_Pk"].ToString();
-                            list.OLDUserId = oReader["OLDUserId"].ToString(); ;
-                            list.OLDCompanyId = oReader["OLDCompanyId"].ToString();
-                            list.FirstandLastName = oReader["FirstandLastName"].ToString();
-                            list.DateAdded = oReader["DateAdded"].ToString();
-                            list.DateOnly_Stamp = oReader["DateOnly_Stamp"].ToString();
-                            list.DateStamp_Start = oReader["DateStamp_Start"].ToString();
-                            list.DateStamp_End = oReader["DateStamp_End"].ToString();
-                            list.WorkedHours = oReader["WorkedHours"].ToString();
-                            list.OvertimeHours = oReader["OvertimeHours"].ToString();
-                            list.TravelHours = oReader["TravelHours"].ToString();
-                            list.TravelOvertime = oReader["TravelOvertime"].ToString();
-                            list.KM_Travelled = oReader["KM_Travelled"].ToString();
-                            list.TasksDone = oReader["TasksDone"].ToString();
-                            list.TripsDone = oReader["TripsDone"].ToString();
+                            item = new ALBEDEX.DailyWorkHoursSummaries();
+                            item.DailyWorkHoursSummaryId = oReader["Old_Pk"].ToString();
+                            item.OLDUserId = oReader["OLDUserId"].ToString(); ;
+                            item.OLDCompanyId = oReader["OLDCompanyId"].ToString();
+                            item.FirstandLastName = oReader["FirstandLastName"].ToString();
+                            item.DateAdded = oReader["DateAdded"].ToString();
+                            item.DateOnly_Stamp = oReader["DateOnly_Stamp"].ToString();
+                            item.DateStamp_Start = oReader["DateStamp_Start"].ToString();
+                            item.DateStamp_End = oReader["DateStamp_End"].ToString();
+                            item.WorkedHours = oReader["WorkedHours"].ToString();
+                            item.OvertimeHours = oReader["OvertimeHours"].ToString();
+                            item.TravelHours = oReader["TravelHours"].ToString();
+                            item.TravelOvertime = oReader["TravelOvertime"].ToString();
+                            item.KM_Travelled = oReader["KM_Travelled"].ToString();
+                            item.TasksDone = oReader["TasksDone"].ToString();
+                            item.TripsDone = oReader["TripsDone"].ToString();
 
-                            DailyWorkHoursSummaries_.Add(list);
+                            DailyWorkHoursSummaries_.Add(item);
                         }
                     }
                 }
@@ -85,44 +85,44 @@ namespace PelvaVan
                     cmd.Parameters.AddWithValue("_Selected_EndDate", Selected_EndDate);
                     using (MySqlDataReader oReader = cmd.ExecuteReader())
                     {
-                        ALBEDEX.UserActionLogs list;
+                        ALBEDEX.UserActionLogs item;
                         while (oReader.Read())
                         {
                             try
                             {
-                                list = new ALBEDEX.UserActionLogs();
-                                list.UserActionLogId = oReader["Old_Pk"].ToString();
-                                list.OLDUserId = oReader["OLDUserId"].ToString(); ;
-                                list.OLDCompanyId = oReader["OLDCompanyId"].ToString();
-                                list.FirstandLastName = oReader["FirstandLastName"].ToString();
-                                list.DateAdded = DateTime.Parse(oReader["DateAdded"].ToString());
-                                list.DateStamp_Start = DateTime.Parse(oReader["DateStamp_Start"].ToString());
-                                list.DateStamp_End = DateTime.Parse(oReader["DateStamp_End"].ToString());
-                                list.ExternalLinkId = oReader["ExternalLinkId"].ToString();
-                                list.ExternalLinkRef = oReader["ExternalLinkRef"].ToString();
-                                list.ExternallinkName = oReader["ExternallinkName"].ToString();
-                                list.ActionName = oReader["ActionName"].ToString();
-                                list.ActionDescription = oReader["ActionDescription"].ToString();
-                                list.SystemDescription = oReader["SystemDescription"].ToString();
-                                list.WorkedHours = oReader["WorkedHours"].ToString();
-                                list.OvertimeHours = oReader["OvertimeHours"].ToString();
-                                list.TravelHours = oReader["TravelHours"].ToString();
-                                list.TravelOvertime = oReader["TravelOvertime"].ToString();
-                                list.KM_Travelled = oReader["KM_Travelled"].ToString();
-                                list.Customer_Name = oReader["Customer_Name"].ToString();
-                                list.CustomerLinkId = oReader["CustomerLinkId"].ToString();
-                                list.OLDMachineId = oReader["OLDMachineId"].ToString();
-                                list.MachineName = oReader["MachineName"].ToString();
-                                list.SerialNumber = oReader["SerialNumber"].ToString();
-                                list.OLDDailyWorkHoursSummaryId = oReader["OLDDailyWorkHoursSummaryId"].ToString();
-                                UserActionLog_.Add(list);
+                                item = new ALBEDEX.UserActionLogs();
+                                item.UserActionLogId = oReader["Old_Pk"].ToString();
+                                item.OLDUserId = oReader["OLDUserId"].ToString(); ;
+                                item.OLDCompanyId = oReader["OLDCompanyId"].ToString();
+                                item.FirstandLastName = oReader["FirstandLastName"].ToString();
+                                item.DateAdded = DateTime.Parse(oReader["DateAdded"].ToString());
+                                item.DateStamp_Start = DateTime.Parse(oReader["DateStamp_Start"].ToString());
+                                item.DateStamp_End = DateTime.Parse(oReader["DateStamp_End"].ToString());
+                                item.ExternalLinkId = oReader["ExternalLinkId"].ToString();
+                                item.ExternalLinkRef = oReader["ExternalLinkRef"].ToString();
+                                item.ExternallinkName = oReader["ExternallinkName"].ToString();
+                                item.ActionName = oReader["ActionName"].ToString();
+                                item.ActionDescription = oReader["ActionDescription"].ToString();
+                                item.SystemDescription = oReader["SystemDescription"].ToString();
+                                item.WorkedHours = oReader["WorkedHours"].ToString();
+                                item.OvertimeHours = oReader["OvertimeHours"].ToString();
+                                item.TravelHours = oReader["TravelHours"].ToString();
+                                item.TravelOvertime = oReader["TravelOvertime"].ToString();
+                                item.KM_Travelled = oReader["KM_Travelled"].ToString();
+                                item.Customer_Name = oReader["Customer_Name"].ToString();
+                                item.CustomerLinkId = oReader["CustomerLinkId"].ToString();
+                                item.OLDMachineId = oReader["OLDMachineId"].ToString();
+                                item.MachineName = oReader["MachineName"].ToString();
+                                item.SerialNumber = oReader["SerialNumber"].ToString();
+                                item.OLDDailyWorkHoursSummaryId = oReader["OLDDailyWorkHoursSummaryId"].ToString();
+                                UserActionLog_.Add(item);
                             }
                             catch (Exception v)
                             {
 
-                                list = new ALBEDEX.UserActionLogs();
-                                list.FirstandLastName = v.ToString();
-                                UserActionLog_.Add(list);
+                                item = new ALBEDEX.UserActionLogs();
+                                item.FirstandLastName = v.ToString();
+                                UserActionLog_.Add(item);
                             }
                         }
                     }
@@ -150,35 +150,35 @@ namespace PelvaVan
                     cmd.Parameters.AddWithValue("_UserActionLogId", UserActionLogId);
                     using (MySqlDataReader oReader = cmd.ExecuteReader())
                     {
-                        ALBEDEX.UserActionLogs list;
+                        ALBEDEX.UserActionLogs item;
                         while (oReader.Read())
                         {
-                            list = new ALBEDEX.UserActionLogs();
-                            list.UserActionLogId = oReader["Old_Pk"].ToString();
-                            list.OLDUserId = oReader["OLDUserId"].ToString(); ;
-                            list.OLDCompanyId = oReader["OLDCompanyId"].ToString();
-                            list.FirstandLastName = oReader["FirstandLastName"].ToString();
-                            list.DateAdded = DateTime.Parse(oReader["DateAdded"].ToString());
-                            list.DateStamp_Start = DateTime.Parse(oReader["DateStamp_Start"].ToString());
-                            list.DateStamp_End = DateTime.Parse(oReader["DateStamp_End"].ToString());
-                            list.ExternalLinkId = oReader["ExternalLinkId"].ToString();
-                            list.ExternalLinkRef = oReader["ExternalLinkRef"].ToString();
-                            list.ExternallinkName = oReader["ExternallinkName"].ToString();
-                            list.ActionName = oReader["ActionName"].ToString();
-                            list.ActionDescription = oReader["ActionDescription"].ToString();
-                            list.SystemDescription = oReader["SystemDescription"].ToString();
-                            list.WorkedHours = oReader["WorkedHours"].ToString();
-                            list.OvertimeHours = oReader["OvertimeHours"].ToString();
-                            list.TravelHours = oReader["TravelHours"].ToString();
-                            list.TravelOvertime = oReader["TravelOvertime"].ToString();
-                            list.KM_Travelled = oReader["KM_Travelled"].ToString();
-                            list.Customer_Name = oReader["Customer_Name"].ToString();
-                            list.CustomerLinkId = oReader["CustomerLinkId"].ToString();
-                            list.OLDMachineId = oReader["OLDMachineId"].ToString();
-                            list.MachineName = oReader["MachineName"].ToString();
-                            list.SerialNumber = oReader["SerialNumber"].ToString();
-                            list.OLDDailyWorkHoursSummaryId = oReader["OLDDailyWorkHoursSummaryId"].ToString();
-                            UserActionLog_.Add(list);
+                            item = new ALBEDEX.UserActionLogs();
+                            item.UserActionLogId = oReader["Old_Pk"].ToString();
+                            item.OLDUserId = oReader["OLDUserId"].ToString(); ;
+                            item.OLDCompanyId = oReader["OLDCompanyId"].ToString();
+                            item.FirstandLastName = oReader["FirstandLastName"].ToString();
+                            item.DateAdded = DateTime.Parse(oReader["DateAdded"].ToString());
+                            item.DateStamp_Start = DateTime.Parse(oReader["DateStamp_Start"].ToString());
+                            item.DateStamp_End = DateTime.Parse(oReader["DateStamp_End"].ToString());
+                            item.ExternalLinkId = oReader["ExternalLinkId"].ToString();
+                            item.ExternalLinkRef = oReader["ExternalLinkRef"].ToString();
+                            item.ExternallinkName = oReader["ExternallinkName"].ToString();
+                            item.ActionName = oReader["ActionName"].ToString();
+                            item.ActionDescription = oReader["ActionDescription"].ToString();
+                            item.SystemDescription = oReader["SystemDescription"].ToString();
+                            item.WorkedHours = oReader["WorkedHours"].ToString();
+                            item.OvertimeHours = oReader["OvertimeHours"].ToString();
+                            item.TravelHours = oReader["TravelHours"].ToString();
+                            item.TravelOvertime = oReader["TravelOvertime"].ToString();
+                            item.KM_Travelled = oReader["KM_Travelled"].ToString();
+                            item.Customer_Name = oReader["Customer_Name"].ToString();
+                            item.CustomerLinkId = oReader["CustomerLinkId"].ToString();
+                            item.OLDMachineId = oReader["OLDMachineId"].ToString();
+                            item.MachineName = oReader["MachineName"].ToString();
+                            item.SerialNumber = oReader["SerialNumber"].ToString();
+                            item.OLDDailyWorkHoursSummaryId = oReader["OLDDailyWorkHoursSummaryId"].ToString();
+                            UserActionLog_.Add(item);
                         }
                     }
                 }
@@ -207,27 +207,27 @@ namespace PelvaVan
 
                     using (MySqlDataReader oReader = cmd.ExecuteReader())
                     {
-                        ALBEDEX.StandardProcedure list;
+                        ALBEDEX.StandardProcedure item;
                         while (oReader.Read())
                         {
 
-                            list = new ALBEDEX.StandardProcedure();
-                            list.StandardProcedureId = Guid.Parse(oReader["Old_Pk"].ToString());
-                            list.CompanyId = Guid.Parse(oReader["OLDCompanyId"].ToString());
-                            list.DateAdded = DateTime.Parse(oReader["DateAdded"].ToString());
-                            list.Description = oReader["Description"].ToString();
-                            list.Name = oReader["Name"].ToString();
-                            list.ExternalReference = oReader["ExternalReference"].ToString();
-                            list.Purpose = oReader["Purpose"].ToString();
-                            list.Records = oReader["Records"].ToString();
-                            list.ReferencedDocuments = oReader["ReferencedDocuments"].ToString();
-                            list.Responsabilities = oReader["Responsabilities"].ToString();
-                            list.Scope = oReader["Scope"].ToString();
-                            list.WrittenProcedure = oReader["WrittenProcedure"].ToString();
-                            list.DateReviewed = DateTime.Parse(oReader["DateReviewed"].ToString());
-                            list.DateEdited = DateTime.Parse(oReader["DateEdited"].ToString());
+                            item = new ALBEDEX.StandardProcedure();
+                            item.StandardProcedureId = Guid.Parse(oReader["Old_Pk"].ToString());
+                            item.CompanyId = Guid.Parse(oReader["OLDCompanyId"].ToString());
+                            item.DateAdded = DateTime.Parse(oReader["DateAdded"].ToString());
+                            item.Description = oReader["Description"].ToString();
+                            item.Name = oReader["Name"].ToString();
+                            item.ExternalReference = oReader["ExternalReference"].ToString();
+                            item.Purpose = oReader["Purpose"].ToString();
+                            item.Records = oReader["Records"].ToString();
+                            item.ReferencedDocuments = oReader["ReferencedDocuments"].ToString();
+                            item.Responsabilities = oReader["Responsabilities"].ToString();
+                            item.Scope = oReader["Scope"].ToString();
+                            item.WrittenProcedure = oReader["WrittenProcedure"].ToString();
+                            item.DateReviewed = DateTime.Parse(oReader["DateReviewed"].ToString());
+                            item.DateEdited = DateTime.Parse(oReader["DateEdited"].ToString());
 
-                            StandardProcedures.Add(list);
+                            StandardProcedures.Add(item);
                         }
                     }
                 }
@@ -241,8 +241,8 @@ namespace PelvaVan
         [WebMethod]
         public List<ALBEDEX.AvailableProcedure> Get_SafeWorkProcedures(string CompanyId, string ConnectionStringName)
         {
-            List<ALBEDEX.AvailableProcedure> StandardProcedures = new List<ALBEDEX.AvailableProcedure>();
-            ALBEDEX.AvailableProcedure list = null;
+            List<ALBEDEX.AvailableProcedure> AvailableProcedures = new List<ALBEDEX.AvailableProcedure>();
+            ALBEDEX.AvailableProcedure item = null;
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(ConnectionStringName))
@@ -258,19 +258,19 @@ namespace PelvaVan
 
                         while (oReader.Read())
                         {
-                            list = new ALBEDEX.AvailableProcedure();
-                            list.AvailableProcedureId = Guid.Parse(oReader["Old_Pk"].ToString());
-                            list.companyId = Guid.Parse(oReader["OLDCompanyId"].ToString());
-                            list.Name = oReader["Name"].ToString();
-                            list.RiskRating = oReader["Description"].ToString() + " Day(s) Ago";
-                            try { list.date_added = DateTime.Parse(oReader["date_added"].ToString()); } catch (Exception v) { }
-                            try { list.DateReviewed = DateTime.Parse(oReader["DateReviewed"].ToString()); } catch (Exception v) { }
-                            list.Description = oReader["Description"].ToString();
-                            try { list.UserId = Guid.Parse(oReader["OLDUserId"].ToString()); } catch (Exception v) { }
-                            try { list.RiskAssesmentId = Guid.Parse(oReader["OLDRiskAssesmentId"].ToString()); } catch (Exception v) { }
+                            item = new ALBEDEX.AvailableProcedure();
+                            item.AvailableProcedureId = Guid.Parse(oReader["Old_Pk"].ToString());
+                            item.companyId = Guid.Parse(oReader["OLDCompanyId"].ToString());
+                            item.Name = oReader["Name"].ToString();
+                            item.RiskRating = oReader["Description"].ToString() + " Day(s) Ago";
+                            try { item.date_added = DateTime.Parse(oReader["date_added"].ToString()); } catch (Exception v) { }
+                            try { item.DateReviewed = DateTime.Parse(oReader["DateReviewed"].ToString()); } catch (Exception v) { }
+                            item.Description = oReader["Description"].ToString();
+                            try { item.UserId = Guid.Parse(oReader["OLDUserId"].ToString()); } catch (Exception v) { }
+                            try { item.RiskAssesmentId = Guid.Parse(oReader["OLDRiskAssesmentId"].ToString()); } catch (Exception v) { }
 
 
-                            StandardProcedures.Add(list);
+                            AvailableProcedures.Add(item);
                         }
                     }
                 }
@@ -279,12 +279,12 @@ namespace PelvaVan
             {
                 throw;
             }
-            return StandardProcedures;
+            return AvailableProcedures;
         }
         [WebMethod]
         public List<ALBEDEX.StandardProcedureDefinition> getStandardProcedureDefinitions(string StandardProcedureId, string theConnectionString)
         {
-            List<ALBEDEX.StandardProcedureDefinition> StandardProcedures = new List<ALBEDEX.StandardProcedureDefinition>();
+            List<ALBEDEX.StandardProcedureDefinition> StandardProcedureDefinitions = new List<ALBEDEX.StandardProcedureDefinition>();
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(theConnectionString))
@@ -296,21 +296,21 @@ namespace PelvaVan
 
                     using (MySqlDataReader oReader = cmd.ExecuteReader())
                     {
-                        ALBEDEX.StandardProcedureDefinition list;
+                        ALBEDEX.StandardProcedureDefinition item;
                         while (oReader.Read())
                         {
 
-                            list = new ALBEDEX.StandardProcedureDefinition();
-                            list.StandardProcedureId = Guid.Parse(oReader["OLDStandardProcedureId"].ToString());
-                            list.CompanyId = Guid.Parse(oReader["OLDCompanyId"].ToString());
-                            list.StandardProcedureDefinitionId = Guid.Parse(oReader["Old_Pk"].ToString());
+                            item = new ALBEDEX.StandardProcedureDefinition();
+                            item.StandardProcedureId = Guid.Parse(oReader["OLDStandardProcedureId"].ToString());
+                            item.CompanyId = Guid.Parse(oReader["OLDCompanyId"].ToString());
+                            item.StandardProcedureDefinitionId = Guid.Parse(oReader["Old_Pk"].ToString());
 
-                            list.DateAdded = DateTime.Parse(oReader["DateAdded"].ToString());
-                            list.Description = oReader["Description"].ToString();
-                            list.Name = oReader["Name"].ToString();
-                            list.DateEdited = DateTime.Parse(oReader["DateEdited"].ToString());
+                            item.DateAdded = DateTime.Parse(oReader["DateAdded"].ToString());
+                            item.Description = oReader["Description"].ToString();
+                            item.Name = oReader["Name"].ToString();
+                            item.DateEdited = DateTime.Parse(oReader["DateEdited"].ToString());
 
-                            StandardProcedures.Add(list);
+                            StandardProcedureDefinitions.Add(item);
                         }
                     }
                 }
@@ -319,14 +319,14 @@ namespace PelvaVan
             {
                 throw;
             }
-            return StandardProcedures;
+            return StandardProcedureDefinitions;
         }
 
         [WebMethod]
         public List<ALBEDEX.PersonalProtectiveEquipement> getRequiredPPE(string AvailableProcedureId, string theConnectionString)
         {
-            List<ALBEDEX.PersonalProtectiveEquipement> StandardProcedures = new List<ALBEDEX.PersonalProtectiveEquipement>();
-            ALBEDEX.PersonalProtectiveEquipement list;
+            List<ALBEDEX.PersonalProtectiveEquipement> RequiredPPE = new List<ALBEDEX.PersonalProtectiveEquipement>();
+            ALBEDEX.PersonalProtectiveEquipement item;
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(theConnectionString))
@@ -340,11 +340,11 @@ namespace PelvaVan
                     {
                         while (oReader.Read())
                         {
-                            list = new ALBEDEX.PersonalProtectiveEquipement();
-                            list.name = oReader["name"].ToString();
-                            list.PersonalEquipementId = Guid.Parse(oReader["Old_Pk"].ToString());
-                            list.PPEDetailId = Guid.Parse(oReader["OLDPPEDetailId"].ToString());
-                            StandardProcedures.Add(list);
+                            item = new ALBEDEX.PersonalProtectiveEquipement();
+                            item.name = oReader["name"].ToString();
+                            item.PersonalEquipementId = Guid.Parse(oReader["Old_Pk"].ToString());
+                            item.PPEDetailId = Guid.Parse(oReader["OLDPPEDetailId"].ToString());
+                            RequiredPPE.Add(item);
                         }
                     }
                 }
@@ -353,7 +353,7 @@ namespace PelvaVan
             {
                 throw;
             }
-            return StandardProcedures;
+            return RequiredPPE;
         }
 
 
@@ -361,7 +361,7 @@ namespace PelvaVan
         public List<ALBEDEX.RequiredTraining> getRequiredTraining(string AvailableProcedureId, string theConnectionString)
         {
             List<ALBEDEX.RequiredTraining> RequiredTrainings = new List<ALBEDEX.RequiredTraining>();
-            ALBEDEX.RequiredTraining list;
+            ALBEDEX.RequiredTraining item;
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(theConnectionString))
@@ -375,12 +375,12 @@ namespace PelvaVan
                     {
                         while (oReader.Read())
                         {
-                            list = new ALBEDEX.RequiredTraining();
+                            item = new ALBEDEX.RequiredTraining();
 
-                            list.TrainingId = Guid.Parse(oReader["OLDTrainingId"].ToString());
-                            list.RequiredTrainingId = Guid.Parse(oReader["Old_Pk"].ToString());
-                            list.trainingName = oReader["trainingName"].ToString();
-                            RequiredTrainings.Add(list);
+                            item.TrainingId = Guid.Parse(oReader["OLDTrainingId"].ToString());
+                            item.RequiredTrainingId = Guid.Parse(oReader["Old_Pk"].ToString());
+                            item.trainingName = oReader["trainingName"].ToString();
+                            RequiredTrainings.Add(item);
                         }
                     }
                 }
@@ -396,8 +396,8 @@ namespace PelvaVan
         [WebMethod]
         public List<ALBEDEX.RequiredProcedureStep> getRequiredProcedureSteps(string AvailableProcedureId, string theConnectionString)
         {
-            List<ALBEDEX.RequiredProcedureStep> RequiredTrainings = new List<ALBEDEX.RequiredProcedureStep>();
-            ALBEDEX.RequiredProcedureStep list;
+            List<ALBEDEX.RequiredProcedureStep> RequiredProcedureSteps = new List<ALBEDEX.RequiredProcedureStep>();
+            ALBEDEX.RequiredProcedureStep item;
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(theConnectionString))
@@ -411,12 +411,12 @@ namespace PelvaVan
                     {
                         while (oReader.Read())
                         {
-                            list = new ALBEDEX.RequiredProcedureStep();
-                            list.Name = oReader["Name"].ToString();
-                            list.RequiredProcedureId = Guid.Parse(oReader["Old_Pk"].ToString());
-                            list.Question = oReader["Question"].ToString();
-                            try { list.StepOrder = int.Parse(oReader["StepOrder"].ToString()); } catch (Exception v) { list.StepOrder = 1; }
-                            RequiredTrainings.Add(list);
+                            item = new ALBEDEX.RequiredProcedureStep();
+                            item.Name = oReader["Name"].ToString();
+                            item.RequiredProcedureId = Guid.Parse(oReader["Old_Pk"].ToString());
+                            item.Question = oReader["Question"].ToString();
+                            try { item.StepOrder = int.Parse(oReader["StepOrder"].ToString()); } catch (Exception v) { item.StepOrder = 1; }
+                            RequiredProcedureSteps.Add(item);
                         }
                     }
                 }
@@ -425,7 +425,7 @@ namespace PelvaVan
             {
                 throw;
             }
-            return RequiredTrainings;
+            return RequiredProcedureSteps;
         }
 
 
@@ -434,7 +434,7 @@ namespace PelvaVan
         public List<ALBEDEX.PreCheck> getPreChecks(string AvailableProcedureId, string theConnectionString)
         {
             List<ALBEDEX.PreCheck> PreChecks = new List<ALBEDEX.PreCheck>();
-            ALBEDEX.PreCheck list;
+            ALBEDEX.PreCheck item;
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(theConnectionString))
@@ -448,12 +448,12 @@ namespace PelvaVan
                     {
                         while (oReader.Read())
                         {
-                            list = new ALBEDEX.PreCheck();
-                            list.name = oReader["name"].ToString();
-                            list.PreCheckId = Guid.Parse(oReader["Old_Pk"].ToString());
-                            list.description = oReader["description"].ToString();
-                            list.CheckOrder = oReader["CheckOrder"].ToString();
-                            PreChecks.Add(list);
+                            item = new ALBEDEX.PreCheck();
+                            item.name = oReader["name"].ToString();
+                            item.PreCheckId = Guid.Parse(oReader["Old_Pk"].ToString());
+                            item.description = oReader["description"].ToString();
+                            item.CheckOrder = oReader["CheckOrder"].ToString();
+                            PreChecks.Add(item);
                         }
                     }
                 }
@@ -469,7 +469,7 @@ namespace PelvaVan
         public List<ALBEDEX.ProhibitedActivity> getProhibitedActs(string AvailableProcedureId, string theConnectionString)
         {
             List<ALBEDEX.ProhibitedActivity> ProhibitedActivitys = new List<ALBEDEX.ProhibitedActivity>();
-            ALBEDEX.ProhibitedActivity list;
+            ALBEDEX.ProhibitedActivity item;
             try
             {
                 using (MySqlConnection conn = new MySqlConnection(theConnectionString))
@@ -483,12 +483,12 @@ namespace PelvaVan
                     {
                         while (oReader.Read())
                         {
-                            list = new ALBEDEX.ProhibitedActivity();
-                            list.name = oReader["name"].ToString();
-                            list.ProhibitedActivitiesId = Guid.Parse(oReader["Old_Pk"].ToString());
-                            list.description = oReader["description"].ToString();
-                            list.ActivityOrder = oReader["ActivityOrder"].ToString();
-                            ProhibitedActivitys.Add(list);
+                            item = new ALBEDEX.ProhibitedActivity();
+                            item.name = oReader["name"].ToString();
+                            item.ProhibitedActivitiesId = Guid.Parse(oReader["Old_Pk"].ToString());
+                            item.description = oReader["description"].ToString();
+                            item.ActivityOrder = oReader["ActivityOrder"].ToString();
+                            ProhibitedActivitys.Add(item);
                         }
                     }
                 }
