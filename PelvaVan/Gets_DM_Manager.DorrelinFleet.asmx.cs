@@ -36,79 +36,79 @@ namespace PelvaVan
                     {
                         while (dr.Read())
                         {
-                            Dorrelin_Vehicles zGetObj = new Dorrelin_Vehicles();
+                            Dorrelin_Vehicles theItem = new Dorrelin_Vehicles();
 
-                            zGetObj.Dorrelin_VehicleId = dr["Dorrelin_VehicleId"].ToGuid();
-                            zGetObj.Registration = dr["Registration"].ToString();
-                            zGetObj.DriverName = dr["DriverName"].ToString();
+                            theItem.Dorrelin_VehicleId = dr["Dorrelin_VehicleId"].ToGuid();
+                            theItem.Registration = dr["Registration"].ToString();
+                            theItem.DriverName = dr["DriverName"].ToString();
 
                             try
                             {
-                                zGetObj.Driver_UserId = dr["Driver_UserId"].ToGuid();
+                                theItem.Driver_UserId = dr["Driver_UserId"].ToGuid();
                             }
                             catch (Exception)
                             {
 
-                                zGetObj.Driver_UserId = null;
+                                theItem.Driver_UserId = null;
                             }
 
 
 
-                            zGetObj.CompanyId = dr["CompanyId"].ToString();
+                            theItem.CompanyId = dr["CompanyId"].ToString();
 
-                            zGetObj.Branch_Company_Name = dr["Branch_Company_Name"].ToString();
+                            theItem.Branch_Company_Name = dr["Branch_Company_Name"].ToString();
 
 
-                            zGetObj.LatestKMReading = (dr["LatestKMReading"].ToString());
+                            theItem.LatestKMReading = (dr["LatestKMReading"].ToString());
 
-                            zGetObj.DateAdded = DateTime.Parse(dr["DateAdded"].ToString());
-                            zGetObj.DisplayName = dr["DisplayName"].ToString();
+                            theItem.DateAdded = DateTime.Parse(dr["DateAdded"].ToString());
+                            theItem.DisplayName = dr["DisplayName"].ToString();
 
                             try
                             {
-                                zGetObj.LastService = DateTime.Parse(dr["LastService"].ToString());
+                                theItem.LastService = DateTime.Parse(dr["LastService"].ToString());
                             }
                             catch (Exception)
                             {
 
-                                zGetObj.LastService = null;
-                            }
-
-
-                            try
-                            {
-                                zGetObj.NextService = DateTime.Parse(dr["NextService"].ToString());
-                            }
-                            catch (Exception)
-                            {
-
-                                zGetObj.NextService = null;
+                                theItem.LastService = null;
                             }
 
 
                             try
                             {
-                                zGetObj.NextServiceKm = Double.Parse(dr["NextServiceKm"].ToString());
+                                theItem.NextService = DateTime.Parse(dr["NextService"].ToString());
                             }
                             catch (Exception)
                             {
 
-                                zGetObj.NextServiceKm = null;
+                                theItem.NextService = null;
                             }
 
 
                             try
                             {
-                                zGetObj.LastServiceKm = Double.Parse(dr["LastServiceKm"].ToString());
+                                theItem.NextServiceKm = Double.Parse(dr["NextServiceKm"].ToString());
                             }
                             catch (Exception)
                             {
 
-                                zGetObj.LastServiceKm = null;
+                                theItem.NextServiceKm = null;
                             }
 
 
-                            theReturnList.Add(zGetObj);
+                            try
+                            {
+                                theItem.LastServiceKm = Double.Parse(dr["LastServiceKm"].ToString());
+                            }
+                            catch (Exception)
+                            {
+
+                                theItem.LastServiceKm = null;
+                            }
+
+
+                            theReturnList.Add(theItem);
                         }
 
                     }
@@ -142,33 +142,33 @@ namespace PelvaVan
                     {
                         while (dr.Read())
                         {
-                            Worklist zGetObj = new Worklist();
+                            Worklist theItem = new Worklist();
 
-                            zGetObj.worklistId = Guid.Parse(dr["WorklistId"].ToString());
-                            zGetObj.taskname = dr["taskname"].ToString();
-                            zGetObj.additionalInformation = dr["PDI_QC"].ToString();
-                            zGetObj.dateCompleted = DateTime.Parse(dr["DateCompleted"].ToString());
-                            zGetObj.userId = Guid.Parse(dr["DoneByUserId"].ToString());
-                            zGetObj.TaskDescription = (dr["DoneByName"].ToString());
-                            zGetObj.ReportIdentity = dr["ReportIdentity"].ToString();
-                            zGetObj.stepCount = dr["CustomerName"].ToString();
+                            theItem.worklistId = Guid.Parse(dr["WorklistId"].ToString());
+                            theItem.taskname = dr["taskname"].ToString();
+                            theItem.additionalInformation = dr["PDI_QC"].ToString();
+                            theItem.dateCompleted = DateTime.Parse(dr["DateCompleted"].ToString());
+                            theItem.userId = Guid.Parse(dr["DoneByUserId"].ToString());
+                            theItem.TaskDescription = (dr["DoneByName"].ToString());
+                            theItem.ReportIdentity = dr["ReportIdentity"].ToString();
+                            theItem.stepCount = dr["CustomerName"].ToString();
 
                             try
                             {
                                 double holder = double.Parse(dr["Duration"].ToString());
                                 holder = Math.Round(holder, 2);
 
-                                zGetObj.taskTypeCategory = holder.ToString();
+                                theItem.taskTypeCategory = holder.ToString();
                             }
                             catch (Exception)
                             {
-                                zGetObj.taskTypeCategory = null;
+                                theItem.taskTypeCategory = null;
                             }
 
 
 
 
-                            theReturnList.Add(zGetObj);
+                            theReturnList.Add(theItem);
                         }
 
                     }
@@ -206,24 +206,24 @@ namespace PelvaVan
                             try
                             {
 
-                            Machine zGetObj = new Machine();
+                            Machine theItem = new Machine();
 
 
 
 
 
-                            zGetObj.MachineId = dr["MachineId"].ToGuid();
-                            zGetObj.RealMachineName = (dr["AssetNumber"].ToString());
-                            zGetObj.Name = (dr["MachineTypeDescription"].ToString());
+                            theItem.MachineId = dr["MachineId"].ToGuid();
+                            theItem.RealMachineName = (dr["AssetNumber"].ToString());
+                            theItem.Name = (dr["MachineTypeDescription"].ToString());
 
-                            zGetObj.Cab_Type = (dr["OldAssetNumber"].ToString());
-                            zGetObj.companyId = dr["CompanyId"].ToGuid();
+                            theItem.Cab_Type = (dr["OldAssetNumber"].ToString());
+                            theItem.companyId = dr["CompanyId"].ToGuid();
 
-                            zGetObj.Color = (dr["MachineStatus"].ToString());
-                            zGetObj.Finance_Account = (dr["StatusImage"].ToString());
+                            theItem.Color = (dr["MachineStatus"].ToString());
+                            theItem.Finance_Account = (dr["StatusImage"].ToString());
                             try
                             {
-                                zGetObj.Capex_Replacement_Date = DateTime.Parse(dr["LoadTestDate"].ToString());
+                                theItem.Capex_Replacement_Date = DateTime.Parse(dr["LoadTestDate"].ToString());
                             }
                             catch (Exception)
                             {
@@ -231,95 +231,95 @@ namespace PelvaVan
                             }
                             try
                             {
-                                zGetObj.servicedate = DateTime.Parse(dr["LastEngineDate"].ToString());
+                                theItem.servicedate = DateTime.Parse(dr["LastEngineDate"].ToString());
                             }
                             catch (Exception)
                             {
 
                             }
-                            zGetObj.Average_hrs_mth = (dr["LastEngineHours"].ToString());
-                            zGetObj.Compass_ID = (dr["NextEngineHours"].ToString());
+                            theItem.Average_hrs_mth = (dr["LastEngineHours"].ToString());
+                            theItem.Compass_ID = (dr["NextEngineHours"].ToString());
                             try
                             {
-                                zGetObj.Callibration_Certificate_Expiry = DateTime.Parse(dr["LastHydraulicDate"].ToString());
+                                theItem.Callibration_Certificate_Expiry = DateTime.Parse(dr["LastHydraulicDate"].ToString());
                             }
                             catch (Exception)
                             {
 
                             }
-                            zGetObj.COR = (dr["LastHydraulicHours"].ToString());
-                            zGetObj.Drum_Make = (dr["NextHydraulicHours"].ToString());
+                            theItem.COR = (dr["LastHydraulicHours"].ToString());
+                            theItem.Drum_Make = (dr["NextHydraulicHours"].ToString());
                             try
                             {
-                                zGetObj.Contract_Commenced = DateTime.Parse(dr["PDIDate"].ToString()).AddMonths(3);
+                                theItem.Contract_Commenced = DateTime.Parse(dr["PDIDate"].ToString()).AddMonths(3);
                             }
                             catch (Exception)
                             {
 
                             }
-
-                            try
-                            {
-                                zGetObj.Contract_Terminated = DateTime.Parse(dr["QCDate"].ToString());
-                            }
-                            catch (Exception)
-                            {
-
-                            }
-                            zGetObj.Hours = (dr["CurrentHours"].ToString());
-                            zGetObj.Drum_Size_M3 = (dr["ModelYear"].ToString());
-                            zGetObj.ModelNumber = (dr["ModelNumber"].ToString());
-                            zGetObj.EngineNumber = (dr["Product"].ToString());
-                            zGetObj.VINNumber = (dr["SerialNumber"].ToString());
-                            zGetObj.Make = (dr["Make"].ToString());
-                            zGetObj.MANumber = (dr["RentalOrderNumber"].ToString());
 
                             try
                             {
-                                zGetObj.COR_DueDate = DateTime.Parse(dr["NextEngineDate"].ToString());
+                                theItem.Contract_Terminated = DateTime.Parse(dr["QCDate"].ToString());
                             }
                             catch (Exception)
                             {
-                                zGetObj.COR_DueDate = null;
-                            }
 
+                            }
+                            theItem.Hours = (dr["CurrentHours"].ToString());
+                            theItem.Drum_Size_M3 = (dr["ModelYear"].ToString());
+                            theItem.ModelNumber = (dr["ModelNumber"].ToString());
+                            theItem.EngineNumber = (dr["Product"].ToString());
+                            theItem.VINNumber = (dr["SerialNumber"].ToString());
+                            theItem.Make = (dr["Make"].ToString());
+                            theItem.MANumber = (dr["RentalOrderNumber"].ToString());
 
                             try
                             {
-                                zGetObj.Lanvofen_Safe_Loading_Expiry = DateTime.Parse(dr["NextHydraDate"].ToString());
+                                theItem.COR_DueDate = DateTime.Parse(dr["NextEngineDate"].ToString());
                             }
                             catch (Exception)
                             {
-                                zGetObj.Lanvofen_Safe_Loading_Expiry = null;
+                                theItem.COR_DueDate = null;
                             }
-
-
-                            zGetObj.GLCode = (dr["LoadTestColor"].ToString());
-                            zGetObj.Owners = (dr["EngineDateColor"].ToString());
-                            zGetObj.Mobile_Fixed = (dr["HydraColor"].ToString());
-                            zGetObj.Plant = (dr["PDIColor"].ToString());
-                            zGetObj.Approx_mth_Replacement = (dr["CustomerName"].ToString());
-                            zGetObj.ExtendedServicePlan = (dr["LocationName"].ToString());
-
-
 
 
                             try
                             {
-                                zGetObj.Last_SixMonth_LoadInspD = DateTime.Parse(dr["Last_SixMonth_LoadInspD"].ToString());
+                                theItem.Lanvofen_Safe_Loading_Expiry = DateTime.Parse(dr["NextHydraDate"].ToString());
+                            }
+                            catch (Exception)
+                            {
+                                theItem.Lanvofen_Safe_Loading_Expiry = null;
+                            }
+
+
+                            theItem.GLCode = (dr["LoadTestColor"].ToString());
+                            theItem.Owners = (dr["EngineDateColor"].ToString());
+                            theItem.Mobile_Fixed = (dr["HydraColor"].ToString());
+                            theItem.Plant = (dr["PDIColor"].ToString());
+                            theItem.Approx_mth_Replacement = (dr["CustomerName"].ToString());
+                            theItem.ExtendedServicePlan = (dr["LocationName"].ToString());
+
+
+
+
+                            try
+                            {
+                                theItem.Last_SixMonth_LoadInspD = DateTime.Parse(dr["Last_SixMonth_LoadInspD"].ToString());
                             }
                             catch (Exception)
                             {
 
-                                zGetObj.Last_SixMonth_LoadInspD = null;
+                                theItem.Last_SixMonth_LoadInspD = null;
                             }
 
 
-                            zGetObj.Last_SixMonth_LoadInspCol = (dr["Last_SixMonth_LoadInspCol"].ToString());
+                            theItem.Last_SixMonth_LoadInspCol = (dr["Last_SixMonth_LoadInspCol"].ToString());
 
 
 
-                            theReturnList.Add(zGetObj);
+                            theReturnList.Add(theItem);
 
                             }
                             catch (Exception f_)
@@ -362,27 +362,27 @@ namespace PelvaVan
                     {
                         while (dr.Read())
                         {
-                            TechnicianPerformance zGetObj = new TechnicianPerformance();
+                            TechnicianPerformance theItem = new TechnicianPerformance();
 
-                            zGetObj.UserId = dr["UserId"].ToString();
-                            zGetObj.FirstandLastName = dr["FirstandLastName"].ToString();
+                            theItem.UserId = dr["UserId"].ToString();
+                            theItem.FirstandLastName = dr["FirstandLastName"].ToString();
 
-                            zGetObj.TheStatus = dr["TheStatus"].ToString();
-                            zGetObj.StatusColor = dr["StatusColor"].ToString();
+                            theItem.TheStatus = dr["TheStatus"].ToString();
+                            theItem.StatusColor = dr["StatusColor"].ToString();
 
-                            zGetObj.TotalHours = dr["TotalHours"].ToString();
-                            zGetObj.AvailableHours = dr["AvailableHours"].ToString();
-                            zGetObj.Percentage = dr["Percentage"].ToString();
-                            zGetObj.TravelKm = dr["TravelKm"].ToString();
-                            zGetObj.TravelTime = dr["TravelTime"].ToString();
-                            zGetObj.TravelTimeOvertime = dr["TravelTimeOvertime"].ToString();
-                            zGetObj.OvertimeHours = dr["OvertimeHours"].ToString();
-                            zGetObj.TimeSpan = dr["TimeSpan"].ToString();
-                            zGetObj.LaborHours = dr["LaborHours"].ToString();
+                            theItem.TotalHours = dr["TotalHours"].ToString();
+                            theItem.AvailableHours = dr["AvailableHours"].ToString();
+                            theItem.Percentage = dr["Percentage"].ToString();
+                            theItem.TravelKm = dr["TravelKm"].ToString();
+                            theItem.TravelTime = dr["TravelTime"].ToString();
+                            theItem.TravelTimeOvertime = dr["TravelTimeOvertime"].ToString();
+                            theItem.OvertimeHours = dr["OvertimeHours"].ToString();
+                            theItem.TimeSpan = dr["TimeSpan"].ToString();
+                            theItem.LaborHours = dr["LaborHours"].ToString();
 
-                            zGetObj.CompanyId = CompanyId;
+                            theItem.CompanyId = CompanyId;
 
-                            theReturnList.Add(zGetObj);
+                            theReturnList.Add(theItem);
                         }
 
                     }
@@ -417,58 +417,58 @@ namespace PelvaVan
                     {
                         while (dr.Read())
                         {
-                            Company zGetObj = new Company();
+                            Company theItem = new Company();
 
-                            zGetObj.Address = dr["Address"].ToString();
-                            zGetObj.companyId = Guid.Parse(dr["Old_Pk"].ToString());
-                            zGetObj.ContactNumber = dr["ContactNumber"].ToString();
-                            zGetObj.Description = dr["Description"].ToString();
-                            zGetObj.Name = dr["Name"].ToString();
-                            zGetObj.WebsiteUrl = dr["WebsiteUrl"].ToString();
+                            theItem.Address = dr["Address"].ToString();
+                            theItem.companyId = Guid.Parse(dr["Old_Pk"].ToString());
+                            theItem.ContactNumber = dr["ContactNumber"].ToString();
+                            theItem.Description = dr["Description"].ToString();
+                            theItem.Name = dr["Name"].ToString();
+                            theItem.WebsiteUrl = dr["WebsiteUrl"].ToString();
 
                             if (dr["activated"].ToString().Equals("1"))
                             {
-                                zGetObj.activated = true;
+                                theItem.activated = true;
                             }
                             else
                             {
-                                zGetObj.activated = false;
+                                theItem.activated = false;
                             }
 
                             try
                             {
-                                zGetObj.ParentCompanyId = Guid.Parse(dr["OLDParentCompanyId"].ToString());
+                                theItem.ParentCompanyId = Guid.Parse(dr["OLDParentCompanyId"].ToString());
                             }
                             catch (Exception)
                             {
-                                zGetObj.ParentCompanyId = Guid.Empty;
+                                theItem.ParentCompanyId = Guid.Empty;
                             }
 
                             try
                             {
-                                zGetObj.dateAdded = DateTime.Parse(dr["dateAdded"].ToString());
+                                theItem.dateAdded = DateTime.Parse(dr["dateAdded"].ToString());
                             }
                             catch (Exception)
                             {
-                                zGetObj.dateAdded = DateTime.Now;
+                                theItem.dateAdded = DateTime.Now;
                             }
 
 
-                            zGetObj.Latitude = dr["Latitude"].ToString();
+                            theItem.Latitude = dr["Latitude"].ToString();
 
-                            zGetObj.Longitude = dr["Longitude"].ToString();
+                            theItem.Longitude = dr["Longitude"].ToString();
 
-                            zGetObj.DashboardName = dr["DashboardName"].ToString();
+                            theItem.DashboardName = dr["DashboardName"].ToString();
 
-                            zGetObj.OwnerName = dr["RedCount"].ToString();
+                            theItem.OwnerName = dr["RedCount"].ToString();
 
-                            zGetObj.Postaladdress = dr["GreenCount"].ToString();
+                            theItem.Postaladdress = dr["GreenCount"].ToString();
 
-                            zGetObj.AdminMailAddress = dr["PurpleCount"].ToString();
+                            theItem.AdminMailAddress = dr["PurpleCount"].ToString();
 
 
 
-                            theReturnList.Add(zGetObj);
+                            theReturnList.Add(theItem);
                         }
 
                     }
@@ -505,74 +505,61 @@ namespace PelvaVan
                     {
                         while (dr.Read())
                         {
-                            Worklist zGetObj = new Worklist();
-                            zGetObj.additionalInformation = dr["UserName"].ToString();
-                            zGetObj.taskname = dr["taskname"].ToString();
-                            zGetObj.ReportIdentity = dr["ReportIdentity"].ToString();
-                            zGetObj.TaskTypeId = Guid.Parse(dr["OLDTaskTypeId"].ToString());
-                            zGetObj.userId = Guid.Parse(dr["OLDUserId"].ToString());
-                            zGetObj.worklistId = Guid.Parse(dr["Old_Pk"].ToString());
+                            Worklist theItem = new Worklist();
+                            theItem.additionalInformation = dr["UserName"].ToString();
+                            theItem.taskname = dr["taskname"].ToString();
+                            theItem.ReportIdentity = dr["ReportIdentity"].ToString();
+                            theItem.TaskTypeId = Guid.Parse(dr["OLDTaskTypeId"].ToString());
+                            theItem.userId = Guid.Parse(dr["OLDUserId"].ToString());
+                            theItem.worklistId = Guid.Parse(dr["Old_Pk"].ToString());
 
 
                             if (dr["Completed"].ToString().Equals("1"))
                             {
-                                zGetObj.Completed = true;
+                                theItem.Completed = true;
                             }
                             else
                             {
-                                zGetObj.Completed = false;
+                                theItem.Completed = false;
                             }
 
                             if (dr["SynchedToDevice"].ToString().Equals("1"))
                             {
-                                zGetObj.SynchedToDevice = true;
+                                theItem.SynchedToDevice = true;
                             }
                             else
                             {
-                                zGetObj.SynchedToDevice = false;
+                                theItem.SynchedToDevice = false;
                             }
 
                             if (dr["deleted"].ToString().Equals("1"))
                             {
-                                zGetObj.deleted = true;
+                                theItem.deleted = true;
                             }
                             else
                             {
-                                zGetObj.deleted = false;
+                                theItem.deleted = false;
                             }
 
                             if (dr["Dispatched"].ToString().Equals("1"))
                             {
-                                zGetObj.Dispatched = true;
+                                theItem.Dispatched = true;
                             }
                             else
                             {
-                                zGetObj.Dispatched = false;
+                                theItem.Dispatched = false;
                             }
 
-                            zGetObj.dateAdded = DateTime.Parse(dr["dateAdded"].ToString());
+                            theItem.dateAdded = DateTime.Parse(dr["dateAdded"].ToString());
 
                             try
                             {
-                                zGetObj.dispatchDateTime = DateTime.Parse(dr["dispatchDateTime"].ToString());
+                                theItem.dispatchDateTime = DateTime.Parse(dr["dispatchDateTime"].ToString());
                             }
                             catch (Exception)
                             {
 
-                                zGetObj.dispatchDateTime = null;
-                            }
-
-
-
-
-                            try
-                            {
-                                zGetObj.startDate = DateTime.Parse(dr["startDate"].ToString());
-                            }
-                            catch (Exception)
-                            {
-
-                                zGetObj.startDate = null;
+                                theItem.dispatchDateTime = null;
                             }
 
 
@@ -580,12 +567,12 @@ namespace PelvaVan
 
                             try
                             {
-                                zGetObj.dateCompleted = DateTime.Parse(dr["dateCompleted"].ToString());
+                                theItem.startDate = DateTime.Parse(dr["startDate"].ToString());
                             }
                             catch (Exception)
                             {
 
-                                zGetObj.dateCompleted = null;
+                                theItem.startDate = null;
                             }
 
 
@@ -593,28 +580,41 @@ namespace PelvaVan
 
                             try
                             {
-                                zGetObj.dueDate = DateTime.Parse(dr["dueDate"].ToString());
+                                theItem.dateCompleted = DateTime.Parse(dr["dateCompleted"].ToString());
                             }
                             catch (Exception)
                             {
 
-                                zGetObj.dueDate = null;
+                                theItem.dateCompleted = null;
+                            }
+
+
+
+
+                            try
+                            {
+                                theItem.dueDate = DateTime.Parse(dr["dueDate"].ToString());
+                            }
+                            catch (Exception)
+                            {
+
+                                theItem.dueDate = null;
                             }
 
 
 
                             try
                             {
-                                zGetObj.synchedToDeviceDateTime = DateTime.Parse(dr["synchedToDeviceDateTime"].ToString());
+                                theItem.synchedToDeviceDateTime = DateTime.Parse(dr["synchedToDeviceDateTime"].ToString());
                             }
                             catch (Exception)
                             {
 
-                                zGetObj.synchedToDeviceDateTime = null;
+                                theItem.synchedToDeviceDateTime = null;
                             }
 
 
-                            theReturnList.Add(zGetObj);
+                            theReturnList.Add(theItem);
                         }
 
                     }
@@ -651,30 +651,30 @@ namespace PelvaVan
                 {
                     while (dr.Read())
                     {
-                        TrainingRequirement zGetObj = new TrainingRequirement();
-                        zGetObj.CompanyId = Guid.Parse(dr["OLDCompanyId"].ToString());
-                        zGetObj.DateAdded = DateTime.Parse(dr["DateAdded"].ToString());
+                        TrainingRequirement theItem = new TrainingRequirement();
+                        theItem.CompanyId = Guid.Parse(dr["OLDCompanyId"].ToString());
+                        theItem.DateAdded = DateTime.Parse(dr["DateAdded"].ToString());
 
                         try
                         {
-                            zGetObj.DateLastDone = DateTime.Parse(dr["DateLastDone"].ToString());
+                            theItem.DateLastDone = DateTime.Parse(dr["DateLastDone"].ToString());
                         }
                         catch (Exception)
                         {
-                            zGetObj.DateLastDone = null;
+                            theItem.DateLastDone = null;
                         }
 
-                        zGetObj.DisplayCourseName = dr["DisplayCourseName"].ToString();
-                        zGetObj.DisplayUserFullName = dr["DisplayUserFullName"].ToString();
-                        zGetObj.TrainingCourseId = Guid.Parse(dr["OLDTrainingCourseId"].ToString());
-                        zGetObj.TrainingRequirementId = Guid.Parse(dr["Old_Pk"].ToString());
-                        zGetObj.UserId = Guid.Parse(dr["OLDUserId"].ToString());
-                        zGetObj.DisplayImage = dr["DisplayImage"].ToString();
-                        zGetObj.AssessmentMark = dr["AssessmentMark"].ToString();
-                        zGetObj.TrainFrequency = dr["TrainFrequency"].ToString();
-                        zGetObj.Status_Display = dr["Status_Display"].ToString();
-                        zGetObj.AdditionalCol1 = dr["AdditionalCol1"].ToString();
-                        theReturnList.Add(zGetObj);
+                        theItem.DisplayCourseName = dr["DisplayCourseName"].ToString();
+                        theItem.DisplayUserFullName = dr["DisplayUserFullName"].ToString();
+                        theItem.TrainingCourseId = Guid.Parse(dr["OLDTrainingCourseId"].ToString());
+                        theItem.TrainingRequirementId = Guid.Parse(dr["Old_Pk"].ToString());
+                        theItem.UserId = Guid.Parse(dr["OLDUserId"].ToString());
+                        theItem.DisplayImage = dr["DisplayImage"].ToString();
+                        theItem.AssessmentMark = dr["AssessmentMark"].ToString();
+                        theItem.TrainFrequency = dr["TrainFrequency"].ToString();
+                        theItem.Status_Display = dr["Status_Display"].ToString();
+                        theItem.AdditionalCol1 = dr["AdditionalCol1"].ToString();
+                        theReturnList.Add(theItem);
                     }
 
                 }
