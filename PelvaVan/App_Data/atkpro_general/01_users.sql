@@ -1,4 +1,4 @@
--- J01-J05: user settings, sync records, induction log, activity logs and daily work hours,
+-- User settings, sync records, induction log, activity logs and daily work hours,
 -- and the child companies of a company.
 CREATE TABLE IF NOT EXISTS UserSettings2 (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,

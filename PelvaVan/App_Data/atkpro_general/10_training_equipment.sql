@@ -1,4 +1,4 @@
--- J10 to J13: training, general equipment and equipment types, PPE, machine types and quarry machines.
+-- Training, general equipment and equipment types, PPE, machine types and quarry machines.
 CREATE TABLE IF NOT EXISTS Training (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDCompanyId VARCHAR(36),

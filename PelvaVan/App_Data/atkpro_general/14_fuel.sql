@@ -1,4 +1,4 @@
--- J14: diesel tanks and their fill records.
+-- Diesel tanks and their fill records.
 CREATE TABLE IF NOT EXISTS DieselTanks (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDCompanyId VARCHAR(36),

@@ -1,4 +1,4 @@
--- J15 alerts and J16 maintenance: alerts, prestart checklists, machine budgets, usage costing.
+-- Alerts and maintenance: alerts, prestart checklists, machine budgets, usage costing.
 CREATE TABLE IF NOT EXISTS Alerts (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDCompanyId VARCHAR(36),

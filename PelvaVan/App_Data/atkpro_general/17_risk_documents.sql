@@ -1,4 +1,4 @@
--- J17: risk assessments, their hazards, the risks of each hazard and the controls of each risk.
+-- Risk assessments, their hazards, the risks of each hazard and the controls of each risk.
 CREATE TABLE IF NOT EXISTS RiskAssessments (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDCompanyId VARCHAR(36),
@@ -45,7 +45,7 @@ CREATE TABLE IF NOT EXISTS RiskControls (
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
--- J18: standard procedures with their definitions; safe work (available) procedures with the PPE,
+-- Standard procedures with their definitions; safe work (available) procedures with the PPE,
 -- training, steps, pre-checks, prohibited acts and housekeeping that they require.
 CREATE TABLE IF NOT EXISTS StandardProcedures (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
@@ -139,7 +139,7 @@ CREATE TABLE IF NOT EXISTS HousekeepingSteps (
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
--- J19: the company's compliance audit points, scored per category.
+-- The company's compliance audit points, scored per category.
 CREATE TABLE IF NOT EXISTS CompanyAuditPoints (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDCompanyId VARCHAR(36),
@@ -159,7 +159,7 @@ CREATE TABLE IF NOT EXISTS CompanyAuditPoints (
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
--- J20: document folders (a root folder's parent is 00000000-0000-0000-0000-000000000001), the HSE
+-- Document folders (a root folder's parent is 00000000-0000-0000-0000-000000000001), the HSE
 -- documents in them and the documents' revisions.
 CREATE TABLE IF NOT EXISTS BELMEZAFolderRecords (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
@@ -229,7 +229,7 @@ CREATE TABLE IF NOT EXISTS HSEDocumentRevisions (
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
--- J21: the company's reports, each with up to four parameters.
+-- The company's reports, each with up to four parameters.
 CREATE TABLE IF NOT EXISTS Reports (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
   OLDCompanyId VARCHAR(36),

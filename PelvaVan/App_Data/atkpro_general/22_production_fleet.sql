@@ -1,4 +1,4 @@
--- J22 to J24: production monitoring and plans, technicians' performance, IBC scrapping reports,
+-- Production monitoring and plans, technicians' performance, IBC scrapping reports,
 -- Dorrelin vehicles and their weekly inspections, PDI/QC reports and assets (machines).
 CREATE TABLE IF NOT EXISTS ProductionMonitoringValues (
   ProductionMonitoringValueId VARCHAR(36) NOT NULL PRIMARY KEY,

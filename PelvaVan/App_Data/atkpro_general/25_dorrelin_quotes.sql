@@ -1,4 +1,4 @@
--- J02, J24, J25, J26: Dorrelin hire, operators, sites, attendance, timesheets, plans, part requisitions,
+-- Dorrelin hire, operators, sites, attendance, timesheets, plans, part requisitions,
 -- load tests and fuel slips, and quotes with their customers.
 CREATE TABLE IF NOT EXISTS Dorrelin_AttendanceRegisters (
   Old_Pk VARCHAR(36) NOT NULL PRIMARY KEY,
