@@ -127,7 +127,7 @@ namespace PelvaVan
                                 }
                                 catch (Exception ex)
                                 {
-                                    newResult.JobCard_WorklistId = new Guid("00000000-0000-0000-0000-000000000000");
+                                    newResult.JobCard_WorklistId = Guid.Empty;
                                 }
                                 newResult.Responsible_CompanyId = new Guid(reader["OLDResponsible_CompanyId"].ToString());
                                 newResult.Responsible_Name = reader["Responsible_Name"].ToString();

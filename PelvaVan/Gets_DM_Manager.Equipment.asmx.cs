@@ -92,7 +92,7 @@ namespace PelvaVan
 	                    }
 	                    catch (Exception ex) 
 	                    {
-                             alert.JobCard_WorklistId = Guid.Parse("00000000-0000-0000-0000-000000000000");
+                             alert.JobCard_WorklistId = Guid.Empty;
 	                    }
 
                             alert.Responsible_CompanyId = Guid.Parse(sdr["OLDResponsible_CompanyId"].ToString());
