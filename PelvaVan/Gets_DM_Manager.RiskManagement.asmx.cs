@@ -26,7 +26,7 @@ namespace PelvaVan
             {
                 IdentifiedRisk TheIdentifiedRisk;
 
-                using (MySqlConnection myConn = new MySqlConnection(theConnectionString))
+                using (MySqlConnection myConn = new MySqlConnection(this.theConnectionString))
                 {
                     myConn.Open();
 
@@ -75,7 +75,7 @@ namespace PelvaVan
             List<IdentifiedRisk> TheIdentifiedRisks = new List<IdentifiedRisk>();
             IdentifiedRisk TheIdentifiedRisk;
 
-            using (MySqlConnection myConn = new MySqlConnection(theConnectionString))
+            using (MySqlConnection myConn = new MySqlConnection(this.theConnectionString))
             {
                 myConn.Open();
                 MySqlCommand myCommand = new MySqlCommand("SELECT * FROM IdentifiedRisks WHERE OLDRiskAssessmentId = @RiskAssessmentId AND OLDHazardId = @HazardId AND deleted = '0' ORDER BY name", myConn);
@@ -126,7 +126,7 @@ namespace PelvaVan
             List<RiskControl> TheRiskControls = new List<RiskControl>();
             RiskControl TheRiskControl;
             
-            using (MySqlConnection myConn = new MySqlConnection(theConnectionString))
+            using (MySqlConnection myConn = new MySqlConnection(this.theConnectionString))
             {
                 myConn.Open();
                 MySqlCommand myCommand = new MySqlCommand("SELECT * FROM RiskControls WHERE OLDRiskAssessmentId = @RiskAssessmentId AND deleted = '0' ORDER BY name", myConn);
@@ -173,7 +173,7 @@ namespace PelvaVan
             List<RiskControl> TheRiskControls = new List<RiskControl>();
             RiskControl TheRiskControl;
 
-            using (MySqlConnection myConn = new MySqlConnection(theConnectionString))
+            using (MySqlConnection myConn = new MySqlConnection(this.theConnectionString))
             {
                 myConn.Open();
                 MySqlCommand myCommand = new MySqlCommand("SELECT * FROM RiskControls WHERE OLDRiskAssessmentId = @RiskAssessmentId AND deleted = '0' AND IdentifiedRiskId = @RiskId ORDER BY name", myConn);
@@ -227,7 +227,7 @@ namespace PelvaVan
             {
                 IdentifiedHazard TheHazard;
 
-                using (MySqlConnection myConn = new MySqlConnection(theConnectionString))
+                using (MySqlConnection myConn = new MySqlConnection(this.theConnectionString))
                 {
                     myConn.Open();
 
@@ -283,7 +283,7 @@ namespace PelvaVan
             string theRiskScore = "0";
             try
             {
-                using (MySqlConnection myConn = new MySqlConnection(theConnectionString))
+                using (MySqlConnection myConn = new MySqlConnection(this.theConnectionString))
                 {
                     myConn.Open();
 

@@ -24,7 +24,7 @@ namespace PelvaVan
             List<ALBEDEX.DailyWorkHoursSummaries> DailyWorkHoursSummaries_ = new List<ALBEDEX.DailyWorkHoursSummaries>();
             try
             {
-                using (MySqlConnection conn = new MySqlConnection(theConnectionString))
+                using (MySqlConnection conn = new MySqlConnection(this.theConnectionString))
                 {
                     conn.Open();
                     MySqlCommand cmd = new MySqlCommand("Get_DailyWorkHoursSummaries", conn);
@@ -74,7 +74,7 @@ namespace PelvaVan
             List<ALBEDEX.UserActionLogs> UserActionLog_ = new List<ALBEDEX.UserActionLogs>();
             try
             {
-                using (MySqlConnection conn = new MySqlConnection(theConnectionString))
+                using (MySqlConnection conn = new MySqlConnection(this.theConnectionString))
                 {
                     conn.Open();
                     MySqlCommand cmd = new MySqlCommand("Get_UserActionLogs", conn);
@@ -142,7 +142,7 @@ namespace PelvaVan
             List<ALBEDEX.UserActionLogs> UserActionLog_ = new List<ALBEDEX.UserActionLogs>();
             try
             {
-                using (MySqlConnection conn = new MySqlConnection(theConnectionString))
+                using (MySqlConnection conn = new MySqlConnection(this.theConnectionString))
                 {
                     conn.Open();
                     MySqlCommand cmd = new MySqlCommand("Get_SpecificUserActionLog", conn);
@@ -197,7 +197,7 @@ namespace PelvaVan
             List<ALBEDEX.StandardProcedure> StandardProcedures = new List<ALBEDEX.StandardProcedure>();
             try
             {
-                using (MySqlConnection conn = new MySqlConnection(theConnectionString))
+                using (MySqlConnection conn = new MySqlConnection(this.theConnectionString))
                 {
                     conn.Open();
                     MySqlCommand cmd = new MySqlCommand("Get_StandardProcedures", conn);
@@ -245,7 +245,7 @@ namespace PelvaVan
             ALBEDEX.AvailableProcedure item = null;
             try
             {
-                using (MySqlConnection conn = new MySqlConnection(ConnectionStringName))
+                using (MySqlConnection conn = new MySqlConnection(theConnectionString))
                 {
                     conn.Open();
                     MySqlCommand cmd = new MySqlCommand("Get_SafeWorkProcedures", conn);
@@ -287,7 +287,7 @@ namespace PelvaVan
             List<ALBEDEX.StandardProcedureDefinition> StandardProcedureDefinitions = new List<ALBEDEX.StandardProcedureDefinition>();
             try
             {
-                using (MySqlConnection conn = new MySqlConnection(theConnectionString))
+                using (MySqlConnection conn = new MySqlConnection(this.theConnectionString))
                 {
                     conn.Open();
                     MySqlCommand cmd = new MySqlCommand("Get_StandardProcDefs", conn);
@@ -329,7 +329,7 @@ namespace PelvaVan
             ALBEDEX.PersonalProtectiveEquipement item;
             try
             {
-                using (MySqlConnection conn = new MySqlConnection(theConnectionString))
+                using (MySqlConnection conn = new MySqlConnection(this.theConnectionString))
                 {
                     conn.Open();
                     MySqlCommand cmd = new MySqlCommand("Get_RequiredPPE", conn);
@@ -364,7 +364,7 @@ namespace PelvaVan
             ALBEDEX.RequiredTraining item;
             try
             {
-                using (MySqlConnection conn = new MySqlConnection(theConnectionString))
+                using (MySqlConnection conn = new MySqlConnection(this.theConnectionString))
                 {
                     conn.Open();
                     MySqlCommand cmd = new MySqlCommand("Get_RequiredTraining", conn);
@@ -400,7 +400,7 @@ namespace PelvaVan
             ALBEDEX.RequiredProcedureStep item;
             try
             {
-                using (MySqlConnection conn = new MySqlConnection(theConnectionString))
+                using (MySqlConnection conn = new MySqlConnection(this.theConnectionString))
                 {
                     conn.Open();
                     MySqlCommand cmd = new MySqlCommand("Get_RequiredProcedureSteps", conn);
@@ -437,7 +437,7 @@ namespace PelvaVan
             ALBEDEX.PreCheck item;
             try
             {
-                using (MySqlConnection conn = new MySqlConnection(theConnectionString))
+                using (MySqlConnection conn = new MySqlConnection(this.theConnectionString))
                 {
                     conn.Open();
                     MySqlCommand cmd = new MySqlCommand("Get_PreChecks", conn);
@@ -472,7 +472,7 @@ namespace PelvaVan
             ALBEDEX.ProhibitedActivity item;
             try
             {
-                using (MySqlConnection conn = new MySqlConnection(theConnectionString))
+                using (MySqlConnection conn = new MySqlConnection(this.theConnectionString))
                 {
                     conn.Open();
                     MySqlCommand cmd = new MySqlCommand("Get_ProhibitedActivities", conn);

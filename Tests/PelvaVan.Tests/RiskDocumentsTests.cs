@@ -67,6 +67,7 @@ namespace PelvaVan.Tests
             var byRisk = Call("getRiskControlsByRisk", new { riskAssessmentId = assessment, riskId = risk1, theConnectionString = ConnectionString }).Single();
             Assert.Equal(control1, (string)byRisk["RiskControlId"]);
             Assert.Equal(2, Call("getRiskControls", new { riskAssessmentId = assessment, theConnectionString = ConnectionString }).Count());
+            Assert.Equal("29", (string)Call("getRiskScore", new { RiskAssessmentId = assessment, theConnectionString = "" }));
         }
 
         [Fact]
@@ -98,6 +99,9 @@ namespace PelvaVan.Tests
             var a = Call("Get_SafeWorkProcedures", new { CompanyId = company, ConnectionStringName = ConnectionString }).Single();
             Assert.Equal("Tyre change", (string)a["Name"]);
             Assert.Equal("3 Day(s) Ago", (string)a["RiskRating"]);
+            // the service reads its own database, whatever connection string the caller sends
+            Assert.Equal(ap, (string)Call("Get_SafeWorkProcedures", new { CompanyId = company, ConnectionStringName = "" }).Single()["AvailableProcedureId"]);
+            Assert.Equal("Gloves", (string)Call("getRequiredPPE", new { AvailableProcedureId = ap, theConnectionString = "" }).Single()["name"]);
 
             var p = Call("getRequiredPPE", new { AvailableProcedureId = ap, theConnectionString = ConnectionString }).Single();
             Assert.Equal("Gloves", (string)p["name"]);

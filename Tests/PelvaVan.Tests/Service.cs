@@ -11,7 +11,7 @@ namespace PelvaVan.Tests
     public static class Service
     {
         static readonly string BaseUrl = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("PORT") ?? "8080") + "/Gets_DM_Manager.asmx/";
-        /// <summary>The service's own database, for the methods that take a connection string from their caller.</summary>
+        /// <summary>The service's own database, passed to the methods that take a connection string parameter.</summary>
         public const string ConnectionString = "server=127.0.0.1;port=3306;user=pelvavan;password=pelvavan;database=atkpro_general";
         static readonly HttpClient Http = new HttpClient { Timeout = TimeSpan.FromMinutes(2) };
 

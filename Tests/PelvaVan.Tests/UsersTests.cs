@@ -217,8 +217,8 @@ namespace PelvaVan.Tests
             Assert.Equal(new DateTime(2026, 3, 10, 15, 30, 0), DateTime.Parse((string)summary["DateStamp_End"]));
             Assert.Equal(2, Call("Get_DailyWorkHoursSummaries", new { Selected_CompanyId = company, Selected_UserId = "", Selected_StartDate = "2026-03-10", Selected_EndDate = "2026-03-10", theConnectionString = ConnectionString }).Count());
             Assert.Empty(Call("Get_DailyWorkHoursSummaries", new { Selected_CompanyId = company, Selected_UserId = "", Selected_StartDate = "2026-03-11", Selected_EndDate = "2026-03-31", theConnectionString = ConnectionString }));
-            // a database that refuses the connection is an error, not an empty list
-            Assert.ThrowsAny<Exception>(() => Call("Get_DailyWorkHoursSummaries", new { Selected_CompanyId = company, Selected_UserId = user, Selected_StartDate = "2026-03-01", Selected_EndDate = "2026-03-31", theConnectionString = ConnectionString.Replace("password=pelvavan", "password=wrong") }));
+            // the service reads its own database, whatever connection string the caller sends
+            Assert.Equal(day, (string)Call("Get_DailyWorkHoursSummaries", new { Selected_CompanyId = company, Selected_UserId = user, Selected_StartDate = "2026-03-01", Selected_EndDate = "2026-03-31", theConnectionString = "" }).Single()["DailyWorkHoursSummaryId"]);
 
             var logs = Call("Get_UserActionLogs", new { Selected_CompanyId = company, Selected_UserId = user, Selected_StartDate = "2026-03-10", Selected_EndDate = "2026-03-10", theConnectionString = ConnectionString });
             Assert.Equal(new[] { first, second }, logs.Select(l => (string)l["UserActionLogId"]));
