@@ -251,7 +251,7 @@ namespace PelvaVan
 
                                 NewTrainingLog.TrainingLogId = Guid.Parse(TheMySqlDataReader["Old_Pk"].ToString());
                                 NewTrainingLog.DateDone = DateTime.Parse(TheMySqlDataReader["DateDone"].ToString());
-                                NewTrainingLog.InstructorComments = TheMySqlDataReader["RetrainFrequency"].ToString();
+                                NewTrainingLog.InstructorComments = TheMySqlDataReader["InstructorComments"].ToString();
                                 NewTrainingLog.TrainedByUserId = Guid.Parse(TheMySqlDataReader["OLDTrainedByUserId"].ToString());
                                 NewTrainingLog.TraineduserId = Guid.Parse(TheMySqlDataReader["OLDTraineduserId"].ToString());
                                 NewTrainingLog.TrainingId = Guid.Parse(TheMySqlDataReader["OLDTrainingId"].ToString());

@@ -40,7 +40,7 @@ namespace PelvaVan.Tests
             Assert.Equal("Thabo Nkosi", (string)logs["TrainedUserName"]);
             Assert.Equal("First aid", (string)logs["TrainingCourseName"]);
             Assert.Equal("85", (string)logs["AssessmentMark"]);
-            Assert.Equal("12", (string)logs["InstructorComments"]);
+            Assert.Equal("Good", (string)logs["InstructorComments"]);
             Assert.Equal("cert-1", (string)logs["FileName"]);
             var entry = Call("getSpecificTrainingLogEntry", new { TrainingLogId = log }).Single();
             Assert.Equal("Anna Smit", (string)entry["TrainerFullName"]);

@@ -137,7 +137,7 @@ DELIMITER //
 CREATE PROCEDURE Windows_GetTrainingLog(IN _TrainingId VARCHAR(36), IN _CompanyId VARCHAR(36), IN _UserFilter VARCHAR(36))
 BEGIN
   SELECT TL.*, CONCAT_WS(' ', U.FirstName, U.LastName) AS TheTrainedUserName,
-    T.name AS TheTrainingCourseName, T.reTrainingFrequency AS RetrainFrequency
+    T.name AS TheTrainingCourseName
   FROM TrainingLog TL
   LEFT JOIN Users U ON U.Old_Pk = TL.OLDTraineduserId
   LEFT JOIN Training T ON T.Old_Pk = TL.OLDTrainingId
