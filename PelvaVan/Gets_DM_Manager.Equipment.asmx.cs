@@ -146,7 +146,7 @@ namespace PelvaVan
                             equipmentType.description = sdr["description"].ToString();
                             equipmentType.EquipmentTypeId = Guid.Parse(sdr["Old_Pk"].ToString());
                             equipmentType.Inspector = sdr["Inspector"].ToString();
-                            equipmentType.InspectorUserId = Guid.Parse(sdr["OLDInspectorId"].ToString());
+                            equipmentType.InspectorUserId = sdr["OLDInspectorId"].ToGuidNull();
                             equipmentType.OLDTemplateId = sdr["OLDTemplateId"].ToString();
                             equipmentType.TemplateName = sdr["TemplateName"].ToString();
 
@@ -253,7 +253,7 @@ namespace PelvaVan
                                 equipmentType.Name = sdr["Name"].ToString();
                                 equipmentType.Description = sdr["Description"].ToString();
                                 equipmentType.InspectionFrequency = sdr["InspectionFrequency"].ToString();
-                                equipmentType.InspectionDate = DateTime.Parse(sdr["InspectionDate"].ToString());
+                                equipmentType.InspectionDate = sdr["InspectionDate"].ToDate();
                                 equipmentType.Manifacturer = sdr["Manifacturer"].ToString();
                                 equipmentType.EquipementId = Guid.Parse(sdr["Old_Pk"].ToString());
                                 equipmentType.EquipmentTypeId = Guid.Parse(sdr["OLDEquipmentTypeId"].ToString());

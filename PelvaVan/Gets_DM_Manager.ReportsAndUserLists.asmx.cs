@@ -1,4 +1,5 @@
 using ALBEDEX;
+using ALBEDEX.Infrastructure.Extensions;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -333,7 +334,7 @@ namespace PelvaVan
                             equipment.name = myData["name"].ToString();
                             equipment.description = myData["description"].ToString();
                             equipment.EquipmentTypeId = Guid.Parse(myData["Old_Pk"].ToString());
-                            equipment.InspectorUserId = Guid.Parse(myData["OLDInspectorId"].ToString());
+                            equipment.InspectorUserId = myData["OLDInspectorId"].ToGuidNull();
                             equipment.Inspector = myData["Inspector"].ToString();
                             equipment.OLDTemplateId = myData["OLDTemplateId"].ToString();
                             equipmentList.Add(equipment);

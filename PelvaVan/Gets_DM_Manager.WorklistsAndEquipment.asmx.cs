@@ -5,6 +5,7 @@ using System.Web;
 using System.Web.Services;
 using MySqlConnector;
 using ALBEDEX;
+using ALBEDEX.Infrastructure.Extensions;
 
 namespace PelvaVan
 {
@@ -300,7 +301,7 @@ namespace PelvaVan
                                 theEquipment.Name = TheMySqlDataReader["Name"].ToString();
                                 theEquipment.Description = TheMySqlDataReader["Description"].ToString();
                                 theEquipment.InspectionFrequency = TheMySqlDataReader["InspectionFrequency"].ToString();
-                                theEquipment.InspectionDate = DateTime.Parse(TheMySqlDataReader["InspectionDate"].ToString());
+                                theEquipment.InspectionDate = TheMySqlDataReader["InspectionDate"].ToDate();
                                 theEquipment.Manifacturer = TheMySqlDataReader["Manifacturer"].ToString();
                                 theEquipment.EquipementId = Guid.Parse(TheMySqlDataReader["Old_Pk"].ToString());
                                 theEquipment.EquipmentTypeId = Guid.Parse(TheMySqlDataReader["OLDEquipmentTypeId"].ToString());
@@ -362,7 +363,7 @@ namespace PelvaVan
                                 theEquipment.Name = TheMySqlDataReader["Name"].ToString();
                                 theEquipment.Description = TheMySqlDataReader["Description"].ToString();
                                 theEquipment.InspectionFrequency = TheMySqlDataReader["InspectionFrequency"].ToString();
-                                theEquipment.InspectionDate = DateTime.Parse(TheMySqlDataReader["InspectionDate"].ToString());
+                                theEquipment.InspectionDate = TheMySqlDataReader["InspectionDate"].ToDate();
                                 theEquipment.Manifacturer = TheMySqlDataReader["Manifacturer"].ToString();
                                 theEquipment.EquipementId = Guid.Parse(TheMySqlDataReader["Old_Pk"].ToString());
 
@@ -412,7 +413,7 @@ namespace PelvaVan
                                 NewEquipment.Name = TheMySqlDataReader["Name"].ToString();
                                 NewEquipment.Description = TheMySqlDataReader["Description"].ToString();
                                 NewEquipment.InspectionFrequency = TheMySqlDataReader["InspectionFrequency"].ToString();
-                                NewEquipment.InspectionDate = DateTime.Parse(TheMySqlDataReader["InspectionDate"].ToString());
+                                NewEquipment.InspectionDate = TheMySqlDataReader["InspectionDate"].ToDate();
                                 NewEquipment.Manifacturer = TheMySqlDataReader["Manifacturer"].ToString();
                                 NewEquipment.EquipementId = Guid.Parse(TheMySqlDataReader["Old_Pk"].ToString());
                                 NewEquipment.IntervalMeasurementUnits = TheMySqlDataReader["IntervalMeasurementUnits"].ToString();

@@ -135,6 +135,14 @@ namespace PelvaVan.Tests
             Assert.Equal("Extinguisher", (string)ofType["Name"]);
             Assert.Equal("2", (string)ofType["FaultsCount"]);
             Assert.Equal(new[] { "Extinguisher", "Harness" }, Call("getGeneralEquipement", new { CompanyId = site, EquipmentTypeId = "All", ConnectionStringName = "" }).Select(e => (string)e["Name"]));
+            // a type with no inspector and equipment never inspected are listed and open
+            string typeC = NewId(), hoist = NewId();
+            Sql("INSERT INTO EquipmentTypes (Old_Pk, OLDCompanyId, name) VALUES (@p0, @p1, 'Hoists')", typeC, site);
+            Sql("INSERT INTO GeneralEquipment (Old_Pk, OLDCompanyId, OLDEquipmentTypeId, Name) VALUES (@p0, @p1, @p2, 'Hoist 1')", hoist, site, typeC);
+            Assert.Equal("Hoists", (string)Call("getEquipementType", new { CompanyId = site, ConnectionStringName = "" }).Single()["name"]);
+            Assert.Equal(typeC, (string)Call("getSpecificEquipementType", new { EquipmentTypeId = typeC }).Single()["EquipmentTypeId"]);
+            Assert.Equal(hoist, (string)Call("getGeneralEquipement", new { CompanyId = site, EquipmentTypeId = typeC, ConnectionStringName = "" }).Single()["EquipementId"]);
+            Assert.Equal("Hoist 1", (string)Call("getSpecificGeneralEquipement", new { equipmentId = hoist }).Single()["Name"]);
         }
 
         [Fact]
