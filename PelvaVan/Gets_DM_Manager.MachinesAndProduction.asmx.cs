@@ -253,7 +253,7 @@ namespace PelvaVan
                             TheRecord.SourceTank = reader["SourceTank"].ToString();
                             TheRecord.Eligable = reader["Eligable"].ToString();
                             TheRecord.DieselPurpose = reader["DieselPurpose"].ToString();
-                            TheRecord.DieselTankId = Guid.Parse(reader["OLDDieselTankId"].ToString());
+                            TheRecord.DieselTankId = reader["OLDDieselTankId"].ToGuidNull();
 
                             try
                             {

@@ -28,6 +28,10 @@ namespace PelvaVan.Tests
             var month = Call("Get_FuelFillRecords", new { CompanyId = company, SelectedDate = "2026-03-15", MachineId = machine, ConnectionStringName = "" }).Single();
             Assert.Equal("Loader 7", (string)month["AdditionalInfo"]);
             Assert.Equal(12.5, (double)month["NormalConsumption"]);
+            // a fill drawn from no tank is listed too
+            Sql("INSERT INTO DieselFillRecords (Old_Pk, OLDMachineId, DateFilled, Litres, MachineHours) VALUES (@p0, @p1, '2026-03-20 08:00', 40, 530)", NewId(), machine);
+            var fills = Call("Get_FuelFillRecords", new { CompanyId = company, SelectedDate = "2026-03-15", MachineId = machine, ConnectionStringName = "" });
+            Assert.Equal(new[] { tank, null }, fills.Select(f => (string)f["DieselTankId"]));
         }
     }
 }
