@@ -334,11 +334,11 @@ namespace PelvaVan
 
                             try
                             {
-                                AScan.JanBudgetFuelR = Math.Round(double.Parse(sdr["JanBudgetFuelR"].ToString()), 2);
-                                AScan.JanBudgetUsageCost = Math.Round(double.Parse(sdr["JanBudgetUsageCost"].ToString()), 2);
-                                AScan.JanTotalBudget = Math.Round(double.Parse(sdr["JanTotalBudget"].ToString()), 2);
-                                AScan.JanTotalActual = Math.Round(double.Parse(sdr["JanTotalActual"].ToString()), 2);
-                                AScan.JanTotalDiff = Math.Round(double.Parse(sdr["JanTotalDiff"].ToString()), 2);
+                                try { AScan.JanBudgetFuelR = Math.Round(double.Parse(sdr["JanBudgetFuelR"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.JanBudgetUsageCost = Math.Round(double.Parse(sdr["JanBudgetUsageCost"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.JanTotalBudget = Math.Round(double.Parse(sdr["JanTotalBudget"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.JanTotalActual = Math.Round(double.Parse(sdr["JanTotalActual"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.JanTotalDiff = Math.Round(double.Parse(sdr["JanTotalDiff"].ToString()), 2); } catch (Exception) { }
                             }
                             catch (Exception)
                             {
@@ -346,45 +346,22 @@ namespace PelvaVan
                             }
                             try
                             {
-                                AScan.FebBudgetFuelR = Math.Round(double.Parse(sdr["FebBudgetFuelR"].ToString()), 2);
-                                AScan.FebBudgetUsageCost = Math.Round(double.Parse(sdr["FebBudgetUsageCost"].ToString()), 2);
-                                AScan.FebTotalBudget = Math.Round(double.Parse(sdr["FebTotalBudget"].ToString()), 2);
-                                AScan.FebTotalActual = Math.Round(double.Parse(sdr["FebTotalActual"].ToString()), 2);
-                                AScan.FebTotalDiff = Math.Round(double.Parse(sdr["FebTotalDiff"].ToString()), 2);
+                                try { AScan.FebBudgetFuelR = Math.Round(double.Parse(sdr["FebBudgetFuelR"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.FebBudgetUsageCost = Math.Round(double.Parse(sdr["FebBudgetUsageCost"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.FebTotalBudget = Math.Round(double.Parse(sdr["FebTotalBudget"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.FebTotalActual = Math.Round(double.Parse(sdr["FebTotalActual"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.FebTotalDiff = Math.Round(double.Parse(sdr["FebTotalDiff"].ToString()), 2); } catch (Exception) { }
                             }
                             catch (Exception)
                             {
                             }
                             try
                             {
-                                AScan.MarBudgetFuelR = Math.Round(double.Parse(sdr["MarBudgetFuelR"].ToString()), 2);
-                                AScan.MarBudgetUsageCost = Math.Round(double.Parse(sdr["MarBudgetUsageCost"].ToString()), 2);
-                                AScan.MarTotalBudget = Math.Round(double.Parse(sdr["MarTotalBudget"].ToString()), 2);
-                                AScan.MarTotalActual = Math.Round(double.Parse(sdr["MarTotalActual"].ToString()), 2);
-                                AScan.MarTotalDiff = Math.Round(double.Parse(sdr["MarTotalDiff"].ToString()), 2);
-                            }
-                            catch (Exception)
-                            {
-
-                            }
-                            try
-                            {
-                                AScan.AprBudgetFuelR = Math.Round(double.Parse(sdr["AprBudgetFuelR"].ToString()), 2);
-                                AScan.AprBudgetUsageCost = Math.Round(double.Parse(sdr["AprBudgetUsageCost"].ToString()), 2);
-                                AScan.AprTotalBudget = Math.Round(double.Parse(sdr["AprTotalBudget"].ToString()), 2);
-                                AScan.AprTotalActual = Math.Round(double.Parse(sdr["AprTotalActual"].ToString()), 2);
-                                AScan.AprTotalDiff = Math.Round(double.Parse(sdr["AprTotalDiff"].ToString()), 2);
-                            }
-                            catch (Exception)
-                            {
-                            }
-                            try
-                            {
-                                AScan.MayBudgetFuelR = Math.Round(double.Parse(sdr["MayBudgetFuelR"].ToString()), 2);
-                                AScan.MayBudgetUsageCost = Math.Round(double.Parse(sdr["MayBudgetUsageCost"].ToString()), 2);
-                                AScan.MayTotalBudget = Math.Round(double.Parse(sdr["MayTotalBudget"].ToString()), 2);
-                                AScan.MayTotalActual = Math.Round(double.Parse(sdr["MayTotalActual"].ToString()), 2);
-                                AScan.MayTotalDiff = Math.Round(double.Parse(sdr["MayTotalDiff"].ToString()), 2);
+                                try { AScan.MarBudgetFuelR = Math.Round(double.Parse(sdr["MarBudgetFuelR"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.MarBudgetUsageCost = Math.Round(double.Parse(sdr["MarBudgetUsageCost"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.MarTotalBudget = Math.Round(double.Parse(sdr["MarTotalBudget"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.MarTotalActual = Math.Round(double.Parse(sdr["MarTotalActual"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.MarTotalDiff = Math.Round(double.Parse(sdr["MarTotalDiff"].ToString()), 2); } catch (Exception) { }
                             }
                             catch (Exception)
                             {
@@ -392,34 +369,22 @@ namespace PelvaVan
                             }
                             try
                             {
-                                AScan.JunBudgetFuelR = Math.Round(double.Parse(sdr["JunBudgetFuelR"].ToString()), 2);
-                                AScan.JunBudgetUsageCost = Math.Round(double.Parse(sdr["JunBudgetUsageCost"].ToString()), 2);
-                                AScan.JunTotalBudget = Math.Round(double.Parse(sdr["JunTotalBudget"].ToString()), 2);
-                                AScan.JunTotalActual = Math.Round(double.Parse(sdr["JunTotalActual"].ToString()), 2);
-                                AScan.JunTotalDiff = Math.Round(double.Parse(sdr["JunTotalDiff"].ToString()), 2);
+                                try { AScan.AprBudgetFuelR = Math.Round(double.Parse(sdr["AprBudgetFuelR"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.AprBudgetUsageCost = Math.Round(double.Parse(sdr["AprBudgetUsageCost"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.AprTotalBudget = Math.Round(double.Parse(sdr["AprTotalBudget"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.AprTotalActual = Math.Round(double.Parse(sdr["AprTotalActual"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.AprTotalDiff = Math.Round(double.Parse(sdr["AprTotalDiff"].ToString()), 2); } catch (Exception) { }
                             }
                             catch (Exception)
                             {
                             }
                             try
                             {
-                                AScan.JulBudgetFuelR = Math.Round(double.Parse(sdr["JulBudgetFuelR"].ToString()), 2);
-                                AScan.JulBudgetUsageCost = Math.Round(double.Parse(sdr["JulBudgetUsageCost"].ToString()), 2);
-                                AScan.JulTotalBudget = Math.Round(double.Parse(sdr["JulTotalBudget"].ToString()), 2);
-                                AScan.JulTotalActual = Math.Round(double.Parse(sdr["JulTotalActual"].ToString()), 2);
-                                AScan.JulTotalDiff = Math.Round(double.Parse(sdr["JulTotalDiff"].ToString()), 2);
-                            }
-                            catch (Exception)
-                            {
-
-                            }
-                            try
-                            {
-                                AScan.AugBudgetFuelR = Math.Round(double.Parse(sdr["AugBudgetFuelR"].ToString()), 2);
-                                AScan.AugBudgetUsageCost = Math.Round(double.Parse(sdr["AugBudgetUsageCost"].ToString()), 2);
-                                AScan.AugTotalBudget = Math.Round(double.Parse(sdr["AugTotalBudget"].ToString()),2);
-                                AScan.AugTotalActual = Math.Round(double.Parse(sdr["AugTotalActual"].ToString()),2);
-                                AScan.AugTotalDiff = Math.Round(double.Parse(sdr["AugTotalDiff"].ToString()),2);
+                                try { AScan.MayBudgetFuelR = Math.Round(double.Parse(sdr["MayBudgetFuelR"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.MayBudgetUsageCost = Math.Round(double.Parse(sdr["MayBudgetUsageCost"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.MayTotalBudget = Math.Round(double.Parse(sdr["MayTotalBudget"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.MayTotalActual = Math.Round(double.Parse(sdr["MayTotalActual"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.MayTotalDiff = Math.Round(double.Parse(sdr["MayTotalDiff"].ToString()), 2); } catch (Exception) { }
                             }
                             catch (Exception)
                             {
@@ -427,11 +392,22 @@ namespace PelvaVan
                             }
                             try
                             {
-                                AScan.SepBudgetFuelR = Math.Round(double.Parse(sdr["SepBudgetFuelR"].ToString()), 2);
-                                AScan.SepBudgetUsageCost = Math.Round(double.Parse(sdr["SepBudgetUsageCost"].ToString()), 2);
-                                AScan.SepTotalBudget = Math.Round(double.Parse(sdr["SepTotalBudget"].ToString()), 2);
-                                AScan.SepTotalActual = Math.Round(double.Parse(sdr["SepTotalActual"].ToString()), 2);
-                                AScan.SepTotalDiff = Math.Round(double.Parse(sdr["SepTotalDiff"].ToString()), 2);
+                                try { AScan.JunBudgetFuelR = Math.Round(double.Parse(sdr["JunBudgetFuelR"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.JunBudgetUsageCost = Math.Round(double.Parse(sdr["JunBudgetUsageCost"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.JunTotalBudget = Math.Round(double.Parse(sdr["JunTotalBudget"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.JunTotalActual = Math.Round(double.Parse(sdr["JunTotalActual"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.JunTotalDiff = Math.Round(double.Parse(sdr["JunTotalDiff"].ToString()), 2); } catch (Exception) { }
+                            }
+                            catch (Exception)
+                            {
+                            }
+                            try
+                            {
+                                try { AScan.JulBudgetFuelR = Math.Round(double.Parse(sdr["JulBudgetFuelR"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.JulBudgetUsageCost = Math.Round(double.Parse(sdr["JulBudgetUsageCost"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.JulTotalBudget = Math.Round(double.Parse(sdr["JulTotalBudget"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.JulTotalActual = Math.Round(double.Parse(sdr["JulTotalActual"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.JulTotalDiff = Math.Round(double.Parse(sdr["JulTotalDiff"].ToString()), 2); } catch (Exception) { }
                             }
                             catch (Exception)
                             {
@@ -439,11 +415,11 @@ namespace PelvaVan
                             }
                             try
                             {
-                                AScan.OctBudgetFuelR = Math.Round(double.Parse(sdr["OctBudgetFuelR"].ToString()), 2);
-                                AScan.OctBudgetUsageCost = Math.Round(double.Parse(sdr["OctBudgetUsageCost"].ToString()), 2);
-                                AScan.OctTotalBudget = Math.Round(double.Parse(sdr["OctTotalBudget"].ToString()), 2);
-                                AScan.OctTotalActual = Math.Round(double.Parse(sdr["OctTotalActual"].ToString()), 2);
-                                AScan.OctTotalDiff = Math.Round(double.Parse(sdr["OctTotalDiff"].ToString()), 2);
+                                try { AScan.AugBudgetFuelR = Math.Round(double.Parse(sdr["AugBudgetFuelR"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.AugBudgetUsageCost = Math.Round(double.Parse(sdr["AugBudgetUsageCost"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.AugTotalBudget = Math.Round(double.Parse(sdr["AugTotalBudget"].ToString()),2); } catch (Exception) { }
+                                try { AScan.AugTotalActual = Math.Round(double.Parse(sdr["AugTotalActual"].ToString()),2); } catch (Exception) { }
+                                try { AScan.AugTotalDiff = Math.Round(double.Parse(sdr["AugTotalDiff"].ToString()),2); } catch (Exception) { }
                             }
                             catch (Exception)
                             {
@@ -451,22 +427,46 @@ namespace PelvaVan
                             }
                             try
                             {
-                                AScan.NovBudgetFuelR = Math.Round(double.Parse(sdr["NovBudgetFuelR"].ToString()), 2);
-                                AScan.NovBudgetUsageCost = Math.Round(double.Parse(sdr["NovBudgetUsageCost"].ToString()), 2);
-                                AScan.NovTotalBudget = Math.Round(double.Parse(sdr["NovTotalBudget"].ToString()), 2);
-                                AScan.NovTotalActual = Math.Round(double.Parse(sdr["NovTotalActual"].ToString()), 2);
-                                AScan.NovTotalDiff = Math.Round(double.Parse(sdr["NovTotalDiff"].ToString()), 2);
+                                try { AScan.SepBudgetFuelR = Math.Round(double.Parse(sdr["SepBudgetFuelR"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.SepBudgetUsageCost = Math.Round(double.Parse(sdr["SepBudgetUsageCost"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.SepTotalBudget = Math.Round(double.Parse(sdr["SepTotalBudget"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.SepTotalActual = Math.Round(double.Parse(sdr["SepTotalActual"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.SepTotalDiff = Math.Round(double.Parse(sdr["SepTotalDiff"].ToString()), 2); } catch (Exception) { }
+                            }
+                            catch (Exception)
+                            {
+
+                            }
+                            try
+                            {
+                                try { AScan.OctBudgetFuelR = Math.Round(double.Parse(sdr["OctBudgetFuelR"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.OctBudgetUsageCost = Math.Round(double.Parse(sdr["OctBudgetUsageCost"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.OctTotalBudget = Math.Round(double.Parse(sdr["OctTotalBudget"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.OctTotalActual = Math.Round(double.Parse(sdr["OctTotalActual"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.OctTotalDiff = Math.Round(double.Parse(sdr["OctTotalDiff"].ToString()), 2); } catch (Exception) { }
+                            }
+                            catch (Exception)
+                            {
+
+                            }
+                            try
+                            {
+                                try { AScan.NovBudgetFuelR = Math.Round(double.Parse(sdr["NovBudgetFuelR"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.NovBudgetUsageCost = Math.Round(double.Parse(sdr["NovBudgetUsageCost"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.NovTotalBudget = Math.Round(double.Parse(sdr["NovTotalBudget"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.NovTotalActual = Math.Round(double.Parse(sdr["NovTotalActual"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.NovTotalDiff = Math.Round(double.Parse(sdr["NovTotalDiff"].ToString()), 2); } catch (Exception) { }
                             }
                             catch (Exception)
                             {
                             }
                             try
                             {
-                                AScan.DecBudgetFuelR = Math.Round(double.Parse(sdr["DecBudgetFuelR"].ToString()), 2);
-                                AScan.DecBudgetUsageCost = Math.Round(double.Parse(sdr["DecBudgetUsageCost"].ToString()), 2);
-                                AScan.DecTotalBudget = Math.Round(double.Parse(sdr["DecTotalBudget"].ToString()), 2);
-                                AScan.DecTotalActual = Math.Round(double.Parse(sdr["DecTotalActual"].ToString()), 2);
-                                AScan.DecTotalDiff = Math.Round(double.Parse(sdr["DecTotalDiff"].ToString()), 2);
+                                try { AScan.DecBudgetFuelR = Math.Round(double.Parse(sdr["DecBudgetFuelR"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.DecBudgetUsageCost = Math.Round(double.Parse(sdr["DecBudgetUsageCost"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.DecTotalBudget = Math.Round(double.Parse(sdr["DecTotalBudget"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.DecTotalActual = Math.Round(double.Parse(sdr["DecTotalActual"].ToString()), 2); } catch (Exception) { }
+                                try { AScan.DecTotalDiff = Math.Round(double.Parse(sdr["DecTotalDiff"].ToString()), 2); } catch (Exception) { }
                             }
                             catch (Exception)
                             {

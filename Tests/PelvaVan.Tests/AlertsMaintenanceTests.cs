@@ -148,6 +148,12 @@ namespace PelvaVan.Tests
             Assert.Equal(1260.0, (double)year["JanTotalActual"]);
             Assert.Equal(240.0, (double)year["JanTotalDiff"]);
             Assert.Equal(500.0, (double)year["JanBudgetFuelR"]);
+            // a month with no fuel budget still shows its other figures
+            Sql("UPDATE Maintenance_MachineBudgetRecords SET FebBudgetUsageCost = 300, FebTotalBudget = 300 WHERE Old_Pk = @p0", budget);
+            var feb = Call("Get_Maintenance_MachineBudgetRecords", new { CompanyId = company, YearValue = "2026", ConnectionStringName = "" }).Single();
+            Assert.Null((double?)feb["FebBudgetFuelR"]);
+            Assert.Equal(300.0, (double)feb["FebBudgetUsageCost"]);
+            Assert.Equal(300.0, (double)feb["FebTotalBudget"]);
 
             var cost = Call("Get_Maintenance_UsageCostingRecords", new { CompanyId = company, YearValue = "2026", ConnectionStringName = "" }).Single();
             Assert.Equal(costing, (string)cost["Maintenance_UsageCostingRecordId"]);
