@@ -468,15 +468,15 @@ namespace PelvaVan
                         while (reader.Read())
                         {
                             Production_Plant_Plan TheRecord = new Production_Plant_Plan();
-                            TheRecord.ActualQTY = int.Parse(reader["ActualQTY"].ToString());
+                            TheRecord.ActualQTY = reader["ActualQTY"].ToIntNull();
                             TheRecord.AddedBy = Guid.Parse(reader["OLDAddedBy"].ToString());
                             TheRecord.CompanyId = Guid.Parse(reader["OLDCompanyId"].ToString());
                             TheRecord.CustomerName = reader["CustomerName"].ToString();
                             TheRecord.Production_Plant_PlanId = Guid.Parse(reader["Old_Pk"].ToString());
                             TheRecord.DateAdded = DateTime.Parse(reader["DateAdded"].ToString());
                             TheRecord.PlannedDate = DateTime.Parse(reader["PlannedDate"].ToString());
-                            TheRecord.PriorityValue = int.Parse(reader["PriorityValue"].ToString());
-                            TheRecord.QtyPlanned = int.Parse(reader["QtyPlanned"].ToString());
+                            TheRecord.PriorityValue = reader["PriorityValue"].ToIntNull();
+                            TheRecord.QtyPlanned = reader["QtyPlanned"].ToIntNull();
                             TheRecord.ActivityName = reader["ActivityName"].ToString();
                             TheRecord.deleted = Boolean.Parse("False");
                             TheRecord.ShiftName = reader["ShiftName"].ToString();
@@ -524,9 +524,9 @@ namespace PelvaVan
                             TheRecord.CycleTime = double.Parse(reader["CycleTime"].ToString());
                             TheRecord.DateAdded = DateTime.Parse(reader["DateAdded"].ToString());
                             TheRecord.PlannedDate = DateTime.Parse(reader["PlannedDate"].ToString());
-                            TheRecord.PriorityValue = int.Parse(reader["PriorityValue"].ToString());
+                            TheRecord.PriorityValue = reader["PriorityValue"].ToIntNull();
                             TheRecord.Production_Plan_EfficiencyId = Guid.Parse(reader["Old_Pk"].ToString());
-                            TheRecord.QtyPlanned = int.Parse(reader["QtyPlanned"].ToString());
+                            TheRecord.QtyPlanned = reader["QtyPlanned"].ToIntNull();
                             TheRecord.ShiftPeriod = reader["ShiftPeriod"].ToString();
                             TheRecord.TotalSecondsPlanned = double.Parse(reader["TotalSecondsPlanned"].ToString());
                             TheRecord.deleted = Boolean.Parse("False");
@@ -570,11 +570,11 @@ namespace PelvaVan
                             TheRecord.Area = reader["Area"].ToString();
                             TheRecord.CompanyId = Guid.Parse(reader["OLDCompanyId"].ToString());
                             TheRecord.DateAdded = DateTime.Parse(reader["DateAdded"].ToString());
-                            TheRecord.NumberAbsentStaff = int.Parse(reader["NumberAbsentStaff"].ToString());
-                            TheRecord.NumberActualStaff = int.Parse(reader["NumberActualStaff"].ToString());
-                            TheRecord.NumberAdditionalStaff = int.Parse(reader["NumberAdditionalStaff"].ToString());
-                            TheRecord.NumberAllocatedStaff = int.Parse(reader["NumberAllocatedStaff"].ToString());
-                            TheRecord.NumberPlannedStaff = int.Parse(reader["NumberPlannedStaff"].ToString());
+                            TheRecord.NumberAbsentStaff = reader["NumberAbsentStaff"].ToIntNull();
+                            TheRecord.NumberActualStaff = reader["NumberActualStaff"].ToIntNull();
+                            TheRecord.NumberAdditionalStaff = reader["NumberAdditionalStaff"].ToIntNull();
+                            TheRecord.NumberAllocatedStaff = reader["NumberAllocatedStaff"].ToIntNull();
+                            TheRecord.NumberPlannedStaff = reader["NumberPlannedStaff"].ToIntNull();
                             TheRecord.PlannedDate = DateTime.Parse(reader["PlannedDate"].ToString());
                             TheRecord.Production_Plan_Staff_Id = Guid.Parse(reader["Old_Pk"].ToString());
                             TheRecord.ShiftName = reader["ShiftName"].ToString();

@@ -49,6 +49,14 @@ namespace PelvaVan.Tests
             Assert.Equal(staff, (string)staffRow["Production_Plan_Staff_Id"]);
             Assert.Equal("Packing", (string)staffRow["Area"]);
             Assert.Equal(2, (int)staffRow["NumberAbsentStaff"]);
+
+            // counts not yet recorded come back empty, and their rows are not lost
+            Sql("UPDATE Production_Plant_Plan SET ActualQTY = NULL WHERE Old_Pk = @p0", plan);
+            Sql("UPDATE Production_Plan_Efficiency SET PriorityValue = NULL WHERE Old_Pk = @p0", eff);
+            Sql("UPDATE Production_Plan_Staff SET NumberActualStaff = NULL WHERE Old_Pk = @p0", staff);
+            Assert.Null((int?)Call("Get_Production_PlantPlan", new { CompanyId = company, PlannedDate = "2026-04-02", SelectedShiftName = "Day", ConnectionStringName = "" }).Single()["ActualQTY"]);
+            Assert.Null((int?)Call("Get_Production_Efficiency", new { CompanyId = company, PlanningDate = "2026-04-02", ShiftPeriod = "06-10", UserId = user, ShiftName = "Day", ConnectionStringName = "" }).Single()["PriorityValue"]);
+            Assert.Null((int?)Call("Get_Production_PlanStaff", new { CompanyId = company, PlanningDate = "2026-04-02", UserId = user, ConnectionStringName = "" }).Single()["NumberActualStaff"]);
         }
 
         [Fact]

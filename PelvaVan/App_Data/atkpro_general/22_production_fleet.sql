@@ -23,11 +23,11 @@ CREATE TABLE IF NOT EXISTS Production_Plant_Plan (
   DateAdded DATETIME DEFAULT CURRENT_TIMESTAMP,
   PlannedDate DATETIME,
   ShiftName VARCHAR(50),
-  PriorityValue INT NOT NULL DEFAULT 0,
+  PriorityValue INT,
   CustomerName VARCHAR(200),
   ActivityName VARCHAR(200),
-  QtyPlanned INT NOT NULL DEFAULT 0,
-  ActualQTY INT NOT NULL DEFAULT 0,
+  QtyPlanned INT,
+  ActualQTY INT,
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
@@ -39,9 +39,9 @@ CREATE TABLE IF NOT EXISTS Production_Plan_Efficiency (
   PlannedDate DATETIME,
   ShiftName VARCHAR(50),
   ShiftPeriod VARCHAR(50),
-  PriorityValue INT NOT NULL DEFAULT 0,
+  PriorityValue INT,
   CustomerName VARCHAR(200),
-  QtyPlanned INT NOT NULL DEFAULT 0,
+  QtyPlanned INT,
   CycleTime DOUBLE NOT NULL DEFAULT 0,
   TotalSecondsPlanned DOUBLE NOT NULL DEFAULT 0,
   deleted TINYINT(1) NOT NULL DEFAULT 0
@@ -55,11 +55,11 @@ CREATE TABLE IF NOT EXISTS Production_Plan_Staff (
   PlannedDate DATETIME,
   ShiftName VARCHAR(50),
   Area VARCHAR(200),
-  NumberAllocatedStaff INT NOT NULL DEFAULT 0,
-  NumberPlannedStaff INT NOT NULL DEFAULT 0,
-  NumberActualStaff INT NOT NULL DEFAULT 0,
-  NumberAbsentStaff INT NOT NULL DEFAULT 0,
-  NumberAdditionalStaff INT NOT NULL DEFAULT 0,
+  NumberAllocatedStaff INT,
+  NumberPlannedStaff INT,
+  NumberActualStaff INT,
+  NumberAbsentStaff INT,
+  NumberAdditionalStaff INT,
   deleted TINYINT(1) NOT NULL DEFAULT 0
 );
 
