@@ -6,6 +6,7 @@ using System.Web.UI.WebControls;
 using System.Web.Services;
 using MySqlConnector;
 using ALBEDEX;
+using ALBEDEX.Infrastructure.Extensions;
 
 
 namespace PelvaVan
@@ -415,13 +416,13 @@ namespace PelvaVan
                             w.additionalInformation = reader["UsersName"].ToString();
                             w.taskname = reader["taskname"].ToString();    
                             w.Description = reader["Description"].ToString();   
-                            w.TaskTypeId = Guid.Parse(reader["OLDTaskTypeId"].ToString());
+                            w.TaskTypeId = reader["OLDTaskTypeId"].ToGuidNull();
                             w.companyId = Guid.Parse(reader["OLDcompanyId"].ToString());
                             w.userId = Guid.Parse(reader["OLDuserId"].ToString());                          
                             w.worklistId = Guid.Parse(reader["Old_Pk"].ToString());
                             w.Completed = false;
                             w.SynchedToDevice = false;
-                            w.dateAdded = DateTime.Parse(reader["dateAdded"].ToString());
+                            w.dateAdded = reader["dateAdded"].ToDate();
                             w.ReportIdentity = reader["ReportIdentity"].ToString();
                             ListWorklist.Add(w);
                         }
@@ -456,7 +457,7 @@ namespace PelvaVan
                             w = new Worklist();
                             w.additionalInformation = reader["additionalInformation"].ToString();
                             w.taskname = reader["taskname"].ToString();
-                            w.TaskTypeId = Guid.Parse(reader["OLDTaskTypeId"].ToString());
+                            w.TaskTypeId = reader["OLDTaskTypeId"].ToGuidNull();
                             w.userId = Guid.Parse(reader["OLDuserId"].ToString());                          
                             w.worklistId = Guid.Parse(reader["Old_Pk"].ToString());
                             w.companyId = Guid.Parse(reader["OLDcompanyId"].ToString());

@@ -34,7 +34,7 @@ namespace PelvaVan
 
                                 theWorklist.additionalInformation = TheMySqlDataReader["additionalInformation"].ToString();
                                 theWorklist.taskname = TheMySqlDataReader["taskname"].ToString();
-                                theWorklist.TaskTypeId = Guid.Parse(TheMySqlDataReader["OLDTaskTypeId"].ToString());
+                                theWorklist.TaskTypeId = TheMySqlDataReader["OLDTaskTypeId"].ToGuidNull();
                                 theWorklist.userId = Guid.Parse(TheMySqlDataReader["OLDuserId"].ToString());
                                 theWorklist.worklistId = Guid.Parse(TheMySqlDataReader["Old_Pk"].ToString());
                                 theWorklist.companyId = Guid.Parse(TheMySqlDataReader["OLDcompanyId"].ToString());
@@ -150,7 +150,7 @@ namespace PelvaVan
 
                                 theWorklist.additionalInformation = TheMySqlDataReader["additionalInformation"].ToString();
                                 theWorklist.taskname = TheMySqlDataReader["taskname"].ToString();
-                                theWorklist.TaskTypeId = Guid.Parse(TheMySqlDataReader["OLDTaskTypeId"].ToString());
+                                theWorklist.TaskTypeId = TheMySqlDataReader["OLDTaskTypeId"].ToGuidNull();
                                 theWorklist.companyId = Guid.Parse(TheMySqlDataReader["OLDcompanyId"].ToString());
                                 theWorklist.userId = Guid.Parse(TheMySqlDataReader["OLDuserId"].ToString());
 

@@ -61,6 +61,12 @@ namespace PelvaVan.Tests
             Assert.Equal("a.jpg", (string)step["answer"]);
             Assert.Equal("seen", (string)step["UsersNotes"]);
             Assert.Equal(3, (int)step["StepOrder"]);
+
+            // a task with no task type is listed and opens
+            string untyped = NewId();
+            AddTask(untyped, company, user, null, "Ad hoc", "2026-03-12 08:00");
+            Assert.Equal(new[] { untyped, open }, Call("Get_My_Tasks", new { UserId = user }).Select(w => (string)w["worklistId"]));
+            Assert.Equal(user, (string)Call("getSpecificWorkList", new { workListId = untyped }).Single()["userId"]);
         }
 
         [Fact]
