@@ -211,6 +211,12 @@ namespace PelvaVan.Tests
             Assert.Equal(rev, (string)revision["HSEDocumentRevisionId"]);
             Assert.Equal("media-1", (string)revision["FilePath"]);
             Assert.Equal("u2", (string)revision["EditedBy"]);
+
+            // a document never reviewed nor edited is listed and opens
+            string fresh = NewId();
+            Sql("INSERT INTO HSEDocumentRecords (Old_Pk, OLDCompanyId, OLDATKFolderId, DocumentName) VALUES (@p0, @p1, @p2, 'New rule')", fresh, company, sub);
+            Assert.Equal(new[] { "Fire plan", "New rule" }, Call("Get_HSEDocuments", new { CompanyId = company, BELMEZAFolderId = sub }).Select(x => (string)x["DocumentName"]));
+            Assert.Equal("New rule", (string)Call("Get_Specific_HSEDocuments", new { HSEDocumentId = fresh }).Single()["DocumentName"]);
         }
 
         [Fact]
